@@ -120,6 +120,7 @@ namespace AccountingFood
             // 
             this.img.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("img.ImageStream")));
             this.img.TransparentColor = System.Drawing.Color.Transparent;
+            this.img.Images.Add(global::AccountingFood.Properties.Resources.unlock); // the build holds no binary resources, so the key image comes from Resources
             this.img.Images.SetKeyName(0, "key.png");
             // 
             // ActivateProgram
