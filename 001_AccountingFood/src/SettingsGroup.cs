@@ -1,0 +1,56 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace AccountingFood
+{
+    public partial class SettingsGroup : Form
+    {
+        private Template temp = new Template();
+
+        public SettingsGroup()
+        {
+            InitializeComponent();
+        }
+
+        private void SettingsGroup_Load(object sender, EventArgs e)
+        {
+            this.oRGTableAdapter.Fill(this.pitanieDataSet.ORG);
+            this.pODRAZDTableAdapter.Fill(this.pitanieDataSet.PODRAZD);
+            this.gROUPPODRTableAdapter.Fill(this.pitanieDataSet.GROUPPODR);
+            this.nASTRPODRTableAdapter.Fill(this.pitanieDataSet.NASTRPODR);
+            this.nASTRGRTableAdapter.Fill(this.pitanieDataSet.NASTRGR);
+        }
+
+        private void butOk_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Validate();
+                nASTRPODRBindingSource.EndEdit();
+                nASTRGRBindingSource.EndEdit();
+                // A new department row gets its key from the database, and the relation carries
+                // it to its groups before they are saved.
+                this.nASTRPODRTableAdapter.Adapter.RowUpdated +=
+                    new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
+                this.tableAdapterManager.UpdateAll(this.pitanieDataSet);
+            }
+            catch (Exception ex)
+            {
+                if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!",
+                    MessageBoxButtons.OKCancel) == DialogResult.OK)
+                {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+            }
+        }
+
+        private void OnRowUpdated(object sender, System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs e)
+        {
+            if (e.StatementType == StatementType.Insert)
+            {
+                e.Row["NASTRPODR_ID"] = this.nASTRPODRTableAdapter.GetIDNastrpodr();
+            }
+        }
+    }
+}
