@@ -52,6 +52,7 @@ namespace AccountingFood.Tests
 			{
 				server.Stop();
 				File.Delete(mark);
+				Directory.Delete(dir, true);
 				StopStarted("AccOFfood.exe");
 			}
 		}
