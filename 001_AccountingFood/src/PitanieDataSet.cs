@@ -1,11 +1,9 @@
 namespace AccountingFood {
     
-    
     /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
+    ///Represents a strongly typed in-memory cache of data: the tables, columns, keys and rows the program uses.
     ///</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     public partial class PitanieDataSet : global::System.Data.DataSet {
@@ -55,7 +53,6 @@ namespace AccountingFood {
         private KONTRACT_FLTDataTable tableKONTRACT_FLT;
         private TASKSDataTable tableTASKS;
         private SETTINGSDataTable tableSETTINGS;
-        
         private global::System.Data.DataRelation relationFK_BLUD_PODRAZD;
         private global::System.Data.DataRelation relationFK_BLUD_PERIOD;
         private global::System.Data.DataRelation relationFK_BLUD_RECEPT;
@@ -111,7 +108,6 @@ namespace AccountingFood {
         private global::System.Data.DataRelation relationFK_RASHODPRODUCT_RASHOD1;
         private global::System.Data.DataRelation relationFK_NASTRGR_GROUPPODR1;
         private global::System.Data.DataRelation relationFK_TASKS_USERS;
-        
         private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         
         public PitanieDataSet() {
@@ -120,288 +116,57 @@ namespace AccountingFood {
             this.EndInit();
         }
         
-        public BLUDDataTable BLUD {
-            get {
-                return this.tableBLUD;
-            }
-        }
-        
-        public BLUDPERDataTable BLUDPER {
-            get {
-                return this.tableBLUDPER;
-            }
-        }
-        
-        public BLUDPRODUCTDataTable BLUDPRODUCT {
-            get {
-                return this.tableBLUDPRODUCT;
-            }
-        }
-        
-        public EDIZMDataTable EDIZM {
-            get {
-                return this.tableEDIZM;
-            }
-        }
-        
-        public GROUPPODRDataTable GROUPPODR {
-            get {
-                return this.tableGROUPPODR;
-            }
-        }
-        
-        public INVENTORYDataTable INVENTORY {
-            get {
-                return this.tableINVENTORY;
-            }
-        }
-        
-        public INVENTORYPRODUCTDataTable INVENTORYPRODUCT {
-            get {
-                return this.tableINVENTORYPRODUCT;
-            }
-        }
-        
-        public KONTRACTDataTable KONTRACT {
-            get {
-                return this.tableKONTRACT;
-            }
-        }
-        
-        public KONTRACTPRODUCTDataTable KONTRACTPRODUCT {
-            get {
-                return this.tableKONTRACTPRODUCT;
-            }
-        }
-        
-        public MENUDataTable MENU {
-            get {
-                return this.tableMENU;
-            }
-        }
-        
-        public MENUPERDataTable MENUPER {
-            get {
-                return this.tableMENUPER;
-            }
-        }
-        
-        public MENUPOSDataTable MENUPOS {
-            get {
-                return this.tableMENUPOS;
-            }
-        }
-        
-        public MENUTYPEDataTable MENUTYPE {
-            get {
-                return this.tableMENUTYPE;
-            }
-        }
-        
-        public NASTRGRDataTable NASTRGR {
-            get {
-                return this.tableNASTRGR;
-            }
-        }
-        
-        public NASTRNORMDataTable NASTRNORM {
-            get {
-                return this.tableNASTRNORM;
-            }
-        }
-        
-        public NASTRPERDataTable NASTRPER {
-            get {
-                return this.tableNASTRPER;
-            }
-        }
-        
-        public NASTRPODRDataTable NASTRPODR {
-            get {
-                return this.tableNASTRPODR;
-            }
-        }
-        
-        public NORMADataTable NORMA {
-            get {
-                return this.tableNORMA;
-            }
-        }
-        
-        public NORMPODRDataTable NORMPODR {
-            get {
-                return this.tableNORMPODR;
-            }
-        }
-        
-        public ORGDataTable ORG {
-            get {
-                return this.tableORG;
-            }
-        }
-        
-        public PERIODDataTable PERIOD {
-            get {
-                return this.tablePERIOD;
-            }
-        }
-        
-        public PODRAZDDataTable PODRAZD {
-            get {
-                return this.tablePODRAZD;
-            }
-        }
-        
-        public POSGROUPDataTable POSGROUP {
-            get {
-                return this.tablePOSGROUP;
-            }
-        }
-        
-        public POSTAVSHIKDataTable POSTAVSHIK {
-            get {
-                return this.tablePOSTAVSHIK;
-            }
-        }
-        
-        public PRIEMDataTable PRIEM {
-            get {
-                return this.tablePRIEM;
-            }
-        }
-        
-        public PRIHODDataTable PRIHOD {
-            get {
-                return this.tablePRIHOD;
-            }
-        }
-        
-        public PRIHODPRODUCTDataTable PRIHODPRODUCT {
-            get {
-                return this.tablePRIHODPRODUCT;
-            }
-        }
-        
-        public PRODUCTDataTable PRODUCT {
-            get {
-                return this.tablePRODUCT;
-            }
-        }
-        
-        public RASHODDataTable RASHOD {
-            get {
-                return this.tableRASHOD;
-            }
-        }
-        
-        public RASHODPRODUCTDataTable RASHODPRODUCT {
-            get {
-                return this.tableRASHODPRODUCT;
-            }
-        }
-        
-        public RECEPTDataTable RECEPT {
-            get {
-                return this.tableRECEPT;
-            }
-        }
-        
-        public SVOISTVAPRODUCTDataTable SVOISTVAPRODUCT {
-            get {
-                return this.tableSVOISTVAPRODUCT;
-            }
-        }
-        
-        public USERSDataTable USERS {
-            get {
-                return this.tableUSERS;
-            }
-        }
-        
-        public GROUPSDataTable GROUPS {
-            get {
-                return this.tableGROUPS;
-            }
-        }
-        
-        public SALDODataTable SALDO {
-            get {
-                return this.tableSALDO;
-            }
-        }
-        
-        public BLUDSDataTable BLUDS {
-            get {
-                return this.tableBLUDS;
-            }
-        }
-        
-        public CHARTDataTable CHART {
-            get {
-                return this.tableCHART;
-            }
-        }
-        
-        public ORG_FLTDataTable ORG_FLT {
-            get {
-                return this.tableORG_FLT;
-            }
-        }
-        
-        public PODRAZD_FLTDataTable PODRAZD_FLT {
-            get {
-                return this.tablePODRAZD_FLT;
-            }
-        }
-        
-        public POSTAVSHIK_FLTDataTable POSTAVSHIK_FLT {
-            get {
-                return this.tablePOSTAVSHIK_FLT;
-            }
-        }
-        
-        public PERIOD_FLTDataTable PERIOD_FLT {
-            get {
-                return this.tablePERIOD_FLT;
-            }
-        }
-        
-        public MENUTYPE_FLTDataTable MENUTYPE_FLT {
-            get {
-                return this.tableMENUTYPE_FLT;
-            }
-        }
-        
-        public KONTRACT_FLTDataTable KONTRACT_FLT {
-            get {
-                return this.tableKONTRACT_FLT;
-            }
-        }
-        
-        public TASKSDataTable TASKS {
-            get {
-                return this.tableTASKS;
-            }
-        }
-        
-        public SETTINGSDataTable SETTINGS {
-            get {
-                return this.tableSETTINGS;
-            }
-        }
+        public BLUDDataTable BLUD { get { return this.tableBLUD; } }
+        public BLUDPERDataTable BLUDPER { get { return this.tableBLUDPER; } }
+        public BLUDPRODUCTDataTable BLUDPRODUCT { get { return this.tableBLUDPRODUCT; } }
+        public EDIZMDataTable EDIZM { get { return this.tableEDIZM; } }
+        public GROUPPODRDataTable GROUPPODR { get { return this.tableGROUPPODR; } }
+        public INVENTORYDataTable INVENTORY { get { return this.tableINVENTORY; } }
+        public INVENTORYPRODUCTDataTable INVENTORYPRODUCT { get { return this.tableINVENTORYPRODUCT; } }
+        public KONTRACTDataTable KONTRACT { get { return this.tableKONTRACT; } }
+        public KONTRACTPRODUCTDataTable KONTRACTPRODUCT { get { return this.tableKONTRACTPRODUCT; } }
+        public MENUDataTable MENU { get { return this.tableMENU; } }
+        public MENUPERDataTable MENUPER { get { return this.tableMENUPER; } }
+        public MENUPOSDataTable MENUPOS { get { return this.tableMENUPOS; } }
+        public MENUTYPEDataTable MENUTYPE { get { return this.tableMENUTYPE; } }
+        public NASTRGRDataTable NASTRGR { get { return this.tableNASTRGR; } }
+        public NASTRNORMDataTable NASTRNORM { get { return this.tableNASTRNORM; } }
+        public NASTRPERDataTable NASTRPER { get { return this.tableNASTRPER; } }
+        public NASTRPODRDataTable NASTRPODR { get { return this.tableNASTRPODR; } }
+        public NORMADataTable NORMA { get { return this.tableNORMA; } }
+        public NORMPODRDataTable NORMPODR { get { return this.tableNORMPODR; } }
+        public ORGDataTable ORG { get { return this.tableORG; } }
+        public PERIODDataTable PERIOD { get { return this.tablePERIOD; } }
+        public PODRAZDDataTable PODRAZD { get { return this.tablePODRAZD; } }
+        public POSGROUPDataTable POSGROUP { get { return this.tablePOSGROUP; } }
+        public POSTAVSHIKDataTable POSTAVSHIK { get { return this.tablePOSTAVSHIK; } }
+        public PRIEMDataTable PRIEM { get { return this.tablePRIEM; } }
+        public PRIHODDataTable PRIHOD { get { return this.tablePRIHOD; } }
+        public PRIHODPRODUCTDataTable PRIHODPRODUCT { get { return this.tablePRIHODPRODUCT; } }
+        public PRODUCTDataTable PRODUCT { get { return this.tablePRODUCT; } }
+        public RASHODDataTable RASHOD { get { return this.tableRASHOD; } }
+        public RASHODPRODUCTDataTable RASHODPRODUCT { get { return this.tableRASHODPRODUCT; } }
+        public RECEPTDataTable RECEPT { get { return this.tableRECEPT; } }
+        public SVOISTVAPRODUCTDataTable SVOISTVAPRODUCT { get { return this.tableSVOISTVAPRODUCT; } }
+        public USERSDataTable USERS { get { return this.tableUSERS; } }
+        public GROUPSDataTable GROUPS { get { return this.tableGROUPS; } }
+        public SALDODataTable SALDO { get { return this.tableSALDO; } }
+        public BLUDSDataTable BLUDS { get { return this.tableBLUDS; } }
+        public CHARTDataTable CHART { get { return this.tableCHART; } }
+        public ORG_FLTDataTable ORG_FLT { get { return this.tableORG_FLT; } }
+        public PODRAZD_FLTDataTable PODRAZD_FLT { get { return this.tablePODRAZD_FLT; } }
+        public POSTAVSHIK_FLTDataTable POSTAVSHIK_FLT { get { return this.tablePOSTAVSHIK_FLT; } }
+        public PERIOD_FLTDataTable PERIOD_FLT { get { return this.tablePERIOD_FLT; } }
+        public MENUTYPE_FLTDataTable MENUTYPE_FLT { get { return this.tableMENUTYPE_FLT; } }
+        public KONTRACT_FLTDataTable KONTRACT_FLT { get { return this.tableKONTRACT_FLT; } }
+        public TASKSDataTable TASKS { get { return this.tableTASKS; } }
+        public SETTINGSDataTable SETTINGS { get { return this.tableSETTINGS; } }
         
         public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
-            get {
-                return this._schemaSerializationMode;
-            }
-            set {
-                this._schemaSerializationMode = value;
-            }
+            get { return this._schemaSerializationMode; }
+            set { this._schemaSerializationMode = value; }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class BLUDDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnBLUD_ID;
@@ -420,70 +185,24 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn BLUD_IDColumn {
-                get {
-                    return this.columnBLUD_ID;
-                }
-            }
+            public global::System.Data.DataColumn BLUD_IDColumn { get { return this.columnBLUD_ID; } }
+            public global::System.Data.DataColumn PODRAZD_IDColumn { get { return this.columnPODRAZD_ID; } }
+            public global::System.Data.DataColumn PERIOD_IDColumn { get { return this.columnPERIOD_ID; } }
+            public global::System.Data.DataColumn TITLEColumn { get { return this.columnTITLE; } }
+            public global::System.Data.DataColumn VIHODColumn { get { return this.columnVIHOD; } }
+            public global::System.Data.DataColumn TEHKARTAColumn { get { return this.columnTEHKARTA; } }
+            public global::System.Data.DataColumn RECEPT_IDColumn { get { return this.columnRECEPT_ID; } }
+            public global::System.Data.DataColumn NUMColumn { get { return this.columnNUM; } }
             
-            public global::System.Data.DataColumn PODRAZD_IDColumn {
-                get {
-                    return this.columnPODRAZD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn PERIOD_IDColumn {
-                get {
-                    return this.columnPERIOD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn TITLEColumn {
-                get {
-                    return this.columnTITLE;
-                }
-            }
-            
-            public global::System.Data.DataColumn VIHODColumn {
-                get {
-                    return this.columnVIHOD;
-                }
-            }
-            
-            public global::System.Data.DataColumn TEHKARTAColumn {
-                get {
-                    return this.columnTEHKARTA;
-                }
-            }
-            
-            public global::System.Data.DataColumn RECEPT_IDColumn {
-                get {
-                    return this.columnRECEPT_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn NUMColumn {
-                get {
-                    return this.columnNUM;
-                }
-            }
-            
-            public void AddBLUDRow(BLUDRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public BLUDRow NewBLUDRow() {
-                return ((BLUDRow)(this.NewRow()));
-            }
+            public void AddBLUDRow(BLUDRow row) { this.Rows.Add(row); }
+            public BLUDRow NewBLUDRow() { return ((BLUDRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new BLUDRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(BLUDRow); }
             
             public override global::System.Data.DataTable Clone() {
                 BLUDDataTable cln = ((BLUDDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new BLUDDataTable();
             }
             
             internal void InitVars() {
@@ -515,27 +234,64 @@ namespace AccountingFood {
                 this.columnNUM = new global::System.Data.DataColumn("NUM", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNUM);
                 base.Columns.Add(new global::System.Data.DataColumn("VIBOR", typeof(bool), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnBLUD_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnBLUD_ID}, true));
                 this.columnBLUD_ID.AutoIncrement = true;
                 this.columnBLUD_ID.AutoIncrementSeed = -1;
                 this.columnBLUD_ID.AutoIncrementStep = -1;
                 this.columnBLUD_ID.AllowDBNull = false;
                 this.columnBLUD_ID.Unique = true;
             }
+        }
+        
+        public partial class BLUDRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new BLUDRow(builder);
+            private BLUDDataTable tableBLUD;
+            
+            internal BLUDRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableBLUD = ((BLUDDataTable)(this.Table));
             }
             
-            protected override global::System.Type GetRowType() {
-                return typeof(BLUDRow);
+            public int BLUD_ID {
+                get { return ((int)(this[this.tableBLUD.BLUD_IDColumn])); }
+                set { this[this.tableBLUD.BLUD_IDColumn] = value; }
+            }
+            
+            public int PODRAZD_ID {
+                get { return ((int)(this[this.tableBLUD.PODRAZD_IDColumn])); }
+                set { this[this.tableBLUD.PODRAZD_IDColumn] = value; }
+            }
+            
+            public int PERIOD_ID {
+                get { return ((int)(this[this.tableBLUD.PERIOD_IDColumn])); }
+                set { this[this.tableBLUD.PERIOD_IDColumn] = value; }
+            }
+            
+            public string TITLE {
+                get { return ((string)(this[this.tableBLUD.TITLEColumn])); }
+                set { this[this.tableBLUD.TITLEColumn] = value; }
+            }
+            
+            public string VIHOD {
+                get { return ((string)(this[this.tableBLUD.VIHODColumn])); }
+                set { this[this.tableBLUD.VIHODColumn] = value; }
+            }
+            
+            public string TEHKARTA {
+                get { return ((string)(this[this.tableBLUD.TEHKARTAColumn])); }
+                set { this[this.tableBLUD.TEHKARTAColumn] = value; }
+            }
+            
+            public int RECEPT_ID {
+                get { return ((int)(this[this.tableBLUD.RECEPT_IDColumn])); }
+                set { this[this.tableBLUD.RECEPT_IDColumn] = value; }
+            }
+            
+            public string NUM {
+                get { return ((string)(this[this.tableBLUD.NUMColumn])); }
+                set { this[this.tableBLUD.NUMColumn] = value; }
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class BLUDPERDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnBLUDPER_ID;
@@ -552,58 +308,22 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn BLUDPER_IDColumn {
-                get {
-                    return this.columnBLUDPER_ID;
-                }
-            }
+            public global::System.Data.DataColumn BLUDPER_IDColumn { get { return this.columnBLUDPER_ID; } }
+            public global::System.Data.DataColumn MENUPER_IDColumn { get { return this.columnMENUPER_ID; } }
+            public global::System.Data.DataColumn PRIEM_IDColumn { get { return this.columnPRIEM_ID; } }
+            public global::System.Data.DataColumn BLUD_IDColumn { get { return this.columnBLUD_ID; } }
+            public global::System.Data.DataColumn NOMERColumn { get { return this.columnNOMER; } }
+            public global::System.Data.DataColumn VIHODColumn { get { return this.columnVIHOD; } }
             
-            public global::System.Data.DataColumn MENUPER_IDColumn {
-                get {
-                    return this.columnMENUPER_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn PRIEM_IDColumn {
-                get {
-                    return this.columnPRIEM_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn BLUD_IDColumn {
-                get {
-                    return this.columnBLUD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn NOMERColumn {
-                get {
-                    return this.columnNOMER;
-                }
-            }
-            
-            public global::System.Data.DataColumn VIHODColumn {
-                get {
-                    return this.columnVIHOD;
-                }
-            }
-            
-            public void AddBLUDPERRow(BLUDPERRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public BLUDPERRow NewBLUDPERRow() {
-                return ((BLUDPERRow)(this.NewRow()));
-            }
+            public void AddBLUDPERRow(BLUDPERRow row) { this.Rows.Add(row); }
+            public BLUDPERRow NewBLUDPERRow() { return ((BLUDPERRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new BLUDPERRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(BLUDPERRow); }
             
             public override global::System.Data.DataTable Clone() {
                 BLUDPERDataTable cln = ((BLUDPERDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new BLUDPERDataTable();
             }
             
             internal void InitVars() {
@@ -628,27 +348,49 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnNOMER);
                 this.columnVIHOD = new global::System.Data.DataColumn("VIHOD", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVIHOD);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnBLUDPER_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnBLUDPER_ID}, true));
                 this.columnBLUDPER_ID.AutoIncrement = true;
                 this.columnBLUDPER_ID.AutoIncrementSeed = -1;
                 this.columnBLUDPER_ID.AutoIncrementStep = -1;
                 this.columnBLUDPER_ID.AllowDBNull = false;
                 this.columnBLUDPER_ID.Unique = true;
             }
+        }
+        
+        public partial class BLUDPERRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new BLUDPERRow(builder);
+            private BLUDPERDataTable tableBLUDPER;
+            
+            internal BLUDPERRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableBLUDPER = ((BLUDPERDataTable)(this.Table));
             }
             
-            protected override global::System.Type GetRowType() {
-                return typeof(BLUDPERRow);
+            public int MENUPER_ID {
+                get { return ((int)(this[this.tableBLUDPER.MENUPER_IDColumn])); }
+                set { this[this.tableBLUDPER.MENUPER_IDColumn] = value; }
+            }
+            
+            public int PRIEM_ID {
+                get { return ((int)(this[this.tableBLUDPER.PRIEM_IDColumn])); }
+                set { this[this.tableBLUDPER.PRIEM_IDColumn] = value; }
+            }
+            
+            public int BLUD_ID {
+                get { return ((int)(this[this.tableBLUDPER.BLUD_IDColumn])); }
+                set { this[this.tableBLUDPER.BLUD_IDColumn] = value; }
+            }
+            
+            public int NOMER {
+                get { return ((int)(this[this.tableBLUDPER.NOMERColumn])); }
+                set { this[this.tableBLUDPER.NOMERColumn] = value; }
+            }
+            
+            public string VIHOD {
+                get { return ((string)(this[this.tableBLUDPER.VIHODColumn])); }
+                set { this[this.tableBLUDPER.VIHODColumn] = value; }
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class BLUDPRODUCTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnBLUDPRODUCT_ID;
@@ -668,76 +410,25 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn BLUDPRODUCT_IDColumn {
-                get {
-                    return this.columnBLUDPRODUCT_ID;
-                }
-            }
+            public global::System.Data.DataColumn BLUDPRODUCT_IDColumn { get { return this.columnBLUDPRODUCT_ID; } }
+            public global::System.Data.DataColumn BLUD_IDColumn { get { return this.columnBLUD_ID; } }
+            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn { get { return this.columnSVOISTVAPRODUCT_ID; } }
+            public global::System.Data.DataColumn BRUTTColumn { get { return this.columnBRUTT; } }
+            public global::System.Data.DataColumn NETTOColumn { get { return this.columnNETTO; } }
+            public global::System.Data.DataColumn BELColumn { get { return this.columnBEL; } }
+            public global::System.Data.DataColumn GIRColumn { get { return this.columnGIR; } }
+            public global::System.Data.DataColumn UGLColumn { get { return this.columnUGL; } }
+            public global::System.Data.DataColumn KALLColumn { get { return this.columnKALL; } }
             
-            public global::System.Data.DataColumn BLUD_IDColumn {
-                get {
-                    return this.columnBLUD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn {
-                get {
-                    return this.columnSVOISTVAPRODUCT_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn BRUTTColumn {
-                get {
-                    return this.columnBRUTT;
-                }
-            }
-            
-            public global::System.Data.DataColumn NETTOColumn {
-                get {
-                    return this.columnNETTO;
-                }
-            }
-            
-            public global::System.Data.DataColumn BELColumn {
-                get {
-                    return this.columnBEL;
-                }
-            }
-            
-            public global::System.Data.DataColumn GIRColumn {
-                get {
-                    return this.columnGIR;
-                }
-            }
-            
-            public global::System.Data.DataColumn UGLColumn {
-                get {
-                    return this.columnUGL;
-                }
-            }
-            
-            public global::System.Data.DataColumn KALLColumn {
-                get {
-                    return this.columnKALL;
-                }
-            }
-            
-            public void AddBLUDPRODUCTRow(BLUDPRODUCTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public BLUDPRODUCTRow NewBLUDPRODUCTRow() {
-                return ((BLUDPRODUCTRow)(this.NewRow()));
-            }
+            public void AddBLUDPRODUCTRow(BLUDPRODUCTRow row) { this.Rows.Add(row); }
+            public BLUDPRODUCTRow NewBLUDPRODUCTRow() { return ((BLUDPRODUCTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new BLUDPRODUCTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(BLUDPRODUCTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 BLUDPRODUCTDataTable cln = ((BLUDPRODUCTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new BLUDPRODUCTDataTable();
             }
             
             internal void InitVars() {
@@ -771,27 +462,64 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnUGL);
                 this.columnKALL = new global::System.Data.DataColumn("KALL", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKALL);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnBLUDPRODUCT_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnBLUDPRODUCT_ID}, true));
                 this.columnBLUDPRODUCT_ID.AutoIncrement = true;
                 this.columnBLUDPRODUCT_ID.AutoIncrementSeed = -1;
                 this.columnBLUDPRODUCT_ID.AutoIncrementStep = -1;
                 this.columnBLUDPRODUCT_ID.AllowDBNull = false;
                 this.columnBLUDPRODUCT_ID.Unique = true;
             }
+        }
+        
+        public partial class BLUDPRODUCTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new BLUDPRODUCTRow(builder);
+            private BLUDPRODUCTDataTable tableBLUDPRODUCT;
+            
+            internal BLUDPRODUCTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableBLUDPRODUCT = ((BLUDPRODUCTDataTable)(this.Table));
             }
             
-            protected override global::System.Type GetRowType() {
-                return typeof(BLUDPRODUCTRow);
+            public int BLUD_ID {
+                get { return ((int)(this[this.tableBLUDPRODUCT.BLUD_IDColumn])); }
+                set { this[this.tableBLUDPRODUCT.BLUD_IDColumn] = value; }
+            }
+            
+            public int SVOISTVAPRODUCT_ID {
+                get { return ((int)(this[this.tableBLUDPRODUCT.SVOISTVAPRODUCT_IDColumn])); }
+                set { this[this.tableBLUDPRODUCT.SVOISTVAPRODUCT_IDColumn] = value; }
+            }
+            
+            public double BRUTT {
+                get { return ((double)(this[this.tableBLUDPRODUCT.BRUTTColumn])); }
+                set { this[this.tableBLUDPRODUCT.BRUTTColumn] = value; }
+            }
+            
+            public double NETTO {
+                get { return ((double)(this[this.tableBLUDPRODUCT.NETTOColumn])); }
+                set { this[this.tableBLUDPRODUCT.NETTOColumn] = value; }
+            }
+            
+            public double BEL {
+                get { return ((double)(this[this.tableBLUDPRODUCT.BELColumn])); }
+                set { this[this.tableBLUDPRODUCT.BELColumn] = value; }
+            }
+            
+            public double GIR {
+                get { return ((double)(this[this.tableBLUDPRODUCT.GIRColumn])); }
+                set { this[this.tableBLUDPRODUCT.GIRColumn] = value; }
+            }
+            
+            public double UGL {
+                get { return ((double)(this[this.tableBLUDPRODUCT.UGLColumn])); }
+                set { this[this.tableBLUDPRODUCT.UGLColumn] = value; }
+            }
+            
+            public double KALL {
+                get { return ((double)(this[this.tableBLUDPRODUCT.KALLColumn])); }
+                set { this[this.tableBLUDPRODUCT.KALLColumn] = value; }
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class EDIZMDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnEDIZM_ID;
@@ -803,28 +531,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn EDIZM_IDColumn {
-                get {
-                    return this.columnEDIZM_ID;
-                }
-            }
+            public global::System.Data.DataColumn EDIZM_IDColumn { get { return this.columnEDIZM_ID; } }
             
-            public void AddEDIZMRow(EDIZMRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public EDIZMRow NewEDIZMRow() {
-                return ((EDIZMRow)(this.NewRow()));
-            }
+            public void AddEDIZMRow(EDIZMRow row) { this.Rows.Add(row); }
+            public EDIZMRow NewEDIZMRow() { return ((EDIZMRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new EDIZMRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(EDIZMRow); }
             
             public override global::System.Data.DataTable Clone() {
                 EDIZMDataTable cln = ((EDIZMDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new EDIZMDataTable();
             }
             
             internal void InitVars() {
@@ -836,27 +553,24 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnEDIZM_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("OKR", typeof(int), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnEDIZM_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnEDIZM_ID}, true));
                 this.columnEDIZM_ID.AutoIncrement = true;
                 this.columnEDIZM_ID.AutoIncrementSeed = -1;
                 this.columnEDIZM_ID.AutoIncrementStep = -1;
                 this.columnEDIZM_ID.AllowDBNull = false;
                 this.columnEDIZM_ID.Unique = true;
             }
+        }
+        
+        public partial class EDIZMRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new EDIZMRow(builder);
-            }
+            private EDIZMDataTable tableEDIZM;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(EDIZMRow);
+            internal EDIZMRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableEDIZM = ((EDIZMDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class GROUPPODRDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnGROUPPODR_ID;
@@ -868,28 +582,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn GROUPPODR_IDColumn {
-                get {
-                    return this.columnGROUPPODR_ID;
-                }
-            }
+            public global::System.Data.DataColumn GROUPPODR_IDColumn { get { return this.columnGROUPPODR_ID; } }
             
-            public void AddGROUPPODRRow(GROUPPODRRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public GROUPPODRRow NewGROUPPODRRow() {
-                return ((GROUPPODRRow)(this.NewRow()));
-            }
+            public void AddGROUPPODRRow(GROUPPODRRow row) { this.Rows.Add(row); }
+            public GROUPPODRRow NewGROUPPODRRow() { return ((GROUPPODRRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new GROUPPODRRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(GROUPPODRRow); }
             
             public override global::System.Data.DataTable Clone() {
                 GROUPPODRDataTable cln = ((GROUPPODRDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new GROUPPODRDataTable();
             }
             
             internal void InitVars() {
@@ -900,27 +603,24 @@ namespace AccountingFood {
                 this.columnGROUPPODR_ID = new global::System.Data.DataColumn("GROUPPODR_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGROUPPODR_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnGROUPPODR_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnGROUPPODR_ID}, true));
                 this.columnGROUPPODR_ID.AutoIncrement = true;
                 this.columnGROUPPODR_ID.AutoIncrementSeed = -1;
                 this.columnGROUPPODR_ID.AutoIncrementStep = -1;
                 this.columnGROUPPODR_ID.AllowDBNull = false;
                 this.columnGROUPPODR_ID.Unique = true;
             }
+        }
+        
+        public partial class GROUPPODRRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new GROUPPODRRow(builder);
-            }
+            private GROUPPODRDataTable tableGROUPPODR;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(GROUPPODRRow);
+            internal GROUPPODRRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableGROUPPODR = ((GROUPPODRDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class INVENTORYDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnINVENTORY_ID;
@@ -934,40 +634,19 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn INVENTORY_IDColumn {
-                get {
-                    return this.columnINVENTORY_ID;
-                }
-            }
+            public global::System.Data.DataColumn INVENTORY_IDColumn { get { return this.columnINVENTORY_ID; } }
+            public global::System.Data.DataColumn ORG_IDColumn { get { return this.columnORG_ID; } }
+            public global::System.Data.DataColumn USER_IDColumn { get { return this.columnUSER_ID; } }
             
-            public global::System.Data.DataColumn ORG_IDColumn {
-                get {
-                    return this.columnORG_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn USER_IDColumn {
-                get {
-                    return this.columnUSER_ID;
-                }
-            }
-            
-            public void AddINVENTORYRow(INVENTORYRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public INVENTORYRow NewINVENTORYRow() {
-                return ((INVENTORYRow)(this.NewRow()));
-            }
+            public void AddINVENTORYRow(INVENTORYRow row) { this.Rows.Add(row); }
+            public INVENTORYRow NewINVENTORYRow() { return ((INVENTORYRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new INVENTORYRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(INVENTORYRow); }
             
             public override global::System.Data.DataTable Clone() {
                 INVENTORYDataTable cln = ((INVENTORYDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new INVENTORYDataTable();
             }
             
             internal void InitVars() {
@@ -987,27 +666,24 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnUSER_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("DT_CHANGE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("DT_IMPORT", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnINVENTORY_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnINVENTORY_ID}, true));
                 this.columnINVENTORY_ID.AutoIncrement = true;
                 this.columnINVENTORY_ID.AutoIncrementSeed = -1;
                 this.columnINVENTORY_ID.AutoIncrementStep = -1;
                 this.columnINVENTORY_ID.AllowDBNull = false;
                 this.columnINVENTORY_ID.Unique = true;
             }
+        }
+        
+        public partial class INVENTORYRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new INVENTORYRow(builder);
-            }
+            private INVENTORYDataTable tableINVENTORY;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(INVENTORYRow);
+            internal INVENTORYRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableINVENTORY = ((INVENTORYDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class INVENTORYPRODUCTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnINVENTORYPRODUCT_ID;
@@ -1021,40 +697,19 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn INVENTORYPRODUCT_IDColumn {
-                get {
-                    return this.columnINVENTORYPRODUCT_ID;
-                }
-            }
+            public global::System.Data.DataColumn INVENTORYPRODUCT_IDColumn { get { return this.columnINVENTORYPRODUCT_ID; } }
+            public global::System.Data.DataColumn INVENTORY_IDColumn { get { return this.columnINVENTORY_ID; } }
+            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn { get { return this.columnSVOISTVAPRODUCT_ID; } }
             
-            public global::System.Data.DataColumn INVENTORY_IDColumn {
-                get {
-                    return this.columnINVENTORY_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn {
-                get {
-                    return this.columnSVOISTVAPRODUCT_ID;
-                }
-            }
-            
-            public void AddINVENTORYPRODUCTRow(INVENTORYPRODUCTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public INVENTORYPRODUCTRow NewINVENTORYPRODUCTRow() {
-                return ((INVENTORYPRODUCTRow)(this.NewRow()));
-            }
+            public void AddINVENTORYPRODUCTRow(INVENTORYPRODUCTRow row) { this.Rows.Add(row); }
+            public INVENTORYPRODUCTRow NewINVENTORYPRODUCTRow() { return ((INVENTORYPRODUCTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new INVENTORYPRODUCTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(INVENTORYPRODUCTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 INVENTORYPRODUCTDataTable cln = ((INVENTORYPRODUCTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new INVENTORYPRODUCTDataTable();
             }
             
             internal void InitVars() {
@@ -1073,27 +728,24 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("KOL", typeof(double), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("CEN", typeof(double), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("SUMMA", typeof(double), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnINVENTORYPRODUCT_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnINVENTORYPRODUCT_ID}, true));
                 this.columnINVENTORYPRODUCT_ID.AutoIncrement = true;
                 this.columnINVENTORYPRODUCT_ID.AutoIncrementSeed = -1;
                 this.columnINVENTORYPRODUCT_ID.AutoIncrementStep = -1;
                 this.columnINVENTORYPRODUCT_ID.AllowDBNull = false;
                 this.columnINVENTORYPRODUCT_ID.Unique = true;
             }
+        }
+        
+        public partial class INVENTORYPRODUCTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new INVENTORYPRODUCTRow(builder);
-            }
+            private INVENTORYPRODUCTDataTable tableINVENTORYPRODUCT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(INVENTORYPRODUCTRow);
+            internal INVENTORYPRODUCTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableINVENTORYPRODUCT = ((INVENTORYPRODUCTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class KONTRACTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnKONTRACT_ID;
@@ -1108,46 +760,20 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn KONTRACT_IDColumn {
-                get {
-                    return this.columnKONTRACT_ID;
-                }
-            }
+            public global::System.Data.DataColumn KONTRACT_IDColumn { get { return this.columnKONTRACT_ID; } }
+            public global::System.Data.DataColumn ORG_IDColumn { get { return this.columnORG_ID; } }
+            public global::System.Data.DataColumn POSTAVSHIK_IDColumn { get { return this.columnPOSTAVSHIK_ID; } }
+            public global::System.Data.DataColumn USER_IDColumn { get { return this.columnUSER_ID; } }
             
-            public global::System.Data.DataColumn ORG_IDColumn {
-                get {
-                    return this.columnORG_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn POSTAVSHIK_IDColumn {
-                get {
-                    return this.columnPOSTAVSHIK_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn USER_IDColumn {
-                get {
-                    return this.columnUSER_ID;
-                }
-            }
-            
-            public void AddKONTRACTRow(KONTRACTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public KONTRACTRow NewKONTRACTRow() {
-                return ((KONTRACTRow)(this.NewRow()));
-            }
+            public void AddKONTRACTRow(KONTRACTRow row) { this.Rows.Add(row); }
+            public KONTRACTRow NewKONTRACTRow() { return ((KONTRACTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new KONTRACTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(KONTRACTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 KONTRACTDataTable cln = ((KONTRACTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new KONTRACTDataTable();
             }
             
             internal void InitVars() {
@@ -1173,27 +799,24 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("DT_CHANGE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("DT_IMPORT", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnKONTRACT_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnKONTRACT_ID}, true));
                 this.columnKONTRACT_ID.AutoIncrement = true;
                 this.columnKONTRACT_ID.AutoIncrementSeed = -1;
                 this.columnKONTRACT_ID.AutoIncrementStep = -1;
                 this.columnKONTRACT_ID.AllowDBNull = false;
                 this.columnKONTRACT_ID.Unique = true;
             }
+        }
+        
+        public partial class KONTRACTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new KONTRACTRow(builder);
-            }
+            private KONTRACTDataTable tableKONTRACT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(KONTRACTRow);
+            internal KONTRACTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableKONTRACT = ((KONTRACTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class KONTRACTPRODUCTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnKONTRACTPRODUCT_ID;
@@ -1207,40 +830,19 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn KONTRACTPRODUCT_IDColumn {
-                get {
-                    return this.columnKONTRACTPRODUCT_ID;
-                }
-            }
+            public global::System.Data.DataColumn KONTRACTPRODUCT_IDColumn { get { return this.columnKONTRACTPRODUCT_ID; } }
+            public global::System.Data.DataColumn KONTRACT_IDColumn { get { return this.columnKONTRACT_ID; } }
+            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn { get { return this.columnSVOISTVAPRODUCT_ID; } }
             
-            public global::System.Data.DataColumn KONTRACT_IDColumn {
-                get {
-                    return this.columnKONTRACT_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn {
-                get {
-                    return this.columnSVOISTVAPRODUCT_ID;
-                }
-            }
-            
-            public void AddKONTRACTPRODUCTRow(KONTRACTPRODUCTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public KONTRACTPRODUCTRow NewKONTRACTPRODUCTRow() {
-                return ((KONTRACTPRODUCTRow)(this.NewRow()));
-            }
+            public void AddKONTRACTPRODUCTRow(KONTRACTPRODUCTRow row) { this.Rows.Add(row); }
+            public KONTRACTPRODUCTRow NewKONTRACTPRODUCTRow() { return ((KONTRACTPRODUCTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new KONTRACTPRODUCTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(KONTRACTPRODUCTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 KONTRACTPRODUCTDataTable cln = ((KONTRACTPRODUCTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new KONTRACTPRODUCTDataTable();
             }
             
             internal void InitVars() {
@@ -1259,27 +861,24 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("KOL", typeof(double), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("CEN", typeof(double), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("SUMMA", typeof(double), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnKONTRACTPRODUCT_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnKONTRACTPRODUCT_ID}, true));
                 this.columnKONTRACTPRODUCT_ID.AutoIncrement = true;
                 this.columnKONTRACTPRODUCT_ID.AutoIncrementSeed = -1;
                 this.columnKONTRACTPRODUCT_ID.AutoIncrementStep = -1;
                 this.columnKONTRACTPRODUCT_ID.AllowDBNull = false;
                 this.columnKONTRACTPRODUCT_ID.Unique = true;
             }
+        }
+        
+        public partial class KONTRACTPRODUCTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new KONTRACTPRODUCTRow(builder);
-            }
+            private KONTRACTPRODUCTDataTable tableKONTRACTPRODUCT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(KONTRACTPRODUCTRow);
+            internal KONTRACTPRODUCTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableKONTRACTPRODUCT = ((KONTRACTPRODUCTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class MENUDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnMENU_ID;
@@ -1297,64 +896,23 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn MENU_IDColumn {
-                get {
-                    return this.columnMENU_ID;
-                }
-            }
+            public global::System.Data.DataColumn MENU_IDColumn { get { return this.columnMENU_ID; } }
+            public global::System.Data.DataColumn DTColumn { get { return this.columnDT; } }
+            public global::System.Data.DataColumn ORG_IDColumn { get { return this.columnORG_ID; } }
+            public global::System.Data.DataColumn PODRAZD_IDColumn { get { return this.columnPODRAZD_ID; } }
+            public global::System.Data.DataColumn MENUTYPE_IDColumn { get { return this.columnMENUTYPE_ID; } }
+            public global::System.Data.DataColumn USER_IDColumn { get { return this.columnUSER_ID; } }
+            public global::System.Data.DataColumn DT_CHANGEColumn { get { return this.columnDT_CHANGE; } }
             
-            public global::System.Data.DataColumn DTColumn {
-                get {
-                    return this.columnDT;
-                }
-            }
-            
-            public global::System.Data.DataColumn ORG_IDColumn {
-                get {
-                    return this.columnORG_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn PODRAZD_IDColumn {
-                get {
-                    return this.columnPODRAZD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn MENUTYPE_IDColumn {
-                get {
-                    return this.columnMENUTYPE_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn USER_IDColumn {
-                get {
-                    return this.columnUSER_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn DT_CHANGEColumn {
-                get {
-                    return this.columnDT_CHANGE;
-                }
-            }
-            
-            public void AddMENURow(MENURow row) {
-                this.Rows.Add(row);
-            }
-            
-            public MENURow NewMENURow() {
-                return ((MENURow)(this.NewRow()));
-            }
+            public void AddMENURow(MENURow row) { this.Rows.Add(row); }
+            public MENURow NewMENURow() { return ((MENURow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MENURow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(MENURow); }
             
             public override global::System.Data.DataTable Clone() {
                 MENUDataTable cln = ((MENUDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new MENUDataTable();
             }
             
             internal void InitVars() {
@@ -1383,27 +941,59 @@ namespace AccountingFood {
                 this.columnDT_CHANGE = new global::System.Data.DataColumn("DT_CHANGE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDT_CHANGE);
                 base.Columns.Add(new global::System.Data.DataColumn("DT_IMPORT", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnMENU_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnMENU_ID}, true));
                 this.columnMENU_ID.AutoIncrement = true;
                 this.columnMENU_ID.AutoIncrementSeed = -1;
                 this.columnMENU_ID.AutoIncrementStep = -1;
                 this.columnMENU_ID.AllowDBNull = false;
                 this.columnMENU_ID.Unique = true;
             }
+        }
+        
+        public partial class MENURow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new MENURow(builder);
+            private MENUDataTable tableMENU;
+            
+            internal MENURow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableMENU = ((MENUDataTable)(this.Table));
             }
             
-            protected override global::System.Type GetRowType() {
-                return typeof(MENURow);
+            public int MENU_ID {
+                get { return ((int)(this[this.tableMENU.MENU_IDColumn])); }
+                set { this[this.tableMENU.MENU_IDColumn] = value; }
+            }
+            
+            public global::System.DateTime DT {
+                get { return ((global::System.DateTime)(this[this.tableMENU.DTColumn])); }
+                set { this[this.tableMENU.DTColumn] = value; }
+            }
+            
+            public int ORG_ID {
+                get { return ((int)(this[this.tableMENU.ORG_IDColumn])); }
+                set { this[this.tableMENU.ORG_IDColumn] = value; }
+            }
+            
+            public int PODRAZD_ID {
+                get { return ((int)(this[this.tableMENU.PODRAZD_IDColumn])); }
+                set { this[this.tableMENU.PODRAZD_IDColumn] = value; }
+            }
+            
+            public int MENUTYPE_ID {
+                get { return ((int)(this[this.tableMENU.MENUTYPE_IDColumn])); }
+                set { this[this.tableMENU.MENUTYPE_IDColumn] = value; }
+            }
+            
+            public int USER_ID {
+                get { return ((int)(this[this.tableMENU.USER_IDColumn])); }
+                set { this[this.tableMENU.USER_IDColumn] = value; }
+            }
+            
+            public global::System.DateTime DT_CHANGE {
+                get { return ((global::System.DateTime)(this[this.tableMENU.DT_CHANGEColumn])); }
+                set { this[this.tableMENU.DT_CHANGEColumn] = value; }
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class MENUPERDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnMENUPER_ID;
@@ -1419,52 +1009,21 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn MENUPER_IDColumn {
-                get {
-                    return this.columnMENUPER_ID;
-                }
-            }
+            public global::System.Data.DataColumn MENUPER_IDColumn { get { return this.columnMENUPER_ID; } }
+            public global::System.Data.DataColumn ORG_IDColumn { get { return this.columnORG_ID; } }
+            public global::System.Data.DataColumn PODRAZD_IDColumn { get { return this.columnPODRAZD_ID; } }
+            public global::System.Data.DataColumn PERIOD_IDColumn { get { return this.columnPERIOD_ID; } }
+            public global::System.Data.DataColumn NOMERColumn { get { return this.columnNOMER; } }
             
-            public global::System.Data.DataColumn ORG_IDColumn {
-                get {
-                    return this.columnORG_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn PODRAZD_IDColumn {
-                get {
-                    return this.columnPODRAZD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn PERIOD_IDColumn {
-                get {
-                    return this.columnPERIOD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn NOMERColumn {
-                get {
-                    return this.columnNOMER;
-                }
-            }
-            
-            public void AddMENUPERRow(MENUPERRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public MENUPERRow NewMENUPERRow() {
-                return ((MENUPERRow)(this.NewRow()));
-            }
+            public void AddMENUPERRow(MENUPERRow row) { this.Rows.Add(row); }
+            public MENUPERRow NewMENUPERRow() { return ((MENUPERRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MENUPERRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(MENUPERRow); }
             
             public override global::System.Data.DataTable Clone() {
                 MENUPERDataTable cln = ((MENUPERDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new MENUPERDataTable();
             }
             
             internal void InitVars() {
@@ -1486,27 +1045,49 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnPERIOD_ID);
                 this.columnNOMER = new global::System.Data.DataColumn("NOMER", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNOMER);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnMENUPER_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnMENUPER_ID}, true));
                 this.columnMENUPER_ID.AutoIncrement = true;
                 this.columnMENUPER_ID.AutoIncrementSeed = -1;
                 this.columnMENUPER_ID.AutoIncrementStep = -1;
                 this.columnMENUPER_ID.AllowDBNull = false;
                 this.columnMENUPER_ID.Unique = true;
             }
+        }
+        
+        public partial class MENUPERRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new MENUPERRow(builder);
+            private MENUPERDataTable tableMENUPER;
+            
+            internal MENUPERRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableMENUPER = ((MENUPERDataTable)(this.Table));
             }
             
-            protected override global::System.Type GetRowType() {
-                return typeof(MENUPERRow);
+            public int MENUPER_ID {
+                get { return ((int)(this[this.tableMENUPER.MENUPER_IDColumn])); }
+                set { this[this.tableMENUPER.MENUPER_IDColumn] = value; }
+            }
+            
+            public int ORG_ID {
+                get { return ((int)(this[this.tableMENUPER.ORG_IDColumn])); }
+                set { this[this.tableMENUPER.ORG_IDColumn] = value; }
+            }
+            
+            public int PODRAZD_ID {
+                get { return ((int)(this[this.tableMENUPER.PODRAZD_IDColumn])); }
+                set { this[this.tableMENUPER.PODRAZD_IDColumn] = value; }
+            }
+            
+            public int PERIOD_ID {
+                get { return ((int)(this[this.tableMENUPER.PERIOD_IDColumn])); }
+                set { this[this.tableMENUPER.PERIOD_IDColumn] = value; }
+            }
+            
+            public int NOMER {
+                get { return ((int)(this[this.tableMENUPER.NOMERColumn])); }
+                set { this[this.tableMENUPER.NOMERColumn] = value; }
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class MENUPOSDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnMENUPOS_ID;
@@ -1522,52 +1103,21 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn MENUPOS_IDColumn {
-                get {
-                    return this.columnMENUPOS_ID;
-                }
-            }
+            public global::System.Data.DataColumn MENUPOS_IDColumn { get { return this.columnMENUPOS_ID; } }
+            public global::System.Data.DataColumn ORG_IDColumn { get { return this.columnORG_ID; } }
+            public global::System.Data.DataColumn PODRAZD_IDColumn { get { return this.columnPODRAZD_ID; } }
+            public global::System.Data.DataColumn MENUTYPE_IDColumn { get { return this.columnMENUTYPE_ID; } }
+            public global::System.Data.DataColumn USER_IDColumn { get { return this.columnUSER_ID; } }
             
-            public global::System.Data.DataColumn ORG_IDColumn {
-                get {
-                    return this.columnORG_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn PODRAZD_IDColumn {
-                get {
-                    return this.columnPODRAZD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn MENUTYPE_IDColumn {
-                get {
-                    return this.columnMENUTYPE_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn USER_IDColumn {
-                get {
-                    return this.columnUSER_ID;
-                }
-            }
-            
-            public void AddMENUPOSRow(MENUPOSRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public MENUPOSRow NewMENUPOSRow() {
-                return ((MENUPOSRow)(this.NewRow()));
-            }
+            public void AddMENUPOSRow(MENUPOSRow row) { this.Rows.Add(row); }
+            public MENUPOSRow NewMENUPOSRow() { return ((MENUPOSRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MENUPOSRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(MENUPOSRow); }
             
             public override global::System.Data.DataTable Clone() {
                 MENUPOSDataTable cln = ((MENUPOSDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new MENUPOSDataTable();
             }
             
             internal void InitVars() {
@@ -1592,27 +1142,24 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnUSER_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("DT_CHANGE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("DT_IMPORT", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnMENUPOS_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnMENUPOS_ID}, true));
                 this.columnMENUPOS_ID.AutoIncrement = true;
                 this.columnMENUPOS_ID.AutoIncrementSeed = -1;
                 this.columnMENUPOS_ID.AutoIncrementStep = -1;
                 this.columnMENUPOS_ID.AllowDBNull = false;
                 this.columnMENUPOS_ID.Unique = true;
             }
+        }
+        
+        public partial class MENUPOSRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new MENUPOSRow(builder);
-            }
+            private MENUPOSDataTable tableMENUPOS;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(MENUPOSRow);
+            internal MENUPOSRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableMENUPOS = ((MENUPOSDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class MENUTYPEDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnMENUTYPE_ID;
@@ -1624,28 +1171,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn MENUTYPE_IDColumn {
-                get {
-                    return this.columnMENUTYPE_ID;
-                }
-            }
+            public global::System.Data.DataColumn MENUTYPE_IDColumn { get { return this.columnMENUTYPE_ID; } }
             
-            public void AddMENUTYPERow(MENUTYPERow row) {
-                this.Rows.Add(row);
-            }
-            
-            public MENUTYPERow NewMENUTYPERow() {
-                return ((MENUTYPERow)(this.NewRow()));
-            }
+            public void AddMENUTYPERow(MENUTYPERow row) { this.Rows.Add(row); }
+            public MENUTYPERow NewMENUTYPERow() { return ((MENUTYPERow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MENUTYPERow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(MENUTYPERow); }
             
             public override global::System.Data.DataTable Clone() {
                 MENUTYPEDataTable cln = ((MENUTYPEDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new MENUTYPEDataTable();
             }
             
             internal void InitVars() {
@@ -1656,27 +1192,24 @@ namespace AccountingFood {
                 this.columnMENUTYPE_ID = new global::System.Data.DataColumn("MENUTYPE_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMENUTYPE_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnMENUTYPE_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnMENUTYPE_ID}, true));
                 this.columnMENUTYPE_ID.AutoIncrement = true;
                 this.columnMENUTYPE_ID.AutoIncrementSeed = -1;
                 this.columnMENUTYPE_ID.AutoIncrementStep = -1;
                 this.columnMENUTYPE_ID.AllowDBNull = false;
                 this.columnMENUTYPE_ID.Unique = true;
             }
+        }
+        
+        public partial class MENUTYPERow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new MENUTYPERow(builder);
-            }
+            private MENUTYPEDataTable tableMENUTYPE;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(MENUTYPERow);
+            internal MENUTYPERow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableMENUTYPE = ((MENUTYPEDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class NASTRGRDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnNASTRGR_ID;
@@ -1690,40 +1223,19 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn NASTRGR_IDColumn {
-                get {
-                    return this.columnNASTRGR_ID;
-                }
-            }
+            public global::System.Data.DataColumn NASTRGR_IDColumn { get { return this.columnNASTRGR_ID; } }
+            public global::System.Data.DataColumn NASTRPODR_IDColumn { get { return this.columnNASTRPODR_ID; } }
+            public global::System.Data.DataColumn GROUPPODR_IDColumn { get { return this.columnGROUPPODR_ID; } }
             
-            public global::System.Data.DataColumn NASTRPODR_IDColumn {
-                get {
-                    return this.columnNASTRPODR_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn GROUPPODR_IDColumn {
-                get {
-                    return this.columnGROUPPODR_ID;
-                }
-            }
-            
-            public void AddNASTRGRRow(NASTRGRRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public NASTRGRRow NewNASTRGRRow() {
-                return ((NASTRGRRow)(this.NewRow()));
-            }
+            public void AddNASTRGRRow(NASTRGRRow row) { this.Rows.Add(row); }
+            public NASTRGRRow NewNASTRGRRow() { return ((NASTRGRRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new NASTRGRRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(NASTRGRRow); }
             
             public override global::System.Data.DataTable Clone() {
                 NASTRGRDataTable cln = ((NASTRGRDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new NASTRGRDataTable();
             }
             
             internal void InitVars() {
@@ -1739,27 +1251,24 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnNASTRPODR_ID);
                 this.columnGROUPPODR_ID = new global::System.Data.DataColumn("GROUPPODR_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGROUPPODR_ID);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnNASTRGR_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnNASTRGR_ID}, true));
                 this.columnNASTRGR_ID.AutoIncrement = true;
                 this.columnNASTRGR_ID.AutoIncrementSeed = -1;
                 this.columnNASTRGR_ID.AutoIncrementStep = -1;
                 this.columnNASTRGR_ID.AllowDBNull = false;
                 this.columnNASTRGR_ID.Unique = true;
             }
+        }
+        
+        public partial class NASTRGRRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new NASTRGRRow(builder);
-            }
+            private NASTRGRDataTable tableNASTRGR;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(NASTRGRRow);
+            internal NASTRGRRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableNASTRGR = ((NASTRGRDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class NASTRNORMDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnNASTRNORM_ID;
@@ -1773,40 +1282,19 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn NASTRNORM_IDColumn {
-                get {
-                    return this.columnNASTRNORM_ID;
-                }
-            }
+            public global::System.Data.DataColumn NASTRNORM_IDColumn { get { return this.columnNASTRNORM_ID; } }
+            public global::System.Data.DataColumn NORMPODR_IDColumn { get { return this.columnNORMPODR_ID; } }
+            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn { get { return this.columnSVOISTVAPRODUCT_ID; } }
             
-            public global::System.Data.DataColumn NORMPODR_IDColumn {
-                get {
-                    return this.columnNORMPODR_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn {
-                get {
-                    return this.columnSVOISTVAPRODUCT_ID;
-                }
-            }
-            
-            public void AddNASTRNORMRow(NASTRNORMRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public NASTRNORMRow NewNASTRNORMRow() {
-                return ((NASTRNORMRow)(this.NewRow()));
-            }
+            public void AddNASTRNORMRow(NASTRNORMRow row) { this.Rows.Add(row); }
+            public NASTRNORMRow NewNASTRNORMRow() { return ((NASTRNORMRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new NASTRNORMRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(NASTRNORMRow); }
             
             public override global::System.Data.DataTable Clone() {
                 NASTRNORMDataTable cln = ((NASTRNORMDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new NASTRNORMDataTable();
             }
             
             internal void InitVars() {
@@ -1823,27 +1311,24 @@ namespace AccountingFood {
                 this.columnSVOISTVAPRODUCT_ID = new global::System.Data.DataColumn("SVOISTVAPRODUCT_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSVOISTVAPRODUCT_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("KOF", typeof(double), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnNASTRNORM_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnNASTRNORM_ID}, true));
                 this.columnNASTRNORM_ID.AutoIncrement = true;
                 this.columnNASTRNORM_ID.AutoIncrementSeed = -1;
                 this.columnNASTRNORM_ID.AutoIncrementStep = -1;
                 this.columnNASTRNORM_ID.AllowDBNull = false;
                 this.columnNASTRNORM_ID.Unique = true;
             }
+        }
+        
+        public partial class NASTRNORMRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new NASTRNORMRow(builder);
-            }
+            private NASTRNORMDataTable tableNASTRNORM;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(NASTRNORMRow);
+            internal NASTRNORMRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableNASTRNORM = ((NASTRNORMDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class NASTRPERDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnNASTRPER_ID;
@@ -1856,34 +1341,18 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn NASTRPER_IDColumn {
-                get {
-                    return this.columnNASTRPER_ID;
-                }
-            }
+            public global::System.Data.DataColumn NASTRPER_IDColumn { get { return this.columnNASTRPER_ID; } }
+            public global::System.Data.DataColumn PERIOD_IDColumn { get { return this.columnPERIOD_ID; } }
             
-            public global::System.Data.DataColumn PERIOD_IDColumn {
-                get {
-                    return this.columnPERIOD_ID;
-                }
-            }
-            
-            public void AddNASTRPERRow(NASTRPERRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public NASTRPERRow NewNASTRPERRow() {
-                return ((NASTRPERRow)(this.NewRow()));
-            }
+            public void AddNASTRPERRow(NASTRPERRow row) { this.Rows.Add(row); }
+            public NASTRPERRow NewNASTRPERRow() { return ((NASTRPERRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new NASTRPERRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(NASTRPERRow); }
             
             public override global::System.Data.DataTable Clone() {
                 NASTRPERDataTable cln = ((NASTRPERDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new NASTRPERDataTable();
             }
             
             internal void InitVars() {
@@ -1898,27 +1367,24 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnPERIOD_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("BEGPER", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("ENDPER", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnNASTRPER_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnNASTRPER_ID}, true));
                 this.columnNASTRPER_ID.AutoIncrement = true;
                 this.columnNASTRPER_ID.AutoIncrementSeed = -1;
                 this.columnNASTRPER_ID.AutoIncrementStep = -1;
                 this.columnNASTRPER_ID.AllowDBNull = false;
                 this.columnNASTRPER_ID.Unique = true;
             }
+        }
+        
+        public partial class NASTRPERRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new NASTRPERRow(builder);
-            }
+            private NASTRPERDataTable tableNASTRPER;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(NASTRPERRow);
+            internal NASTRPERRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableNASTRPER = ((NASTRPERDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class NASTRPODRDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnNASTRPODR_ID;
@@ -1932,40 +1398,19 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn NASTRPODR_IDColumn {
-                get {
-                    return this.columnNASTRPODR_ID;
-                }
-            }
+            public global::System.Data.DataColumn NASTRPODR_IDColumn { get { return this.columnNASTRPODR_ID; } }
+            public global::System.Data.DataColumn ORG_IDColumn { get { return this.columnORG_ID; } }
+            public global::System.Data.DataColumn PODRAZD_IDColumn { get { return this.columnPODRAZD_ID; } }
             
-            public global::System.Data.DataColumn ORG_IDColumn {
-                get {
-                    return this.columnORG_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn PODRAZD_IDColumn {
-                get {
-                    return this.columnPODRAZD_ID;
-                }
-            }
-            
-            public void AddNASTRPODRRow(NASTRPODRRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public NASTRPODRRow NewNASTRPODRRow() {
-                return ((NASTRPODRRow)(this.NewRow()));
-            }
+            public void AddNASTRPODRRow(NASTRPODRRow row) { this.Rows.Add(row); }
+            public NASTRPODRRow NewNASTRPODRRow() { return ((NASTRPODRRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new NASTRPODRRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(NASTRPODRRow); }
             
             public override global::System.Data.DataTable Clone() {
                 NASTRPODRDataTable cln = ((NASTRPODRDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new NASTRPODRDataTable();
             }
             
             internal void InitVars() {
@@ -1981,27 +1426,24 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnORG_ID);
                 this.columnPODRAZD_ID = new global::System.Data.DataColumn("PODRAZD_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPODRAZD_ID);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnNASTRPODR_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnNASTRPODR_ID}, true));
                 this.columnNASTRPODR_ID.AutoIncrement = true;
                 this.columnNASTRPODR_ID.AutoIncrementSeed = -1;
                 this.columnNASTRPODR_ID.AutoIncrementStep = -1;
                 this.columnNASTRPODR_ID.AllowDBNull = false;
                 this.columnNASTRPODR_ID.Unique = true;
             }
+        }
+        
+        public partial class NASTRPODRRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new NASTRPODRRow(builder);
-            }
+            private NASTRPODRDataTable tableNASTRPODR;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(NASTRPODRRow);
+            internal NASTRPODRRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableNASTRPODR = ((NASTRPODRDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class NORMADataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnNORMA_ID;
@@ -2013,28 +1455,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn NORMA_IDColumn {
-                get {
-                    return this.columnNORMA_ID;
-                }
-            }
+            public global::System.Data.DataColumn NORMA_IDColumn { get { return this.columnNORMA_ID; } }
             
-            public void AddNORMARow(NORMARow row) {
-                this.Rows.Add(row);
-            }
-            
-            public NORMARow NewNORMARow() {
-                return ((NORMARow)(this.NewRow()));
-            }
+            public void AddNORMARow(NORMARow row) { this.Rows.Add(row); }
+            public NORMARow NewNORMARow() { return ((NORMARow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new NORMARow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(NORMARow); }
             
             public override global::System.Data.DataTable Clone() {
                 NORMADataTable cln = ((NORMADataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new NORMADataTable();
             }
             
             internal void InitVars() {
@@ -2045,27 +1476,24 @@ namespace AccountingFood {
                 this.columnNORMA_ID = new global::System.Data.DataColumn("NORMA_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNORMA_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnNORMA_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnNORMA_ID}, true));
                 this.columnNORMA_ID.AutoIncrement = true;
                 this.columnNORMA_ID.AutoIncrementSeed = -1;
                 this.columnNORMA_ID.AutoIncrementStep = -1;
                 this.columnNORMA_ID.AllowDBNull = false;
                 this.columnNORMA_ID.Unique = true;
             }
+        }
+        
+        public partial class NORMARow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new NORMARow(builder);
-            }
+            private NORMADataTable tableNORMA;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(NORMARow);
+            internal NORMARow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableNORMA = ((NORMADataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class NORMPODRDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnNORMPODR_ID;
@@ -2079,40 +1507,19 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn NORMPODR_IDColumn {
-                get {
-                    return this.columnNORMPODR_ID;
-                }
-            }
+            public global::System.Data.DataColumn NORMPODR_IDColumn { get { return this.columnNORMPODR_ID; } }
+            public global::System.Data.DataColumn NORMA_IDColumn { get { return this.columnNORMA_ID; } }
+            public global::System.Data.DataColumn PODRAZD_IDColumn { get { return this.columnPODRAZD_ID; } }
             
-            public global::System.Data.DataColumn NORMA_IDColumn {
-                get {
-                    return this.columnNORMA_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn PODRAZD_IDColumn {
-                get {
-                    return this.columnPODRAZD_ID;
-                }
-            }
-            
-            public void AddNORMPODRRow(NORMPODRRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public NORMPODRRow NewNORMPODRRow() {
-                return ((NORMPODRRow)(this.NewRow()));
-            }
+            public void AddNORMPODRRow(NORMPODRRow row) { this.Rows.Add(row); }
+            public NORMPODRRow NewNORMPODRRow() { return ((NORMPODRRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new NORMPODRRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(NORMPODRRow); }
             
             public override global::System.Data.DataTable Clone() {
                 NORMPODRDataTable cln = ((NORMPODRDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new NORMPODRDataTable();
             }
             
             internal void InitVars() {
@@ -2131,27 +1538,24 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("KOL", typeof(double), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("DATE_BEGIN", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("DATE_NEXT", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnNORMPODR_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnNORMPODR_ID}, true));
                 this.columnNORMPODR_ID.AutoIncrement = true;
                 this.columnNORMPODR_ID.AutoIncrementSeed = -1;
                 this.columnNORMPODR_ID.AutoIncrementStep = -1;
                 this.columnNORMPODR_ID.AllowDBNull = false;
                 this.columnNORMPODR_ID.Unique = true;
             }
+        }
+        
+        public partial class NORMPODRRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new NORMPODRRow(builder);
-            }
+            private NORMPODRDataTable tableNORMPODR;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(NORMPODRRow);
+            internal NORMPODRRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableNORMPODR = ((NORMPODRDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class ORGDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnORG_ID;
@@ -2163,28 +1567,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn ORG_IDColumn {
-                get {
-                    return this.columnORG_ID;
-                }
-            }
+            public global::System.Data.DataColumn ORG_IDColumn { get { return this.columnORG_ID; } }
             
-            public void AddORGRow(ORGRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public ORGRow NewORGRow() {
-                return ((ORGRow)(this.NewRow()));
-            }
+            public void AddORGRow(ORGRow row) { this.Rows.Add(row); }
+            public ORGRow NewORGRow() { return ((ORGRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ORGRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(ORGRow); }
             
             public override global::System.Data.DataTable Clone() {
                 ORGDataTable cln = ((ORGDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ORGDataTable();
             }
             
             internal void InitVars() {
@@ -2207,27 +1600,24 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("TURN_N", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("BUH", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("BUH_N", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnORG_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnORG_ID}, true));
                 this.columnORG_ID.AutoIncrement = true;
                 this.columnORG_ID.AutoIncrementSeed = -1;
                 this.columnORG_ID.AutoIncrementStep = -1;
                 this.columnORG_ID.AllowDBNull = false;
                 this.columnORG_ID.Unique = true;
             }
+        }
+        
+        public partial class ORGRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ORGRow(builder);
-            }
+            private ORGDataTable tableORG;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(ORGRow);
+            internal ORGRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableORG = ((ORGDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class PERIODDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPERIOD_ID;
@@ -2239,28 +1629,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn PERIOD_IDColumn {
-                get {
-                    return this.columnPERIOD_ID;
-                }
-            }
+            public global::System.Data.DataColumn PERIOD_IDColumn { get { return this.columnPERIOD_ID; } }
             
-            public void AddPERIODRow(PERIODRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public PERIODRow NewPERIODRow() {
-                return ((PERIODRow)(this.NewRow()));
-            }
+            public void AddPERIODRow(PERIODRow row) { this.Rows.Add(row); }
+            public PERIODRow NewPERIODRow() { return ((PERIODRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PERIODRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(PERIODRow); }
             
             public override global::System.Data.DataTable Clone() {
                 PERIODDataTable cln = ((PERIODDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new PERIODDataTable();
             }
             
             internal void InitVars() {
@@ -2271,27 +1650,24 @@ namespace AccountingFood {
                 this.columnPERIOD_ID = new global::System.Data.DataColumn("PERIOD_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPERIOD_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPERIOD_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPERIOD_ID}, true));
                 this.columnPERIOD_ID.AutoIncrement = true;
                 this.columnPERIOD_ID.AutoIncrementSeed = -1;
                 this.columnPERIOD_ID.AutoIncrementStep = -1;
                 this.columnPERIOD_ID.AllowDBNull = false;
                 this.columnPERIOD_ID.Unique = true;
             }
+        }
+        
+        public partial class PERIODRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new PERIODRow(builder);
-            }
+            private PERIODDataTable tablePERIOD;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(PERIODRow);
+            internal PERIODRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePERIOD = ((PERIODDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class PODRAZDDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPODRAZD_ID;
@@ -2303,28 +1679,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn PODRAZD_IDColumn {
-                get {
-                    return this.columnPODRAZD_ID;
-                }
-            }
+            public global::System.Data.DataColumn PODRAZD_IDColumn { get { return this.columnPODRAZD_ID; } }
             
-            public void AddPODRAZDRow(PODRAZDRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public PODRAZDRow NewPODRAZDRow() {
-                return ((PODRAZDRow)(this.NewRow()));
-            }
+            public void AddPODRAZDRow(PODRAZDRow row) { this.Rows.Add(row); }
+            public PODRAZDRow NewPODRAZDRow() { return ((PODRAZDRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PODRAZDRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(PODRAZDRow); }
             
             public override global::System.Data.DataTable Clone() {
                 PODRAZDDataTable cln = ((PODRAZDDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new PODRAZDDataTable();
             }
             
             internal void InitVars() {
@@ -2335,27 +1700,24 @@ namespace AccountingFood {
                 this.columnPODRAZD_ID = new global::System.Data.DataColumn("PODRAZD_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPODRAZD_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPODRAZD_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPODRAZD_ID}, true));
                 this.columnPODRAZD_ID.AutoIncrement = true;
                 this.columnPODRAZD_ID.AutoIncrementSeed = -1;
                 this.columnPODRAZD_ID.AutoIncrementStep = -1;
                 this.columnPODRAZD_ID.AllowDBNull = false;
                 this.columnPODRAZD_ID.Unique = true;
             }
+        }
+        
+        public partial class PODRAZDRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new PODRAZDRow(builder);
-            }
+            private PODRAZDDataTable tablePODRAZD;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(PODRAZDRow);
+            internal PODRAZDRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePODRAZD = ((PODRAZDDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class POSGROUPDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPOSGROUP_ID;
@@ -2369,40 +1731,19 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn POSGROUP_IDColumn {
-                get {
-                    return this.columnPOSGROUP_ID;
-                }
-            }
+            public global::System.Data.DataColumn POSGROUP_IDColumn { get { return this.columnPOSGROUP_ID; } }
+            public global::System.Data.DataColumn MENUPOS_IDColumn { get { return this.columnMENUPOS_ID; } }
+            public global::System.Data.DataColumn GROUPPODR_IDColumn { get { return this.columnGROUPPODR_ID; } }
             
-            public global::System.Data.DataColumn MENUPOS_IDColumn {
-                get {
-                    return this.columnMENUPOS_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn GROUPPODR_IDColumn {
-                get {
-                    return this.columnGROUPPODR_ID;
-                }
-            }
-            
-            public void AddPOSGROUPRow(POSGROUPRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public POSGROUPRow NewPOSGROUPRow() {
-                return ((POSGROUPRow)(this.NewRow()));
-            }
+            public void AddPOSGROUPRow(POSGROUPRow row) { this.Rows.Add(row); }
+            public POSGROUPRow NewPOSGROUPRow() { return ((POSGROUPRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new POSGROUPRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(POSGROUPRow); }
             
             public override global::System.Data.DataTable Clone() {
                 POSGROUPDataTable cln = ((POSGROUPDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new POSGROUPDataTable();
             }
             
             internal void InitVars() {
@@ -2419,27 +1760,24 @@ namespace AccountingFood {
                 this.columnGROUPPODR_ID = new global::System.Data.DataColumn("GROUPPODR_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGROUPPODR_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("POS", typeof(int), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPOSGROUP_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPOSGROUP_ID}, true));
                 this.columnPOSGROUP_ID.AutoIncrement = true;
                 this.columnPOSGROUP_ID.AutoIncrementSeed = -1;
                 this.columnPOSGROUP_ID.AutoIncrementStep = -1;
                 this.columnPOSGROUP_ID.AllowDBNull = false;
                 this.columnPOSGROUP_ID.Unique = true;
             }
+        }
+        
+        public partial class POSGROUPRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new POSGROUPRow(builder);
-            }
+            private POSGROUPDataTable tablePOSGROUP;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(POSGROUPRow);
+            internal POSGROUPRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePOSGROUP = ((POSGROUPDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class POSTAVSHIKDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPOSTAVSHIK_ID;
@@ -2451,28 +1789,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn POSTAVSHIK_IDColumn {
-                get {
-                    return this.columnPOSTAVSHIK_ID;
-                }
-            }
+            public global::System.Data.DataColumn POSTAVSHIK_IDColumn { get { return this.columnPOSTAVSHIK_ID; } }
             
-            public void AddPOSTAVSHIKRow(POSTAVSHIKRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public POSTAVSHIKRow NewPOSTAVSHIKRow() {
-                return ((POSTAVSHIKRow)(this.NewRow()));
-            }
+            public void AddPOSTAVSHIKRow(POSTAVSHIKRow row) { this.Rows.Add(row); }
+            public POSTAVSHIKRow NewPOSTAVSHIKRow() { return ((POSTAVSHIKRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new POSTAVSHIKRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(POSTAVSHIKRow); }
             
             public override global::System.Data.DataTable Clone() {
                 POSTAVSHIKDataTable cln = ((POSTAVSHIKDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new POSTAVSHIKDataTable();
             }
             
             internal void InitVars() {
@@ -2485,27 +1812,24 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("ADRES", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("PHONE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPOSTAVSHIK_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPOSTAVSHIK_ID}, true));
                 this.columnPOSTAVSHIK_ID.AutoIncrement = true;
                 this.columnPOSTAVSHIK_ID.AutoIncrementSeed = -1;
                 this.columnPOSTAVSHIK_ID.AutoIncrementStep = -1;
                 this.columnPOSTAVSHIK_ID.AllowDBNull = false;
                 this.columnPOSTAVSHIK_ID.Unique = true;
             }
+        }
+        
+        public partial class POSTAVSHIKRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new POSTAVSHIKRow(builder);
-            }
+            private POSTAVSHIKDataTable tablePOSTAVSHIK;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(POSTAVSHIKRow);
+            internal POSTAVSHIKRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePOSTAVSHIK = ((POSTAVSHIKDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class PRIEMDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPRIEM_ID;
@@ -2517,28 +1841,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn PRIEM_IDColumn {
-                get {
-                    return this.columnPRIEM_ID;
-                }
-            }
+            public global::System.Data.DataColumn PRIEM_IDColumn { get { return this.columnPRIEM_ID; } }
             
-            public void AddPRIEMRow(PRIEMRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public PRIEMRow NewPRIEMRow() {
-                return ((PRIEMRow)(this.NewRow()));
-            }
+            public void AddPRIEMRow(PRIEMRow row) { this.Rows.Add(row); }
+            public PRIEMRow NewPRIEMRow() { return ((PRIEMRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PRIEMRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(PRIEMRow); }
             
             public override global::System.Data.DataTable Clone() {
                 PRIEMDataTable cln = ((PRIEMDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new PRIEMDataTable();
             }
             
             internal void InitVars() {
@@ -2549,27 +1862,24 @@ namespace AccountingFood {
                 this.columnPRIEM_ID = new global::System.Data.DataColumn("PRIEM_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPRIEM_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPRIEM_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPRIEM_ID}, true));
                 this.columnPRIEM_ID.AutoIncrement = true;
                 this.columnPRIEM_ID.AutoIncrementSeed = -1;
                 this.columnPRIEM_ID.AutoIncrementStep = -1;
                 this.columnPRIEM_ID.AllowDBNull = false;
                 this.columnPRIEM_ID.Unique = true;
             }
+        }
+        
+        public partial class PRIEMRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new PRIEMRow(builder);
-            }
+            private PRIEMDataTable tablePRIEM;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(PRIEMRow);
+            internal PRIEMRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePRIEM = ((PRIEMDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class PRIHODDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPRIHOD_ID;
@@ -2585,52 +1895,21 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn PRIHOD_IDColumn {
-                get {
-                    return this.columnPRIHOD_ID;
-                }
-            }
+            public global::System.Data.DataColumn PRIHOD_IDColumn { get { return this.columnPRIHOD_ID; } }
+            public global::System.Data.DataColumn ORG_IDColumn { get { return this.columnORG_ID; } }
+            public global::System.Data.DataColumn POSTAVSHIK_IDColumn { get { return this.columnPOSTAVSHIK_ID; } }
+            public global::System.Data.DataColumn KONTRACT_IDColumn { get { return this.columnKONTRACT_ID; } }
+            public global::System.Data.DataColumn USER_IDColumn { get { return this.columnUSER_ID; } }
             
-            public global::System.Data.DataColumn ORG_IDColumn {
-                get {
-                    return this.columnORG_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn POSTAVSHIK_IDColumn {
-                get {
-                    return this.columnPOSTAVSHIK_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn KONTRACT_IDColumn {
-                get {
-                    return this.columnKONTRACT_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn USER_IDColumn {
-                get {
-                    return this.columnUSER_ID;
-                }
-            }
-            
-            public void AddPRIHODRow(PRIHODRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public PRIHODRow NewPRIHODRow() {
-                return ((PRIHODRow)(this.NewRow()));
-            }
+            public void AddPRIHODRow(PRIHODRow row) { this.Rows.Add(row); }
+            public PRIHODRow NewPRIHODRow() { return ((PRIHODRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PRIHODRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(PRIHODRow); }
             
             public override global::System.Data.DataTable Clone() {
                 PRIHODDataTable cln = ((PRIHODDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new PRIHODDataTable();
             }
             
             internal void InitVars() {
@@ -2657,27 +1936,24 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnUSER_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("DT_CHANGE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("DT_IMPORT", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPRIHOD_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPRIHOD_ID}, true));
                 this.columnPRIHOD_ID.AutoIncrement = true;
                 this.columnPRIHOD_ID.AutoIncrementSeed = -1;
                 this.columnPRIHOD_ID.AutoIncrementStep = -1;
                 this.columnPRIHOD_ID.AllowDBNull = false;
                 this.columnPRIHOD_ID.Unique = true;
             }
+        }
+        
+        public partial class PRIHODRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new PRIHODRow(builder);
-            }
+            private PRIHODDataTable tablePRIHOD;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(PRIHODRow);
+            internal PRIHODRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePRIHOD = ((PRIHODDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class PRIHODPRODUCTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPRIHODPRODUCT_ID;
@@ -2693,52 +1969,21 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn PRIHODPRODUCT_IDColumn {
-                get {
-                    return this.columnPRIHODPRODUCT_ID;
-                }
-            }
+            public global::System.Data.DataColumn PRIHODPRODUCT_IDColumn { get { return this.columnPRIHODPRODUCT_ID; } }
+            public global::System.Data.DataColumn PRIHOD_IDColumn { get { return this.columnPRIHOD_ID; } }
+            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn { get { return this.columnSVOISTVAPRODUCT_ID; } }
+            public global::System.Data.DataColumn CENColumn { get { return this.columnCEN; } }
+            public global::System.Data.DataColumn SUMMAColumn { get { return this.columnSUMMA; } }
             
-            public global::System.Data.DataColumn PRIHOD_IDColumn {
-                get {
-                    return this.columnPRIHOD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn {
-                get {
-                    return this.columnSVOISTVAPRODUCT_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn CENColumn {
-                get {
-                    return this.columnCEN;
-                }
-            }
-            
-            public global::System.Data.DataColumn SUMMAColumn {
-                get {
-                    return this.columnSUMMA;
-                }
-            }
-            
-            public void AddPRIHODPRODUCTRow(PRIHODPRODUCTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public PRIHODPRODUCTRow NewPRIHODPRODUCTRow() {
-                return ((PRIHODPRODUCTRow)(this.NewRow()));
-            }
+            public void AddPRIHODPRODUCTRow(PRIHODPRODUCTRow row) { this.Rows.Add(row); }
+            public PRIHODPRODUCTRow NewPRIHODPRODUCTRow() { return ((PRIHODPRODUCTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PRIHODPRODUCTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(PRIHODPRODUCTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 PRIHODPRODUCTDataTable cln = ((PRIHODPRODUCTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new PRIHODPRODUCTDataTable();
             }
             
             internal void InitVars() {
@@ -2761,8 +2006,7 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnCEN);
                 this.columnSUMMA = new global::System.Data.DataColumn("SUMMA", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSUMMA);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPRIHODPRODUCT_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPRIHODPRODUCT_ID}, true));
                 this.columnPRIHODPRODUCT_ID.AutoIncrement = true;
                 this.columnPRIHODPRODUCT_ID.AutoIncrementSeed = -1;
                 this.columnPRIHODPRODUCT_ID.AutoIncrementStep = -1;
@@ -2771,19 +2015,17 @@ namespace AccountingFood {
                 this.columnCEN.DefaultValue = ((double)(0D));
                 this.columnSUMMA.DefaultValue = ((double)(0D));
             }
+        }
+        
+        public partial class PRIHODPRODUCTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new PRIHODPRODUCTRow(builder);
-            }
+            private PRIHODPRODUCTDataTable tablePRIHODPRODUCT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(PRIHODPRODUCTRow);
+            internal PRIHODPRODUCTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePRIHODPRODUCT = ((PRIHODPRODUCTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class PRODUCTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPRODUCT_ID;
@@ -2795,28 +2037,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn PRODUCT_IDColumn {
-                get {
-                    return this.columnPRODUCT_ID;
-                }
-            }
+            public global::System.Data.DataColumn PRODUCT_IDColumn { get { return this.columnPRODUCT_ID; } }
             
-            public void AddPRODUCTRow(PRODUCTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public PRODUCTRow NewPRODUCTRow() {
-                return ((PRODUCTRow)(this.NewRow()));
-            }
+            public void AddPRODUCTRow(PRODUCTRow row) { this.Rows.Add(row); }
+            public PRODUCTRow NewPRODUCTRow() { return ((PRODUCTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PRODUCTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(PRODUCTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 PRODUCTDataTable cln = ((PRODUCTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new PRODUCTDataTable();
             }
             
             internal void InitVars() {
@@ -2828,27 +2059,24 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnPRODUCT_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("KOD", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPRODUCT_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPRODUCT_ID}, true));
                 this.columnPRODUCT_ID.AutoIncrement = true;
                 this.columnPRODUCT_ID.AutoIncrementSeed = -1;
                 this.columnPRODUCT_ID.AutoIncrementStep = -1;
                 this.columnPRODUCT_ID.AllowDBNull = false;
                 this.columnPRODUCT_ID.Unique = true;
             }
+        }
+        
+        public partial class PRODUCTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new PRODUCTRow(builder);
-            }
+            private PRODUCTDataTable tablePRODUCT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(PRODUCTRow);
+            internal PRODUCTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePRODUCT = ((PRODUCTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class RASHODDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnRASHOD_ID;
@@ -2866,64 +2094,23 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn RASHOD_IDColumn {
-                get {
-                    return this.columnRASHOD_ID;
-                }
-            }
+            public global::System.Data.DataColumn RASHOD_IDColumn { get { return this.columnRASHOD_ID; } }
+            public global::System.Data.DataColumn MENU_IDColumn { get { return this.columnMENU_ID; } }
+            public global::System.Data.DataColumn PRIEM_IDColumn { get { return this.columnPRIEM_ID; } }
+            public global::System.Data.DataColumn BLUD_IDColumn { get { return this.columnBLUD_ID; } }
+            public global::System.Data.DataColumn POSColumn { get { return this.columnPOS; } }
+            public global::System.Data.DataColumn VIHODColumn { get { return this.columnVIHOD; } }
+            public global::System.Data.DataColumn NOMERColumn { get { return this.columnNOMER; } }
             
-            public global::System.Data.DataColumn MENU_IDColumn {
-                get {
-                    return this.columnMENU_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn PRIEM_IDColumn {
-                get {
-                    return this.columnPRIEM_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn BLUD_IDColumn {
-                get {
-                    return this.columnBLUD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn POSColumn {
-                get {
-                    return this.columnPOS;
-                }
-            }
-            
-            public global::System.Data.DataColumn VIHODColumn {
-                get {
-                    return this.columnVIHOD;
-                }
-            }
-            
-            public global::System.Data.DataColumn NOMERColumn {
-                get {
-                    return this.columnNOMER;
-                }
-            }
-            
-            public void AddRASHODRow(RASHODRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public RASHODRow NewRASHODRow() {
-                return ((RASHODRow)(this.NewRow()));
-            }
+            public void AddRASHODRow(RASHODRow row) { this.Rows.Add(row); }
+            public RASHODRow NewRASHODRow() { return ((RASHODRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new RASHODRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(RASHODRow); }
             
             public override global::System.Data.DataTable Clone() {
                 RASHODDataTable cln = ((RASHODDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new RASHODDataTable();
             }
             
             internal void InitVars() {
@@ -2951,27 +2138,59 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnVIHOD);
                 this.columnNOMER = new global::System.Data.DataColumn("NOMER", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNOMER);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnRASHOD_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnRASHOD_ID}, true));
                 this.columnRASHOD_ID.AutoIncrement = true;
                 this.columnRASHOD_ID.AutoIncrementSeed = -1;
                 this.columnRASHOD_ID.AutoIncrementStep = -1;
                 this.columnRASHOD_ID.AllowDBNull = false;
                 this.columnRASHOD_ID.Unique = true;
             }
+        }
+        
+        public partial class RASHODRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new RASHODRow(builder);
+            private RASHODDataTable tableRASHOD;
+            
+            internal RASHODRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableRASHOD = ((RASHODDataTable)(this.Table));
             }
             
-            protected override global::System.Type GetRowType() {
-                return typeof(RASHODRow);
+            public int RASHOD_ID {
+                get { return ((int)(this[this.tableRASHOD.RASHOD_IDColumn])); }
+                set { this[this.tableRASHOD.RASHOD_IDColumn] = value; }
+            }
+            
+            public int MENU_ID {
+                get { return ((int)(this[this.tableRASHOD.MENU_IDColumn])); }
+                set { this[this.tableRASHOD.MENU_IDColumn] = value; }
+            }
+            
+            public int PRIEM_ID {
+                get { return ((int)(this[this.tableRASHOD.PRIEM_IDColumn])); }
+                set { this[this.tableRASHOD.PRIEM_IDColumn] = value; }
+            }
+            
+            public int BLUD_ID {
+                get { return ((int)(this[this.tableRASHOD.BLUD_IDColumn])); }
+                set { this[this.tableRASHOD.BLUD_IDColumn] = value; }
+            }
+            
+            public int POS {
+                get { return ((int)(this[this.tableRASHOD.POSColumn])); }
+                set { this[this.tableRASHOD.POSColumn] = value; }
+            }
+            
+            public string VIHOD {
+                get { return ((string)(this[this.tableRASHOD.VIHODColumn])); }
+                set { this[this.tableRASHOD.VIHODColumn] = value; }
+            }
+            
+            public int NOMER {
+                get { return ((int)(this[this.tableRASHOD.NOMERColumn])); }
+                set { this[this.tableRASHOD.NOMERColumn] = value; }
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class RASHODPRODUCTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnRASHODPRODUCT_ID;
@@ -2993,88 +2212,27 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn RASHODPRODUCT_IDColumn {
-                get {
-                    return this.columnRASHODPRODUCT_ID;
-                }
-            }
+            public global::System.Data.DataColumn RASHODPRODUCT_IDColumn { get { return this.columnRASHODPRODUCT_ID; } }
+            public global::System.Data.DataColumn RASHOD_IDColumn { get { return this.columnRASHOD_ID; } }
+            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn { get { return this.columnSVOISTVAPRODUCT_ID; } }
+            public global::System.Data.DataColumn BRUTTColumn { get { return this.columnBRUTT; } }
+            public global::System.Data.DataColumn NETTOColumn { get { return this.columnNETTO; } }
+            public global::System.Data.DataColumn BELColumn { get { return this.columnBEL; } }
+            public global::System.Data.DataColumn GIRColumn { get { return this.columnGIR; } }
+            public global::System.Data.DataColumn UGLColumn { get { return this.columnUGL; } }
+            public global::System.Data.DataColumn KALLColumn { get { return this.columnKALL; } }
+            public global::System.Data.DataColumn KOLColumn { get { return this.columnKOL; } }
+            public global::System.Data.DataColumn KOLFColumn { get { return this.columnKOLF; } }
             
-            public global::System.Data.DataColumn RASHOD_IDColumn {
-                get {
-                    return this.columnRASHOD_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn {
-                get {
-                    return this.columnSVOISTVAPRODUCT_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn BRUTTColumn {
-                get {
-                    return this.columnBRUTT;
-                }
-            }
-            
-            public global::System.Data.DataColumn NETTOColumn {
-                get {
-                    return this.columnNETTO;
-                }
-            }
-            
-            public global::System.Data.DataColumn BELColumn {
-                get {
-                    return this.columnBEL;
-                }
-            }
-            
-            public global::System.Data.DataColumn GIRColumn {
-                get {
-                    return this.columnGIR;
-                }
-            }
-            
-            public global::System.Data.DataColumn UGLColumn {
-                get {
-                    return this.columnUGL;
-                }
-            }
-            
-            public global::System.Data.DataColumn KALLColumn {
-                get {
-                    return this.columnKALL;
-                }
-            }
-            
-            public global::System.Data.DataColumn KOLColumn {
-                get {
-                    return this.columnKOL;
-                }
-            }
-            
-            public global::System.Data.DataColumn KOLFColumn {
-                get {
-                    return this.columnKOLF;
-                }
-            }
-            
-            public void AddRASHODPRODUCTRow(RASHODPRODUCTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public RASHODPRODUCTRow NewRASHODPRODUCTRow() {
-                return ((RASHODPRODUCTRow)(this.NewRow()));
-            }
+            public void AddRASHODPRODUCTRow(RASHODPRODUCTRow row) { this.Rows.Add(row); }
+            public RASHODPRODUCTRow NewRASHODPRODUCTRow() { return ((RASHODPRODUCTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new RASHODPRODUCTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(RASHODPRODUCTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 RASHODPRODUCTDataTable cln = ((RASHODPRODUCTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new RASHODPRODUCTDataTable();
             }
             
             internal void InitVars() {
@@ -3114,27 +2272,74 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnKOL);
                 this.columnKOLF = new global::System.Data.DataColumn("KOLF", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKOLF);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnRASHODPRODUCT_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnRASHODPRODUCT_ID}, true));
                 this.columnRASHODPRODUCT_ID.AutoIncrement = true;
                 this.columnRASHODPRODUCT_ID.AutoIncrementSeed = -1;
                 this.columnRASHODPRODUCT_ID.AutoIncrementStep = -1;
                 this.columnRASHODPRODUCT_ID.AllowDBNull = false;
                 this.columnRASHODPRODUCT_ID.Unique = true;
             }
+        }
+        
+        public partial class RASHODPRODUCTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new RASHODPRODUCTRow(builder);
+            private RASHODPRODUCTDataTable tableRASHODPRODUCT;
+            
+            internal RASHODPRODUCTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableRASHODPRODUCT = ((RASHODPRODUCTDataTable)(this.Table));
             }
             
-            protected override global::System.Type GetRowType() {
-                return typeof(RASHODPRODUCTRow);
+            public int RASHOD_ID {
+                get { return ((int)(this[this.tableRASHODPRODUCT.RASHOD_IDColumn])); }
+                set { this[this.tableRASHODPRODUCT.RASHOD_IDColumn] = value; }
+            }
+            
+            public int SVOISTVAPRODUCT_ID {
+                get { return ((int)(this[this.tableRASHODPRODUCT.SVOISTVAPRODUCT_IDColumn])); }
+                set { this[this.tableRASHODPRODUCT.SVOISTVAPRODUCT_IDColumn] = value; }
+            }
+            
+            public double BRUTT {
+                get { return ((double)(this[this.tableRASHODPRODUCT.BRUTTColumn])); }
+                set { this[this.tableRASHODPRODUCT.BRUTTColumn] = value; }
+            }
+            
+            public double NETTO {
+                get { return ((double)(this[this.tableRASHODPRODUCT.NETTOColumn])); }
+                set { this[this.tableRASHODPRODUCT.NETTOColumn] = value; }
+            }
+            
+            public double BEL {
+                get { return ((double)(this[this.tableRASHODPRODUCT.BELColumn])); }
+                set { this[this.tableRASHODPRODUCT.BELColumn] = value; }
+            }
+            
+            public double GIR {
+                get { return ((double)(this[this.tableRASHODPRODUCT.GIRColumn])); }
+                set { this[this.tableRASHODPRODUCT.GIRColumn] = value; }
+            }
+            
+            public double UGL {
+                get { return ((double)(this[this.tableRASHODPRODUCT.UGLColumn])); }
+                set { this[this.tableRASHODPRODUCT.UGLColumn] = value; }
+            }
+            
+            public double KALL {
+                get { return ((double)(this[this.tableRASHODPRODUCT.KALLColumn])); }
+                set { this[this.tableRASHODPRODUCT.KALLColumn] = value; }
+            }
+            
+            public double KOL {
+                get { return ((double)(this[this.tableRASHODPRODUCT.KOLColumn])); }
+                set { this[this.tableRASHODPRODUCT.KOLColumn] = value; }
+            }
+            
+            public double KOLF {
+                get { return ((double)(this[this.tableRASHODPRODUCT.KOLFColumn])); }
+                set { this[this.tableRASHODPRODUCT.KOLFColumn] = value; }
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class RECEPTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnRECEPT_ID;
@@ -3146,28 +2351,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn RECEPT_IDColumn {
-                get {
-                    return this.columnRECEPT_ID;
-                }
-            }
+            public global::System.Data.DataColumn RECEPT_IDColumn { get { return this.columnRECEPT_ID; } }
             
-            public void AddRECEPTRow(RECEPTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public RECEPTRow NewRECEPTRow() {
-                return ((RECEPTRow)(this.NewRow()));
-            }
+            public void AddRECEPTRow(RECEPTRow row) { this.Rows.Add(row); }
+            public RECEPTRow NewRECEPTRow() { return ((RECEPTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new RECEPTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(RECEPTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 RECEPTDataTable cln = ((RECEPTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new RECEPTDataTable();
             }
             
             internal void InitVars() {
@@ -3178,27 +2372,24 @@ namespace AccountingFood {
                 this.columnRECEPT_ID = new global::System.Data.DataColumn("RECEPT_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRECEPT_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnRECEPT_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnRECEPT_ID}, true));
                 this.columnRECEPT_ID.AutoIncrement = true;
                 this.columnRECEPT_ID.AutoIncrementSeed = -1;
                 this.columnRECEPT_ID.AutoIncrementStep = -1;
                 this.columnRECEPT_ID.AllowDBNull = false;
                 this.columnRECEPT_ID.Unique = true;
             }
+        }
+        
+        public partial class RECEPTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new RECEPTRow(builder);
-            }
+            private RECEPTDataTable tableRECEPT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(RECEPTRow);
+            internal RECEPTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableRECEPT = ((RECEPTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class SVOISTVAPRODUCTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnSVOISTVAPRODUCT_ID;
@@ -3231,154 +2422,38 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn {
-                get {
-                    return this.columnSVOISTVAPRODUCT_ID;
-                }
-            }
+            public global::System.Data.DataColumn SVOISTVAPRODUCT_IDColumn { get { return this.columnSVOISTVAPRODUCT_ID; } }
+            public global::System.Data.DataColumn PRODUCT_IDColumn { get { return this.columnPRODUCT_ID; } }
+            public global::System.Data.DataColumn EDIZM_IDColumn { get { return this.columnEDIZM_ID; } }
+            public global::System.Data.DataColumn CENColumn { get { return this.columnCEN; } }
+            public global::System.Data.DataColumn BELColumn { get { return this.columnBEL; } }
+            public global::System.Data.DataColumn GIRColumn { get { return this.columnGIR; } }
+            public global::System.Data.DataColumn UGLColumn { get { return this.columnUGL; } }
+            public global::System.Data.DataColumn KALLColumn { get { return this.columnKALL; } }
+            public global::System.Data.DataColumn OTHODColumn { get { return this.columnOTHOD; } }
+            public global::System.Data.DataColumn ZolaColumn { get { return this.columnZola; } }
+            public global::System.Data.DataColumn NaColumn { get { return this.columnNa; } }
+            public global::System.Data.DataColumn KColumn { get { return this.columnK; } }
+            public global::System.Data.DataColumn CaColumn { get { return this.columnCa; } }
+            public global::System.Data.DataColumn MgColumn { get { return this.columnMg; } }
+            public global::System.Data.DataColumn PColumn { get { return this.columnP; } }
+            public global::System.Data.DataColumn FeColumn { get { return this.columnFe; } }
+            public global::System.Data.DataColumn AColumn { get { return this.columnA; } }
+            public global::System.Data.DataColumn BkarColumn { get { return this.columnBkar; } }
+            public global::System.Data.DataColumn B1Column { get { return this.columnB1; } }
+            public global::System.Data.DataColumn B2Column { get { return this.columnB2; } }
+            public global::System.Data.DataColumn PPColumn { get { return this.columnPP; } }
+            public global::System.Data.DataColumn CColumn { get { return this.columnC; } }
             
-            public global::System.Data.DataColumn PRODUCT_IDColumn {
-                get {
-                    return this.columnPRODUCT_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn EDIZM_IDColumn {
-                get {
-                    return this.columnEDIZM_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn CENColumn {
-                get {
-                    return this.columnCEN;
-                }
-            }
-            
-            public global::System.Data.DataColumn BELColumn {
-                get {
-                    return this.columnBEL;
-                }
-            }
-            
-            public global::System.Data.DataColumn GIRColumn {
-                get {
-                    return this.columnGIR;
-                }
-            }
-            
-            public global::System.Data.DataColumn UGLColumn {
-                get {
-                    return this.columnUGL;
-                }
-            }
-            
-            public global::System.Data.DataColumn KALLColumn {
-                get {
-                    return this.columnKALL;
-                }
-            }
-            
-            public global::System.Data.DataColumn OTHODColumn {
-                get {
-                    return this.columnOTHOD;
-                }
-            }
-            
-            public global::System.Data.DataColumn ZolaColumn {
-                get {
-                    return this.columnZola;
-                }
-            }
-            
-            public global::System.Data.DataColumn NaColumn {
-                get {
-                    return this.columnNa;
-                }
-            }
-            
-            public global::System.Data.DataColumn KColumn {
-                get {
-                    return this.columnK;
-                }
-            }
-            
-            public global::System.Data.DataColumn CaColumn {
-                get {
-                    return this.columnCa;
-                }
-            }
-            
-            public global::System.Data.DataColumn MgColumn {
-                get {
-                    return this.columnMg;
-                }
-            }
-            
-            public global::System.Data.DataColumn PColumn {
-                get {
-                    return this.columnP;
-                }
-            }
-            
-            public global::System.Data.DataColumn FeColumn {
-                get {
-                    return this.columnFe;
-                }
-            }
-            
-            public global::System.Data.DataColumn AColumn {
-                get {
-                    return this.columnA;
-                }
-            }
-            
-            public global::System.Data.DataColumn BkarColumn {
-                get {
-                    return this.columnBkar;
-                }
-            }
-            
-            public global::System.Data.DataColumn B1Column {
-                get {
-                    return this.columnB1;
-                }
-            }
-            
-            public global::System.Data.DataColumn B2Column {
-                get {
-                    return this.columnB2;
-                }
-            }
-            
-            public global::System.Data.DataColumn PPColumn {
-                get {
-                    return this.columnPP;
-                }
-            }
-            
-            public global::System.Data.DataColumn CColumn {
-                get {
-                    return this.columnC;
-                }
-            }
-            
-            public void AddSVOISTVAPRODUCTRow(SVOISTVAPRODUCTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public SVOISTVAPRODUCTRow NewSVOISTVAPRODUCTRow() {
-                return ((SVOISTVAPRODUCTRow)(this.NewRow()));
-            }
+            public void AddSVOISTVAPRODUCTRow(SVOISTVAPRODUCTRow row) { this.Rows.Add(row); }
+            public SVOISTVAPRODUCTRow NewSVOISTVAPRODUCTRow() { return ((SVOISTVAPRODUCTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SVOISTVAPRODUCTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(SVOISTVAPRODUCTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 SVOISTVAPRODUCTDataTable cln = ((SVOISTVAPRODUCTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new SVOISTVAPRODUCTDataTable();
             }
             
             internal void InitVars() {
@@ -3455,8 +2530,7 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("OKR", typeof(int), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("KOL", typeof(double), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("SUMMA", typeof(double), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnSVOISTVAPRODUCT_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnSVOISTVAPRODUCT_ID}, true));
                 this.columnSVOISTVAPRODUCT_ID.AutoIncrement = true;
                 this.columnSVOISTVAPRODUCT_ID.AutoIncrementSeed = -1;
                 this.columnSVOISTVAPRODUCT_ID.AutoIncrementStep = -1;
@@ -3482,19 +2556,17 @@ namespace AccountingFood {
                 this.columnPP.DefaultValue = ((double)(0D));
                 this.columnC.DefaultValue = ((double)(0D));
             }
+        }
+        
+        public partial class SVOISTVAPRODUCTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new SVOISTVAPRODUCTRow(builder);
-            }
+            private SVOISTVAPRODUCTDataTable tableSVOISTVAPRODUCT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(SVOISTVAPRODUCTRow);
+            internal SVOISTVAPRODUCTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableSVOISTVAPRODUCT = ((SVOISTVAPRODUCTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class USERSDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnUSER_ID;
@@ -3506,35 +2578,18 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn USER_IDColumn {
-                get {
-                    return this.columnUSER_ID;
-                }
-            }
+            public global::System.Data.DataColumn USER_IDColumn { get { return this.columnUSER_ID; } }
+            public int Count { get { return this.Rows.Count; } }
             
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-            
-            public void AddUSERSRow(USERSRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public USERSRow NewUSERSRow() {
-                return ((USERSRow)(this.NewRow()));
-            }
+            public void AddUSERSRow(USERSRow row) { this.Rows.Add(row); }
+            public USERSRow NewUSERSRow() { return ((USERSRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new USERSRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(USERSRow); }
             
             public override global::System.Data.DataTable Clone() {
                 USERSDataTable cln = ((USERSDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new USERSDataTable();
             }
             
             internal void InitVars() {
@@ -3548,27 +2603,24 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("LOGIN", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("PASSWORD", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("EMAIL", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnUSER_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnUSER_ID}, true));
                 this.columnUSER_ID.AutoIncrement = true;
                 this.columnUSER_ID.AutoIncrementSeed = -1;
                 this.columnUSER_ID.AutoIncrementStep = -1;
                 this.columnUSER_ID.AllowDBNull = false;
                 this.columnUSER_ID.Unique = true;
             }
+        }
+        
+        public partial class USERSRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new USERSRow(builder);
-            }
+            private USERSDataTable tableUSERS;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(USERSRow);
+            internal USERSRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableUSERS = ((USERSDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class GROUPSDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnGROUPPODR_ID;
@@ -3580,19 +2632,12 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn GROUPPODR_IDColumn {
-                get {
-                    return this.columnGROUPPODR_ID;
-                }
-            }
+            public global::System.Data.DataColumn GROUPPODR_IDColumn { get { return this.columnGROUPPODR_ID; } }
             
-            public void AddGROUPSRow(GROUPSRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public GROUPSRow NewGROUPSRow() {
-                return ((GROUPSRow)(this.NewRow()));
-            }
+            public void AddGROUPSRow(GROUPSRow row) { this.Rows.Add(row); }
+            public GROUPSRow NewGROUPSRow() { return ((GROUPSRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new GROUPSRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(GROUPSRow); }
             
             public override global::System.Data.DataTable Clone() {
                 GROUPSDataTable cln = ((GROUPSDataTable)(base.Clone()));
@@ -3600,32 +2645,27 @@ namespace AccountingFood {
                 return cln;
             }
             
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new GROUPSDataTable();
-            }
-            
             internal void InitVars() {
                 this.columnGROUPPODR_ID = base.Columns["GROUPPODR_ID"];
             }
             
             private void InitClass() {
+                base.Columns.Add(new global::System.Data.DataColumn("NASTRGR_ID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NASTRPODR_ID", typeof(int), null, global::System.Data.MappingType.Element));
                 this.columnGROUPPODR_ID = new global::System.Data.DataColumn("GROUPPODR_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGROUPPODR_ID);
-                base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-            }
-            
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new GROUPSRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(GROUPSRow);
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
+        public partial class GROUPSRow : global::System.Data.DataRow {
+            
+            private GROUPSDataTable tableGROUPS;
+            
+            internal GROUPSRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableGROUPS = ((GROUPSDataTable)(this.Table));
+            }
+        }
+        
         public partial class SALDODataTable : global::System.Data.DataTable {
             
             
@@ -3636,22 +2676,16 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public void AddSALDORow(SALDORow row) {
-                this.Rows.Add(row);
-            }
             
-            public SALDORow NewSALDORow() {
-                return ((SALDORow)(this.NewRow()));
-            }
+            public void AddSALDORow(SALDORow row) { this.Rows.Add(row); }
+            public SALDORow NewSALDORow() { return ((SALDORow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SALDORow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(SALDORow); }
             
             public override global::System.Data.DataTable Clone() {
                 SALDODataTable cln = ((SALDODataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new SALDODataTable();
             }
             
             internal void InitVars() {
@@ -3668,19 +2702,17 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("SUMMA", typeof(double), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("DT", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
             }
+        }
+        
+        public partial class SALDORow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new SALDORow(builder);
-            }
+            private SALDODataTable tableSALDO;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(SALDORow);
+            internal SALDORow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableSALDO = ((SALDODataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class BLUDSDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnRASHOD_ID;
@@ -3692,28 +2724,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn RASHOD_IDColumn {
-                get {
-                    return this.columnRASHOD_ID;
-                }
-            }
+            public global::System.Data.DataColumn RASHOD_IDColumn { get { return this.columnRASHOD_ID; } }
             
-            public void AddBLUDSRow(BLUDSRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public BLUDSRow NewBLUDSRow() {
-                return ((BLUDSRow)(this.NewRow()));
-            }
+            public void AddBLUDSRow(BLUDSRow row) { this.Rows.Add(row); }
+            public BLUDSRow NewBLUDSRow() { return ((BLUDSRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new BLUDSRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(BLUDSRow); }
             
             public override global::System.Data.DataTable Clone() {
                 BLUDSDataTable cln = ((BLUDSDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new BLUDSDataTable();
             }
             
             internal void InitVars() {
@@ -3724,24 +2745,21 @@ namespace AccountingFood {
                 this.columnRASHOD_ID = new global::System.Data.DataColumn("RASHOD_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRASHOD_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnRASHOD_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnRASHOD_ID}, true));
                 this.columnRASHOD_ID.AllowDBNull = false;
                 this.columnRASHOD_ID.Unique = true;
             }
+        }
+        
+        public partial class BLUDSRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new BLUDSRow(builder);
-            }
+            private BLUDSDataTable tableBLUDS;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(BLUDSRow);
+            internal BLUDSRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableBLUDS = ((BLUDSDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class CHARTDataTable : global::System.Data.DataTable {
             
             
@@ -3752,22 +2770,16 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public void AddCHARTRow(CHARTRow row) {
-                this.Rows.Add(row);
-            }
             
-            public CHARTRow NewCHARTRow() {
-                return ((CHARTRow)(this.NewRow()));
-            }
+            public void AddCHARTRow(CHARTRow row) { this.Rows.Add(row); }
+            public CHARTRow NewCHARTRow() { return ((CHARTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new CHARTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(CHARTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 CHARTDataTable cln = ((CHARTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new CHARTDataTable();
             }
             
             internal void InitVars() {
@@ -3777,19 +2789,17 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("POS", typeof(int), null, global::System.Data.MappingType.Element));
             }
+        }
+        
+        public partial class CHARTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new CHARTRow(builder);
-            }
+            private CHARTDataTable tableCHART;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(CHARTRow);
+            internal CHARTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableCHART = ((CHARTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class ORG_FLTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnORG_ID;
@@ -3801,28 +2811,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn ORG_IDColumn {
-                get {
-                    return this.columnORG_ID;
-                }
-            }
+            public global::System.Data.DataColumn ORG_IDColumn { get { return this.columnORG_ID; } }
             
-            public void AddORG_FLTRow(ORG_FLTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public ORG_FLTRow NewORG_FLTRow() {
-                return ((ORG_FLTRow)(this.NewRow()));
-            }
+            public void AddORG_FLTRow(ORG_FLTRow row) { this.Rows.Add(row); }
+            public ORG_FLTRow NewORG_FLTRow() { return ((ORG_FLTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ORG_FLTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(ORG_FLTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 ORG_FLTDataTable cln = ((ORG_FLTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new ORG_FLTDataTable();
             }
             
             internal void InitVars() {
@@ -3833,24 +2832,21 @@ namespace AccountingFood {
                 this.columnORG_ID = new global::System.Data.DataColumn("ORG_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnORG_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnORG_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnORG_ID}, true));
                 this.columnORG_ID.AllowDBNull = false;
                 this.columnORG_ID.Unique = true;
             }
+        }
+        
+        public partial class ORG_FLTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new ORG_FLTRow(builder);
-            }
+            private ORG_FLTDataTable tableORG_FLT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(ORG_FLTRow);
+            internal ORG_FLTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableORG_FLT = ((ORG_FLTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class PODRAZD_FLTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPODRAZD_ID;
@@ -3862,28 +2858,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn PODRAZD_IDColumn {
-                get {
-                    return this.columnPODRAZD_ID;
-                }
-            }
+            public global::System.Data.DataColumn PODRAZD_IDColumn { get { return this.columnPODRAZD_ID; } }
             
-            public void AddPODRAZD_FLTRow(PODRAZD_FLTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public PODRAZD_FLTRow NewPODRAZD_FLTRow() {
-                return ((PODRAZD_FLTRow)(this.NewRow()));
-            }
+            public void AddPODRAZD_FLTRow(PODRAZD_FLTRow row) { this.Rows.Add(row); }
+            public PODRAZD_FLTRow NewPODRAZD_FLTRow() { return ((PODRAZD_FLTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PODRAZD_FLTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(PODRAZD_FLTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 PODRAZD_FLTDataTable cln = ((PODRAZD_FLTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new PODRAZD_FLTDataTable();
             }
             
             internal void InitVars() {
@@ -3894,24 +2879,21 @@ namespace AccountingFood {
                 this.columnPODRAZD_ID = new global::System.Data.DataColumn("PODRAZD_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPODRAZD_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPODRAZD_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPODRAZD_ID}, true));
                 this.columnPODRAZD_ID.AllowDBNull = false;
                 this.columnPODRAZD_ID.Unique = true;
             }
+        }
+        
+        public partial class PODRAZD_FLTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new PODRAZD_FLTRow(builder);
-            }
+            private PODRAZD_FLTDataTable tablePODRAZD_FLT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(PODRAZD_FLTRow);
+            internal PODRAZD_FLTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePODRAZD_FLT = ((PODRAZD_FLTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class POSTAVSHIK_FLTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPOSTAVSHIK_ID;
@@ -3923,28 +2905,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn POSTAVSHIK_IDColumn {
-                get {
-                    return this.columnPOSTAVSHIK_ID;
-                }
-            }
+            public global::System.Data.DataColumn POSTAVSHIK_IDColumn { get { return this.columnPOSTAVSHIK_ID; } }
             
-            public void AddPOSTAVSHIK_FLTRow(POSTAVSHIK_FLTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public POSTAVSHIK_FLTRow NewPOSTAVSHIK_FLTRow() {
-                return ((POSTAVSHIK_FLTRow)(this.NewRow()));
-            }
+            public void AddPOSTAVSHIK_FLTRow(POSTAVSHIK_FLTRow row) { this.Rows.Add(row); }
+            public POSTAVSHIK_FLTRow NewPOSTAVSHIK_FLTRow() { return ((POSTAVSHIK_FLTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new POSTAVSHIK_FLTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(POSTAVSHIK_FLTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 POSTAVSHIK_FLTDataTable cln = ((POSTAVSHIK_FLTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new POSTAVSHIK_FLTDataTable();
             }
             
             internal void InitVars() {
@@ -3955,24 +2926,21 @@ namespace AccountingFood {
                 this.columnPOSTAVSHIK_ID = new global::System.Data.DataColumn("POSTAVSHIK_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPOSTAVSHIK_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPOSTAVSHIK_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPOSTAVSHIK_ID}, true));
                 this.columnPOSTAVSHIK_ID.AllowDBNull = false;
                 this.columnPOSTAVSHIK_ID.Unique = true;
             }
+        }
+        
+        public partial class POSTAVSHIK_FLTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new POSTAVSHIK_FLTRow(builder);
-            }
+            private POSTAVSHIK_FLTDataTable tablePOSTAVSHIK_FLT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(POSTAVSHIK_FLTRow);
+            internal POSTAVSHIK_FLTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePOSTAVSHIK_FLT = ((POSTAVSHIK_FLTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class PERIOD_FLTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnPERIOD_ID;
@@ -3984,28 +2952,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn PERIOD_IDColumn {
-                get {
-                    return this.columnPERIOD_ID;
-                }
-            }
+            public global::System.Data.DataColumn PERIOD_IDColumn { get { return this.columnPERIOD_ID; } }
             
-            public void AddPERIOD_FLTRow(PERIOD_FLTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public PERIOD_FLTRow NewPERIOD_FLTRow() {
-                return ((PERIOD_FLTRow)(this.NewRow()));
-            }
+            public void AddPERIOD_FLTRow(PERIOD_FLTRow row) { this.Rows.Add(row); }
+            public PERIOD_FLTRow NewPERIOD_FLTRow() { return ((PERIOD_FLTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PERIOD_FLTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(PERIOD_FLTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 PERIOD_FLTDataTable cln = ((PERIOD_FLTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new PERIOD_FLTDataTable();
             }
             
             internal void InitVars() {
@@ -4016,24 +2973,21 @@ namespace AccountingFood {
                 this.columnPERIOD_ID = new global::System.Data.DataColumn("PERIOD_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPERIOD_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnPERIOD_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnPERIOD_ID}, true));
                 this.columnPERIOD_ID.AllowDBNull = false;
                 this.columnPERIOD_ID.Unique = true;
             }
+        }
+        
+        public partial class PERIOD_FLTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new PERIOD_FLTRow(builder);
-            }
+            private PERIOD_FLTDataTable tablePERIOD_FLT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(PERIOD_FLTRow);
+            internal PERIOD_FLTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tablePERIOD_FLT = ((PERIOD_FLTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class MENUTYPE_FLTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnMENUTYPE_ID;
@@ -4045,28 +2999,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn MENUTYPE_IDColumn {
-                get {
-                    return this.columnMENUTYPE_ID;
-                }
-            }
+            public global::System.Data.DataColumn MENUTYPE_IDColumn { get { return this.columnMENUTYPE_ID; } }
             
-            public void AddMENUTYPE_FLTRow(MENUTYPE_FLTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public MENUTYPE_FLTRow NewMENUTYPE_FLTRow() {
-                return ((MENUTYPE_FLTRow)(this.NewRow()));
-            }
+            public void AddMENUTYPE_FLTRow(MENUTYPE_FLTRow row) { this.Rows.Add(row); }
+            public MENUTYPE_FLTRow NewMENUTYPE_FLTRow() { return ((MENUTYPE_FLTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MENUTYPE_FLTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(MENUTYPE_FLTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 MENUTYPE_FLTDataTable cln = ((MENUTYPE_FLTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new MENUTYPE_FLTDataTable();
             }
             
             internal void InitVars() {
@@ -4077,24 +3020,21 @@ namespace AccountingFood {
                 this.columnMENUTYPE_ID = new global::System.Data.DataColumn("MENUTYPE_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMENUTYPE_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnMENUTYPE_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnMENUTYPE_ID}, true));
                 this.columnMENUTYPE_ID.AllowDBNull = false;
                 this.columnMENUTYPE_ID.Unique = true;
             }
+        }
+        
+        public partial class MENUTYPE_FLTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new MENUTYPE_FLTRow(builder);
-            }
+            private MENUTYPE_FLTDataTable tableMENUTYPE_FLT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(MENUTYPE_FLTRow);
+            internal MENUTYPE_FLTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableMENUTYPE_FLT = ((MENUTYPE_FLTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class KONTRACT_FLTDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnKONTRACT_ID;
@@ -4106,28 +3046,17 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn KONTRACT_IDColumn {
-                get {
-                    return this.columnKONTRACT_ID;
-                }
-            }
+            public global::System.Data.DataColumn KONTRACT_IDColumn { get { return this.columnKONTRACT_ID; } }
             
-            public void AddKONTRACT_FLTRow(KONTRACT_FLTRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public KONTRACT_FLTRow NewKONTRACT_FLTRow() {
-                return ((KONTRACT_FLTRow)(this.NewRow()));
-            }
+            public void AddKONTRACT_FLTRow(KONTRACT_FLTRow row) { this.Rows.Add(row); }
+            public KONTRACT_FLTRow NewKONTRACT_FLTRow() { return ((KONTRACT_FLTRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new KONTRACT_FLTRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(KONTRACT_FLTRow); }
             
             public override global::System.Data.DataTable Clone() {
                 KONTRACT_FLTDataTable cln = ((KONTRACT_FLTDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new KONTRACT_FLTDataTable();
             }
             
             internal void InitVars() {
@@ -4138,24 +3067,21 @@ namespace AccountingFood {
                 this.columnKONTRACT_ID = new global::System.Data.DataColumn("KONTRACT_ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnKONTRACT_ID);
                 base.Columns.Add(new global::System.Data.DataColumn("NUMKONTR", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnKONTRACT_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnKONTRACT_ID}, true));
                 this.columnKONTRACT_ID.AllowDBNull = false;
                 this.columnKONTRACT_ID.Unique = true;
             }
+        }
+        
+        public partial class KONTRACT_FLTRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new KONTRACT_FLTRow(builder);
-            }
+            private KONTRACT_FLTDataTable tableKONTRACT_FLT;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(KONTRACT_FLTRow);
+            internal KONTRACT_FLTRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableKONTRACT_FLT = ((KONTRACT_FLTDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class TASKSDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnTASK_ID;
@@ -4170,46 +3096,20 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn TASK_IDColumn {
-                get {
-                    return this.columnTASK_ID;
-                }
-            }
+            public global::System.Data.DataColumn TASK_IDColumn { get { return this.columnTASK_ID; } }
+            public global::System.Data.DataColumn USER_IDColumn { get { return this.columnUSER_ID; } }
+            public global::System.Data.DataColumn IS_MAILColumn { get { return this.columnIS_MAIL; } }
+            public global::System.Data.DataColumn IS_SMSColumn { get { return this.columnIS_SMS; } }
             
-            public global::System.Data.DataColumn USER_IDColumn {
-                get {
-                    return this.columnUSER_ID;
-                }
-            }
-            
-            public global::System.Data.DataColumn IS_MAILColumn {
-                get {
-                    return this.columnIS_MAIL;
-                }
-            }
-            
-            public global::System.Data.DataColumn IS_SMSColumn {
-                get {
-                    return this.columnIS_SMS;
-                }
-            }
-            
-            public void AddTASKSRow(TASKSRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public TASKSRow NewTASKSRow() {
-                return ((TASKSRow)(this.NewRow()));
-            }
+            public void AddTASKSRow(TASKSRow row) { this.Rows.Add(row); }
+            public TASKSRow NewTASKSRow() { return ((TASKSRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TASKSRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(TASKSRow); }
             
             public override global::System.Data.DataTable Clone() {
                 TASKSDataTable cln = ((TASKSDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new TASKSDataTable();
             }
             
             internal void InitVars() {
@@ -4233,8 +3133,7 @@ namespace AccountingFood {
                 base.Columns.Add(this.columnIS_SMS);
                 base.Columns.Add(new global::System.Data.DataColumn("ALARM", typeof(double), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("IMPORT_ID", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnTASK_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnTASK_ID}, true));
                 this.columnTASK_ID.AutoIncrement = true;
                 this.columnTASK_ID.AutoIncrementSeed = -1;
                 this.columnTASK_ID.AutoIncrementStep = -1;
@@ -4243,19 +3142,17 @@ namespace AccountingFood {
                 this.columnIS_MAIL.DefaultValue = ((bool)(false));
                 this.columnIS_SMS.DefaultValue = ((bool)(false));
             }
+        }
+        
+        public partial class TASKSRow : global::System.Data.DataRow {
             
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TASKSRow(builder);
-            }
+            private TASKSDataTable tableTASKS;
             
-            protected override global::System.Type GetRowType() {
-                return typeof(TASKSRow);
+            internal TASKSRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableTASKS = ((TASKSDataTable)(this.Table));
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class SETTINGSDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnSETTINGS_ID;
@@ -4268,34 +3165,18 @@ namespace AccountingFood {
                 this.EndInit();
             }
             
-            public global::System.Data.DataColumn SETTINGS_IDColumn {
-                get {
-                    return this.columnSETTINGS_ID;
-                }
-            }
+            public global::System.Data.DataColumn SETTINGS_IDColumn { get { return this.columnSETTINGS_ID; } }
+            public global::System.Data.DataColumn ENABLEColumn { get { return this.columnENABLE; } }
             
-            public global::System.Data.DataColumn ENABLEColumn {
-                get {
-                    return this.columnENABLE;
-                }
-            }
-            
-            public void AddSETTINGSRow(SETTINGSRow row) {
-                this.Rows.Add(row);
-            }
-            
-            public SETTINGSRow NewSETTINGSRow() {
-                return ((SETTINGSRow)(this.NewRow()));
-            }
+            public void AddSETTINGSRow(SETTINGSRow row) { this.Rows.Add(row); }
+            public SETTINGSRow NewSETTINGSRow() { return ((SETTINGSRow)(this.NewRow())); }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SETTINGSRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(SETTINGSRow); }
             
             public override global::System.Data.DataTable Clone() {
                 SETTINGSDataTable cln = ((SETTINGSDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
-            }
-            
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new SETTINGSDataTable();
             }
             
             internal void InitVars() {
@@ -4312,8 +3193,7 @@ namespace AccountingFood {
                 base.Columns.Add(new global::System.Data.DataColumn("USER", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("PASSWORD", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(new global::System.Data.DataColumn("DOMAIN", typeof(string), null, global::System.Data.MappingType.Element));
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnSETTINGS_ID}, true));
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnSETTINGS_ID}, true));
                 this.columnSETTINGS_ID.AutoIncrement = true;
                 this.columnSETTINGS_ID.AutoIncrementSeed = -1;
                 this.columnSETTINGS_ID.AutoIncrementStep = -1;
@@ -4321,1277 +3201,13 @@ namespace AccountingFood {
                 this.columnSETTINGS_ID.Unique = true;
                 this.columnENABLE.DefaultValue = ((bool)(false));
             }
-            
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new SETTINGSRow(builder);
-            }
-            
-            protected override global::System.Type GetRowType() {
-                return typeof(SETTINGSRow);
-            }
         }
         
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class BLUDRow : global::System.Data.DataRow {
-            
-            private BLUDDataTable tableBLUD;
-            
-            internal BLUDRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableBLUD = ((BLUDDataTable)(this.Table));
-            }
-            
-            public int BLUD_ID {
-                get {
-                    return ((int)(this[this.tableBLUD.BLUD_IDColumn]));
-                }
-                set {
-                    this[this.tableBLUD.BLUD_IDColumn] = value;
-                }
-            }
-            
-            public int PODRAZD_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableBLUD.PODRAZD_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PODRAZD_ID\' in table \'BLUD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUD.PODRAZD_IDColumn] = value;
-                }
-            }
-            
-            public int PERIOD_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableBLUD.PERIOD_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PERIOD_ID\' in table \'BLUD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUD.PERIOD_IDColumn] = value;
-                }
-            }
-            
-            public string TITLE {
-                get {
-                    try {
-                        return ((string)(this[this.tableBLUD.TITLEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TITLE\' in table \'BLUD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUD.TITLEColumn] = value;
-                }
-            }
-            
-            public string VIHOD {
-                get {
-                    try {
-                        return ((string)(this[this.tableBLUD.VIHODColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'VIHOD\' in table \'BLUD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUD.VIHODColumn] = value;
-                }
-            }
-            
-            public string TEHKARTA {
-                get {
-                    try {
-                        return ((string)(this[this.tableBLUD.TEHKARTAColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TEHKARTA\' in table \'BLUD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUD.TEHKARTAColumn] = value;
-                }
-            }
-            
-            public int RECEPT_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableBLUD.RECEPT_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'RECEPT_ID\' in table \'BLUD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUD.RECEPT_IDColumn] = value;
-                }
-            }
-            
-            public string NUM {
-                get {
-                    try {
-                        return ((string)(this[this.tableBLUD.NUMColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NUM\' in table \'BLUD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUD.NUMColumn] = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class BLUDPERRow : global::System.Data.DataRow {
-            
-            private BLUDPERDataTable tableBLUDPER;
-            
-            internal BLUDPERRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableBLUDPER = ((BLUDPERDataTable)(this.Table));
-            }
-            
-            public int MENUPER_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableBLUDPER.MENUPER_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MENUPER_ID\' in table \'BLUDPER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPER.MENUPER_IDColumn] = value;
-                }
-            }
-            
-            public int PRIEM_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableBLUDPER.PRIEM_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PRIEM_ID\' in table \'BLUDPER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPER.PRIEM_IDColumn] = value;
-                }
-            }
-            
-            public int BLUD_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableBLUDPER.BLUD_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BLUD_ID\' in table \'BLUDPER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPER.BLUD_IDColumn] = value;
-                }
-            }
-            
-            public int NOMER {
-                get {
-                    try {
-                        return ((int)(this[this.tableBLUDPER.NOMERColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NOMER\' in table \'BLUDPER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPER.NOMERColumn] = value;
-                }
-            }
-            
-            public string VIHOD {
-                get {
-                    try {
-                        return ((string)(this[this.tableBLUDPER.VIHODColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'VIHOD\' in table \'BLUDPER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPER.VIHODColumn] = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class BLUDPRODUCTRow : global::System.Data.DataRow {
-            
-            private BLUDPRODUCTDataTable tableBLUDPRODUCT;
-            
-            internal BLUDPRODUCTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableBLUDPRODUCT = ((BLUDPRODUCTDataTable)(this.Table));
-            }
-            
-            public int BLUD_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableBLUDPRODUCT.BLUD_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BLUD_ID\' in table \'BLUDPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPRODUCT.BLUD_IDColumn] = value;
-                }
-            }
-            
-            public int SVOISTVAPRODUCT_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableBLUDPRODUCT.SVOISTVAPRODUCT_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SVOISTVAPRODUCT_ID\' in table \'BLUDPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPRODUCT.SVOISTVAPRODUCT_IDColumn] = value;
-                }
-            }
-            
-            public double BRUTT {
-                get {
-                    try {
-                        return ((double)(this[this.tableBLUDPRODUCT.BRUTTColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BRUTT\' in table \'BLUDPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPRODUCT.BRUTTColumn] = value;
-                }
-            }
-            
-            public double NETTO {
-                get {
-                    try {
-                        return ((double)(this[this.tableBLUDPRODUCT.NETTOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NETTO\' in table \'BLUDPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPRODUCT.NETTOColumn] = value;
-                }
-            }
-            
-            public double BEL {
-                get {
-                    try {
-                        return ((double)(this[this.tableBLUDPRODUCT.BELColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BEL\' in table \'BLUDPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPRODUCT.BELColumn] = value;
-                }
-            }
-            
-            public double GIR {
-                get {
-                    try {
-                        return ((double)(this[this.tableBLUDPRODUCT.GIRColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'GIR\' in table \'BLUDPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPRODUCT.GIRColumn] = value;
-                }
-            }
-            
-            public double UGL {
-                get {
-                    try {
-                        return ((double)(this[this.tableBLUDPRODUCT.UGLColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'UGL\' in table \'BLUDPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPRODUCT.UGLColumn] = value;
-                }
-            }
-            
-            public double KALL {
-                get {
-                    try {
-                        return ((double)(this[this.tableBLUDPRODUCT.KALLColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'KALL\' in table \'BLUDPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableBLUDPRODUCT.KALLColumn] = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class EDIZMRow : global::System.Data.DataRow {
-            
-            private EDIZMDataTable tableEDIZM;
-            
-            internal EDIZMRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableEDIZM = ((EDIZMDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class GROUPPODRRow : global::System.Data.DataRow {
-            
-            private GROUPPODRDataTable tableGROUPPODR;
-            
-            internal GROUPPODRRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableGROUPPODR = ((GROUPPODRDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class INVENTORYRow : global::System.Data.DataRow {
-            
-            private INVENTORYDataTable tableINVENTORY;
-            
-            internal INVENTORYRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableINVENTORY = ((INVENTORYDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class INVENTORYPRODUCTRow : global::System.Data.DataRow {
-            
-            private INVENTORYPRODUCTDataTable tableINVENTORYPRODUCT;
-            
-            internal INVENTORYPRODUCTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableINVENTORYPRODUCT = ((INVENTORYPRODUCTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class KONTRACTRow : global::System.Data.DataRow {
-            
-            private KONTRACTDataTable tableKONTRACT;
-            
-            internal KONTRACTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableKONTRACT = ((KONTRACTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class KONTRACTPRODUCTRow : global::System.Data.DataRow {
-            
-            private KONTRACTPRODUCTDataTable tableKONTRACTPRODUCT;
-            
-            internal KONTRACTPRODUCTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableKONTRACTPRODUCT = ((KONTRACTPRODUCTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class MENURow : global::System.Data.DataRow {
-            
-            private MENUDataTable tableMENU;
-            
-            internal MENURow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableMENU = ((MENUDataTable)(this.Table));
-            }
-            
-            public int MENU_ID {
-                get {
-                    return ((int)(this[this.tableMENU.MENU_IDColumn]));
-                }
-                set {
-                    this[this.tableMENU.MENU_IDColumn] = value;
-                }
-            }
-            
-            public global::System.DateTime DT {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableMENU.DTColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DT\' in table \'MENU\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableMENU.DTColumn] = value;
-                }
-            }
-            
-            public int ORG_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableMENU.ORG_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ORG_ID\' in table \'MENU\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableMENU.ORG_IDColumn] = value;
-                }
-            }
-            
-            public int PODRAZD_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableMENU.PODRAZD_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PODRAZD_ID\' in table \'MENU\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableMENU.PODRAZD_IDColumn] = value;
-                }
-            }
-            
-            public int MENUTYPE_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableMENU.MENUTYPE_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MENUTYPE_ID\' in table \'MENU\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableMENU.MENUTYPE_IDColumn] = value;
-                }
-            }
-            
-            public int USER_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableMENU.USER_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'USER_ID\' in table \'MENU\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableMENU.USER_IDColumn] = value;
-                }
-            }
-            
-            public global::System.DateTime DT_CHANGE {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableMENU.DT_CHANGEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DT_CHANGE\' in table \'MENU\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableMENU.DT_CHANGEColumn] = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class MENUPERRow : global::System.Data.DataRow {
-            
-            private MENUPERDataTable tableMENUPER;
-            
-            internal MENUPERRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableMENUPER = ((MENUPERDataTable)(this.Table));
-            }
-            
-            public int MENUPER_ID {
-                get {
-                    return ((int)(this[this.tableMENUPER.MENUPER_IDColumn]));
-                }
-                set {
-                    this[this.tableMENUPER.MENUPER_IDColumn] = value;
-                }
-            }
-            
-            public int ORG_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableMENUPER.ORG_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ORG_ID\' in table \'MENUPER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableMENUPER.ORG_IDColumn] = value;
-                }
-            }
-            
-            public int PODRAZD_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableMENUPER.PODRAZD_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PODRAZD_ID\' in table \'MENUPER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableMENUPER.PODRAZD_IDColumn] = value;
-                }
-            }
-            
-            public int PERIOD_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableMENUPER.PERIOD_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PERIOD_ID\' in table \'MENUPER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableMENUPER.PERIOD_IDColumn] = value;
-                }
-            }
-            
-            public int NOMER {
-                get {
-                    try {
-                        return ((int)(this[this.tableMENUPER.NOMERColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NOMER\' in table \'MENUPER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableMENUPER.NOMERColumn] = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class MENUPOSRow : global::System.Data.DataRow {
-            
-            private MENUPOSDataTable tableMENUPOS;
-            
-            internal MENUPOSRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableMENUPOS = ((MENUPOSDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class MENUTYPERow : global::System.Data.DataRow {
-            
-            private MENUTYPEDataTable tableMENUTYPE;
-            
-            internal MENUTYPERow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableMENUTYPE = ((MENUTYPEDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class NASTRGRRow : global::System.Data.DataRow {
-            
-            private NASTRGRDataTable tableNASTRGR;
-            
-            internal NASTRGRRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableNASTRGR = ((NASTRGRDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class NASTRNORMRow : global::System.Data.DataRow {
-            
-            private NASTRNORMDataTable tableNASTRNORM;
-            
-            internal NASTRNORMRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableNASTRNORM = ((NASTRNORMDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class NASTRPERRow : global::System.Data.DataRow {
-            
-            private NASTRPERDataTable tableNASTRPER;
-            
-            internal NASTRPERRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableNASTRPER = ((NASTRPERDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class NASTRPODRRow : global::System.Data.DataRow {
-            
-            private NASTRPODRDataTable tableNASTRPODR;
-            
-            internal NASTRPODRRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableNASTRPODR = ((NASTRPODRDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class NORMARow : global::System.Data.DataRow {
-            
-            private NORMADataTable tableNORMA;
-            
-            internal NORMARow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableNORMA = ((NORMADataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class NORMPODRRow : global::System.Data.DataRow {
-            
-            private NORMPODRDataTable tableNORMPODR;
-            
-            internal NORMPODRRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableNORMPODR = ((NORMPODRDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ORGRow : global::System.Data.DataRow {
-            
-            private ORGDataTable tableORG;
-            
-            internal ORGRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableORG = ((ORGDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class PERIODRow : global::System.Data.DataRow {
-            
-            private PERIODDataTable tablePERIOD;
-            
-            internal PERIODRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePERIOD = ((PERIODDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class PODRAZDRow : global::System.Data.DataRow {
-            
-            private PODRAZDDataTable tablePODRAZD;
-            
-            internal PODRAZDRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePODRAZD = ((PODRAZDDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class POSGROUPRow : global::System.Data.DataRow {
-            
-            private POSGROUPDataTable tablePOSGROUP;
-            
-            internal POSGROUPRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePOSGROUP = ((POSGROUPDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class POSTAVSHIKRow : global::System.Data.DataRow {
-            
-            private POSTAVSHIKDataTable tablePOSTAVSHIK;
-            
-            internal POSTAVSHIKRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePOSTAVSHIK = ((POSTAVSHIKDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class PRIEMRow : global::System.Data.DataRow {
-            
-            private PRIEMDataTable tablePRIEM;
-            
-            internal PRIEMRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePRIEM = ((PRIEMDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class PRIHODRow : global::System.Data.DataRow {
-            
-            private PRIHODDataTable tablePRIHOD;
-            
-            internal PRIHODRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePRIHOD = ((PRIHODDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class PRIHODPRODUCTRow : global::System.Data.DataRow {
-            
-            private PRIHODPRODUCTDataTable tablePRIHODPRODUCT;
-            
-            internal PRIHODPRODUCTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePRIHODPRODUCT = ((PRIHODPRODUCTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class PRODUCTRow : global::System.Data.DataRow {
-            
-            private PRODUCTDataTable tablePRODUCT;
-            
-            internal PRODUCTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePRODUCT = ((PRODUCTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class RASHODRow : global::System.Data.DataRow {
-            
-            private RASHODDataTable tableRASHOD;
-            
-            internal RASHODRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableRASHOD = ((RASHODDataTable)(this.Table));
-            }
-            
-            public int RASHOD_ID {
-                get {
-                    return ((int)(this[this.tableRASHOD.RASHOD_IDColumn]));
-                }
-                set {
-                    this[this.tableRASHOD.RASHOD_IDColumn] = value;
-                }
-            }
-            
-            public int MENU_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableRASHOD.MENU_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MENU_ID\' in table \'RASHOD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHOD.MENU_IDColumn] = value;
-                }
-            }
-            
-            public int PRIEM_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableRASHOD.PRIEM_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PRIEM_ID\' in table \'RASHOD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHOD.PRIEM_IDColumn] = value;
-                }
-            }
-            
-            public int BLUD_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableRASHOD.BLUD_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BLUD_ID\' in table \'RASHOD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHOD.BLUD_IDColumn] = value;
-                }
-            }
-            
-            public int POS {
-                get {
-                    try {
-                        return ((int)(this[this.tableRASHOD.POSColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'POS\' in table \'RASHOD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHOD.POSColumn] = value;
-                }
-            }
-            
-            public string VIHOD {
-                get {
-                    try {
-                        return ((string)(this[this.tableRASHOD.VIHODColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'VIHOD\' in table \'RASHOD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHOD.VIHODColumn] = value;
-                }
-            }
-            
-            public int NOMER {
-                get {
-                    try {
-                        return ((int)(this[this.tableRASHOD.NOMERColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NOMER\' in table \'RASHOD\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHOD.NOMERColumn] = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class RASHODPRODUCTRow : global::System.Data.DataRow {
-            
-            private RASHODPRODUCTDataTable tableRASHODPRODUCT;
-            
-            internal RASHODPRODUCTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableRASHODPRODUCT = ((RASHODPRODUCTDataTable)(this.Table));
-            }
-            
-            public int RASHOD_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableRASHODPRODUCT.RASHOD_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'RASHOD_ID\' in table \'RASHODPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHODPRODUCT.RASHOD_IDColumn] = value;
-                }
-            }
-            
-            public int SVOISTVAPRODUCT_ID {
-                get {
-                    try {
-                        return ((int)(this[this.tableRASHODPRODUCT.SVOISTVAPRODUCT_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SVOISTVAPRODUCT_ID\' in table \'RASHODPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHODPRODUCT.SVOISTVAPRODUCT_IDColumn] = value;
-                }
-            }
-            
-            public double BRUTT {
-                get {
-                    try {
-                        return ((double)(this[this.tableRASHODPRODUCT.BRUTTColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BRUTT\' in table \'RASHODPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHODPRODUCT.BRUTTColumn] = value;
-                }
-            }
-            
-            public double NETTO {
-                get {
-                    try {
-                        return ((double)(this[this.tableRASHODPRODUCT.NETTOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'NETTO\' in table \'RASHODPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHODPRODUCT.NETTOColumn] = value;
-                }
-            }
-            
-            public double BEL {
-                get {
-                    try {
-                        return ((double)(this[this.tableRASHODPRODUCT.BELColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'BEL\' in table \'RASHODPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHODPRODUCT.BELColumn] = value;
-                }
-            }
-            
-            public double GIR {
-                get {
-                    try {
-                        return ((double)(this[this.tableRASHODPRODUCT.GIRColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'GIR\' in table \'RASHODPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHODPRODUCT.GIRColumn] = value;
-                }
-            }
-            
-            public double UGL {
-                get {
-                    try {
-                        return ((double)(this[this.tableRASHODPRODUCT.UGLColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'UGL\' in table \'RASHODPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHODPRODUCT.UGLColumn] = value;
-                }
-            }
-            
-            public double KALL {
-                get {
-                    try {
-                        return ((double)(this[this.tableRASHODPRODUCT.KALLColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'KALL\' in table \'RASHODPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHODPRODUCT.KALLColumn] = value;
-                }
-            }
-            
-            public double KOL {
-                get {
-                    try {
-                        return ((double)(this[this.tableRASHODPRODUCT.KOLColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'KOL\' in table \'RASHODPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHODPRODUCT.KOLColumn] = value;
-                }
-            }
-            
-            public double KOLF {
-                get {
-                    try {
-                        return ((double)(this[this.tableRASHODPRODUCT.KOLFColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'KOLF\' in table \'RASHODPRODUCT\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRASHODPRODUCT.KOLFColumn] = value;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class RECEPTRow : global::System.Data.DataRow {
-            
-            private RECEPTDataTable tableRECEPT;
-            
-            internal RECEPTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableRECEPT = ((RECEPTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class SVOISTVAPRODUCTRow : global::System.Data.DataRow {
-            
-            private SVOISTVAPRODUCTDataTable tableSVOISTVAPRODUCT;
-            
-            internal SVOISTVAPRODUCTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableSVOISTVAPRODUCT = ((SVOISTVAPRODUCTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class USERSRow : global::System.Data.DataRow {
-            
-            private USERSDataTable tableUSERS;
-            
-            internal USERSRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableUSERS = ((USERSDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class GROUPSRow : global::System.Data.DataRow {
-            
-            private GROUPSDataTable tableGROUPS;
-            
-            internal GROUPSRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableGROUPS = ((GROUPSDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class SALDORow : global::System.Data.DataRow {
-            
-            private SALDODataTable tableSALDO;
-            
-            internal SALDORow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableSALDO = ((SALDODataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class BLUDSRow : global::System.Data.DataRow {
-            
-            private BLUDSDataTable tableBLUDS;
-            
-            internal BLUDSRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableBLUDS = ((BLUDSDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class CHARTRow : global::System.Data.DataRow {
-            
-            private CHARTDataTable tableCHART;
-            
-            internal CHARTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableCHART = ((CHARTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ORG_FLTRow : global::System.Data.DataRow {
-            
-            private ORG_FLTDataTable tableORG_FLT;
-            
-            internal ORG_FLTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableORG_FLT = ((ORG_FLTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class PODRAZD_FLTRow : global::System.Data.DataRow {
-            
-            private PODRAZD_FLTDataTable tablePODRAZD_FLT;
-            
-            internal PODRAZD_FLTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePODRAZD_FLT = ((PODRAZD_FLTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class POSTAVSHIK_FLTRow : global::System.Data.DataRow {
-            
-            private POSTAVSHIK_FLTDataTable tablePOSTAVSHIK_FLT;
-            
-            internal POSTAVSHIK_FLTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePOSTAVSHIK_FLT = ((POSTAVSHIK_FLTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class PERIOD_FLTRow : global::System.Data.DataRow {
-            
-            private PERIOD_FLTDataTable tablePERIOD_FLT;
-            
-            internal PERIOD_FLTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablePERIOD_FLT = ((PERIOD_FLTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class MENUTYPE_FLTRow : global::System.Data.DataRow {
-            
-            private MENUTYPE_FLTDataTable tableMENUTYPE_FLT;
-            
-            internal MENUTYPE_FLTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableMENUTYPE_FLT = ((MENUTYPE_FLTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class KONTRACT_FLTRow : global::System.Data.DataRow {
-            
-            private KONTRACT_FLTDataTable tableKONTRACT_FLT;
-            
-            internal KONTRACT_FLTRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableKONTRACT_FLT = ((KONTRACT_FLTDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class TASKSRow : global::System.Data.DataRow {
-            
-            private TASKSDataTable tableTASKS;
-            
-            internal TASKSRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableTASKS = ((TASKSDataTable)(this.Table));
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         public partial class SETTINGSRow : global::System.Data.DataRow {
             
             private SETTINGSDataTable tableSETTINGS;
             
-            internal SETTINGSRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
+            internal SETTINGSRow(global::System.Data.DataRowBuilder rb) : base(rb) {
                 this.tableSETTINGS = ((SETTINGSDataTable)(this.Table));
             }
         }
