@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using AccountingFood.PitanieDataSetTableAdapters;
 using System.Data.SqlServerCe;
-using CalendarComponent;
 
 namespace AccountingFood
 {

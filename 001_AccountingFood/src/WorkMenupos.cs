@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Reports;
 using AccountingFood.PitanieService;
 using System.Collections.Generic;
 

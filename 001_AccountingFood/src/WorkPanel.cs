@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
-using Reports;
 using System.Net;
 using System.ServiceModel;
 
