@@ -2786,8 +2786,8 @@ namespace AccountingFood {
             }
             
             private void InitClass() {
-                base.Columns.Add(new global::System.Data.DataColumn("TITLE", typeof(string), null, global::System.Data.MappingType.Element));
-                base.Columns.Add(new global::System.Data.DataColumn("POS", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("CHART_X", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("CHART_Y", typeof(int), null, global::System.Data.MappingType.Element));
             }
         }
         
