@@ -96,11 +96,13 @@ namespace AccountingFood
                 int result = client.import(new Services.taskInfo
                 {
                     app = app,
-                    date_send = Convert.ToDateTime(taskRow["DT_BEG"]),
+                    date_send = Convert.ToDateTime(taskRow["DT_BEGIN"]),
                     fio = Convert.ToString(userRow["TITLE"]),
                     email = Convert.ToString(userRow["EMAIL"]),
-                    message = Convert.ToString(taskRow["TITLE"]),
-                    ismail = true
+                    message = Convert.ToString(taskRow["MESSAGE"]),
+                    ismail = true,
+                    issms = Convert.ToBoolean(taskRow["IS_SMS"]),
+                    alarm = Convert.ToSingle(taskRow["ALARM"] is DBNull ? 0 : taskRow["ALARM"])
                 }, ref id);
                 client.Close();
                 if (result != 0) return false;
@@ -121,10 +123,10 @@ namespace AccountingFood
             calendar.Items.Clear();
             foreach (DataRowView row in tasks)
             {
-                DateTime beg = Convert.ToDateTime(row["DT_BEG"]), end = Convert.ToDateTime(row["DT_END"]);
+                DateTime beg = Convert.ToDateTime(row["DT_BEGIN"]), end = Convert.ToDateTime(row["DT_END"]);
                 if (beg < calendar.ViewEnd.Date.AddDays(1) && end >= calendar.ViewStart.Date)
                 {
-                    CalendarItem item = new CalendarItem(calendar, beg, end, Convert.ToString(row["TITLE"]));
+                    CalendarItem item = new CalendarItem(calendar, beg, end, Convert.ToString(row["MESSAGE"]));
                     item.Tag = row["TASK_ID"];
                     calendar.Items.Add(item);
                 }
@@ -138,10 +140,10 @@ namespace AccountingFood
         {
             DataRowView first = null;
             foreach (DataRowView row in tasks)
-                if (Convert.ToDateTime(row["DT_BEG"]) >= DateTime.Now && (first == null || Convert.ToDateTime(row["DT_BEG"]) < Convert.ToDateTime(first["DT_BEG"])))
+                if (Convert.ToDateTime(row["DT_BEGIN"]) >= DateTime.Now && (first == null || Convert.ToDateTime(row["DT_BEGIN"]) < Convert.ToDateTime(first["DT_BEGIN"])))
                     first = row;
-            txtInfo.Text = first == null ? "" : Convert.ToString(first["TITLE"]);
-            dtInfoBeg.Value = first == null ? DateTime.Now : Convert.ToDateTime(first["DT_BEG"]);
+            txtInfo.Text = first == null ? "" : Convert.ToString(first["MESSAGE"]);
+            dtInfoBeg.Value = first == null ? DateTime.Now : Convert.ToDateTime(first["DT_BEGIN"]);
         }
 
         /// <summary>
@@ -151,10 +153,9 @@ namespace AccountingFood
         {
             DataRowView row = (DataRowView)tasks.AddNew();
             row["USER_ID"] = user;
-            row["DT_BEG"] = item.StartDate;
+            row["DT_BEGIN"] = item.StartDate;
             row["DT_END"] = item.EndDate;
-            row["TITLE"] = item.Text ?? "";
-            row["IS_MAIL"] = false;
+            row["MESSAGE"] = item.Text ?? "";
             tasks.EndEdit();
         }
 
@@ -166,9 +167,9 @@ namespace AccountingFood
             int pos = tasks.Find("TASK_ID", item.Tag);
             if (pos < 0) return;
             DataRowView row = (DataRowView)tasks[pos];
-            row["DT_BEG"] = item.StartDate;
+            row["DT_BEGIN"] = item.StartDate;
             row["DT_END"] = item.EndDate;
-            row["TITLE"] = item.Text ?? "";
+            row["MESSAGE"] = item.Text ?? "";
             row.EndEdit();
         }
 
