@@ -279,7 +279,7 @@ namespace AccountingFood
             // 
             this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRIEMBindingSource, "TITLE", true));
             this.tITLETextBox.Location = new System.Drawing.Point(107, 9);
-            this.tITLETextBox.MaxLength = 50;
+            this.tITLETextBox.MaxLength = 100;
             this.tITLETextBox.Name = "tITLETextBox";
             this.tITLETextBox.Size = new System.Drawing.Size(250, 22);
             this.tITLETextBox.TabIndex = 1;

@@ -293,7 +293,7 @@ namespace AccountingFood
             // 
             this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRODUCTBindingSource, "TITLE", true));
             this.tITLETextBox.Location = new System.Drawing.Point(107, 9);
-            this.tITLETextBox.MaxLength = 50;
+            this.tITLETextBox.MaxLength = 100;
             this.tITLETextBox.Name = "tITLETextBox";
             this.tITLETextBox.Size = new System.Drawing.Size(250, 22);
             this.tITLETextBox.TabIndex = 1;
@@ -302,7 +302,7 @@ namespace AccountingFood
             // 
             this.kODTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRODUCTBindingSource, "KOD", true));
             this.kODTextBox.Location = new System.Drawing.Point(107, 37);
-            this.kODTextBox.MaxLength = 20;
+            this.kODTextBox.MaxLength = 50;
             this.kODTextBox.Name = "kODTextBox";
             this.kODTextBox.Size = new System.Drawing.Size(117, 22);
             this.kODTextBox.TabIndex = 3;

@@ -16,8 +16,8 @@ namespace AccountingFood
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.Windows.Forms.Label tITLELabel;
-            System.Windows.Forms.Label dT_BEGLabel;
+            System.Windows.Forms.Label mESSAGELabel;
+            System.Windows.Forms.Label dT_BEGINLabel;
             System.Windows.Forms.Label dT_ENDLabel;
             System.Windows.Forms.Label iS_MAILLabel;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EditTask));
@@ -38,14 +38,14 @@ namespace AccountingFood
             this.bindingNavigatorMoveNextItem = new System.Windows.Forms.ToolStripButton();
             this.bindingNavigatorMoveLastItem = new System.Windows.Forms.ToolStripButton();
             this.pnlTitle = new System.Windows.Forms.Panel();
-            this.tITLETextBox = new System.Windows.Forms.TextBox();
-            this.dT_BEGDateTimePicker = new System.Windows.Forms.DateTimePicker();
+            this.mESSAGETextBox = new System.Windows.Forms.TextBox();
+            this.dT_BEGINDateTimePicker = new System.Windows.Forms.DateTimePicker();
             this.dT_ENDDateTimePicker = new System.Windows.Forms.DateTimePicker();
             this.iS_MAILCheckBox = new System.Windows.Forms.CheckBox();
             this.uSERSBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.uSERSTableAdapter = new AccountingFood.PitanieDataSetTableAdapters.USERSTableAdapter();
-            tITLELabel = new System.Windows.Forms.Label();
-            dT_BEGLabel = new System.Windows.Forms.Label();
+            mESSAGELabel = new System.Windows.Forms.Label();
+            dT_BEGINLabel = new System.Windows.Forms.Label();
             dT_ENDLabel = new System.Windows.Forms.Label();
             iS_MAILLabel = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.tASKSBindingSource)).BeginInit();
@@ -57,23 +57,23 @@ namespace AccountingFood
             this.pnlTitle.SuspendLayout();
             this.SuspendLayout();
             // 
-            // tITLELabel
+            // mESSAGELabel
             // 
-            tITLELabel.AutoSize = true;
-            tITLELabel.Location = new System.Drawing.Point(7, 13);
-            tITLELabel.Name = "tITLELabel";
-            tITLELabel.Size = new System.Drawing.Size(48, 14);
-            tITLELabel.TabIndex = 0;
-            tITLELabel.Text = "Задача:";
+            mESSAGELabel.AutoSize = true;
+            mESSAGELabel.Location = new System.Drawing.Point(53, 13);
+            mESSAGELabel.Name = "mESSAGELabel";
+            mESSAGELabel.Size = new System.Drawing.Size(48, 14);
+            mESSAGELabel.TabIndex = 0;
+            mESSAGELabel.Text = "Задача:";
             // 
-            // dT_BEGLabel
+            // dT_BEGINLabel
             // 
-            dT_BEGLabel.AutoSize = true;
-            dT_BEGLabel.Location = new System.Drawing.Point(51, 99);
-            dT_BEGLabel.Name = "dT_BEGLabel";
-            dT_BEGLabel.Size = new System.Drawing.Size(50, 14);
-            dT_BEGLabel.TabIndex = 2;
-            dT_BEGLabel.Text = "Начало:";
+            dT_BEGINLabel.AutoSize = true;
+            dT_BEGINLabel.Location = new System.Drawing.Point(51, 99);
+            dT_BEGINLabel.Name = "dT_BEGINLabel";
+            dT_BEGINLabel.Size = new System.Drawing.Size(50, 14);
+            dT_BEGINLabel.TabIndex = 2;
+            dT_BEGINLabel.Text = "Начало:";
             // 
             // dT_ENDLabel
             // 
@@ -297,10 +297,10 @@ namespace AccountingFood
             // pnlTitle
             // 
             this.pnlTitle.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pnlTitle.Controls.Add(tITLELabel);
-            this.pnlTitle.Controls.Add(this.tITLETextBox);
-            this.pnlTitle.Controls.Add(dT_BEGLabel);
-            this.pnlTitle.Controls.Add(this.dT_BEGDateTimePicker);
+            this.pnlTitle.Controls.Add(mESSAGELabel);
+            this.pnlTitle.Controls.Add(this.mESSAGETextBox);
+            this.pnlTitle.Controls.Add(dT_BEGINLabel);
+            this.pnlTitle.Controls.Add(this.dT_BEGINDateTimePicker);
             this.pnlTitle.Controls.Add(dT_ENDLabel);
             this.pnlTitle.Controls.Add(this.dT_ENDDateTimePicker);
             this.pnlTitle.Controls.Add(iS_MAILLabel);
@@ -311,26 +311,26 @@ namespace AccountingFood
             this.pnlTitle.Size = new System.Drawing.Size(370, 182);
             this.pnlTitle.TabIndex = 0;
             // 
-            // tITLETextBox
+            // mESSAGETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tASKSBindingSource, "TITLE", true));
-            this.tITLETextBox.Location = new System.Drawing.Point(107, 9);
-            this.tITLETextBox.MaxLength = 500;
-            this.tITLETextBox.Multiline = true;
-            this.tITLETextBox.Name = "tITLETextBox";
-            this.tITLETextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.tITLETextBox.Size = new System.Drawing.Size(250, 80);
-            this.tITLETextBox.TabIndex = 1;
+            this.mESSAGETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tASKSBindingSource, "MESSAGE", true));
+            this.mESSAGETextBox.Location = new System.Drawing.Point(107, 9);
+            this.mESSAGETextBox.MaxLength = 500;
+            this.mESSAGETextBox.Multiline = true;
+            this.mESSAGETextBox.Name = "mESSAGETextBox";
+            this.mESSAGETextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.mESSAGETextBox.Size = new System.Drawing.Size(250, 80);
+            this.mESSAGETextBox.TabIndex = 1;
             // 
-            // dT_BEGDateTimePicker
+            // dT_BEGINDateTimePicker
             // 
-            this.dT_BEGDateTimePicker.CustomFormat = "dd.MM.yyyy HH:mm";
-            this.dT_BEGDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tASKSBindingSource, "DT_BEG", true));
-            this.dT_BEGDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dT_BEGDateTimePicker.Location = new System.Drawing.Point(107, 95);
-            this.dT_BEGDateTimePicker.Name = "dT_BEGDateTimePicker";
-            this.dT_BEGDateTimePicker.Size = new System.Drawing.Size(150, 22);
-            this.dT_BEGDateTimePicker.TabIndex = 3;
+            this.dT_BEGINDateTimePicker.CustomFormat = "dd.MM.yyyy HH:mm";
+            this.dT_BEGINDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tASKSBindingSource, "DT_BEGIN", true));
+            this.dT_BEGINDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dT_BEGINDateTimePicker.Location = new System.Drawing.Point(107, 95);
+            this.dT_BEGINDateTimePicker.Name = "dT_BEGINDateTimePicker";
+            this.dT_BEGINDateTimePicker.Size = new System.Drawing.Size(150, 22);
+            this.dT_BEGINDateTimePicker.TabIndex = 3;
             // 
             // dT_ENDDateTimePicker
             // 
@@ -400,8 +400,8 @@ namespace AccountingFood
         private System.Windows.Forms.ToolStripButton bindingNavigatorMoveNextItem;
         private System.Windows.Forms.ToolStripButton bindingNavigatorMoveLastItem;
         private System.Windows.Forms.Panel pnlTitle;
-        private System.Windows.Forms.TextBox tITLETextBox;
-        private System.Windows.Forms.DateTimePicker dT_BEGDateTimePicker;
+        private System.Windows.Forms.TextBox mESSAGETextBox;
+        private System.Windows.Forms.DateTimePicker dT_BEGINDateTimePicker;
         private System.Windows.Forms.DateTimePicker dT_ENDDateTimePicker;
         private System.Windows.Forms.CheckBox iS_MAILCheckBox;
     }

@@ -459,6 +459,10 @@ namespace AccountingFood.PitanieDataSetTableAdapters {
         public virtual int Update(PitanieDataSet.NASTRPODRDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
+        
+        public virtual object GetIDNastrpodr() {
+            return this.Execute(true, "SELECT @@IDENTITY");
+        }
     }
     
     [DesignerCategory("code")]
