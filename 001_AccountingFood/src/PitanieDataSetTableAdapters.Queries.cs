@@ -189,6 +189,14 @@ namespace AccountingFood.PitanieDataSetTableAdapters
         }
     }
 
+    public partial class KONTRACTTableAdapter
+    {
+        public virtual object GetIDKontract()
+        {
+            return TableAdapterQuery.Scalar(this.Connection, this.Transaction, "SELECT @@IDENTITY");
+        }
+    }
+
     public partial class PRIHODPRODUCTTableAdapter
     {
         public virtual int FillByDate(PitanieDataSet.PRIHODPRODUCTDataTable dataTable, DateTime dtBeg, DateTime dtEnd)
