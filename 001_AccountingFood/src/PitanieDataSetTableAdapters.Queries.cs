@@ -85,6 +85,13 @@ namespace AccountingFood.PitanieDataSetTableAdapters {
         }
     }
     
+    public partial class KONTRACTTableAdapter {
+        
+        public virtual object GetIDKontract() {
+            return this.Execute(true, "SELECT @@IDENTITY");
+        }
+    }
+    
     public partial class PRIHODPRODUCTTableAdapter {
         
         public virtual int FillByDate(PitanieDataSet.PRIHODPRODUCTDataTable dataTable, DateTime dtBeg, DateTime dtEnd) {
