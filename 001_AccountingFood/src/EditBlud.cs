@@ -19,6 +19,7 @@ namespace AccountingFood
         private System.Windows.Forms.Panel pnlDown;
         private System.Windows.Forms.Button Cancel;
         private System.Windows.Forms.Button butOk;
+        private System.Windows.Forms.Button butPrint;
         private PitanieDataSet pitanieDataSet;
         private System.Windows.Forms.BindingSource bLUDBindingSource;
         private AccountingFood.PitanieDataSetTableAdapters.BLUDTableAdapter bLUDTableAdapter;
@@ -294,6 +295,11 @@ namespace AccountingFood
             }
         }
 
+        private void butPrint_Click(object sender, EventArgs e)
+        {
+            new ReportsTemplate(Properties.Settings.Default.PitanieConnectionString).TehKarta(((DataRowView)this.bLUDBindingSource.Current)["BLUD_ID"], cbxPodrazd.Text, tITLETextBox.Text, vIHODNumericUpDown.Value, tEHKARTATextBox.Text, cbxRecept.Text, nUMNumericUpDown.Value);
+        }
+
         private void dgBlud_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             // Every grid data error shows this same message, whatever its cause.
@@ -331,6 +337,7 @@ namespace AccountingFood
             this.pnlDown = new System.Windows.Forms.Panel();
             this.Cancel = new System.Windows.Forms.Button();
             this.butOk = new System.Windows.Forms.Button();
+            this.butPrint = new System.Windows.Forms.Button();
             this.pitanieDataSet = new AccountingFood.PitanieDataSet();
             this.bLUDBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.bLUDTableAdapter = new AccountingFood.PitanieDataSetTableAdapters.BLUDTableAdapter();
@@ -471,6 +478,7 @@ namespace AccountingFood
             // pnlDown
             // 
             this.pnlDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnlDown.Controls.Add(this.butPrint);
             this.pnlDown.Controls.Add(this.Cancel);
             this.pnlDown.Controls.Add(this.butOk);
             this.pnlDown.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -509,6 +517,12 @@ namespace AccountingFood
             this.butOk.Text = "Сохранить";
             this.butOk.UseVisualStyleBackColor = false;
             this.butOk.Click += new System.EventHandler(this.butOk_Click);
+            this.butPrint.BackColor = System.Drawing.Color.White;
+            this.butPrint.Dock = System.Windows.Forms.DockStyle.Left;
+            this.butPrint.Name = "butPrint";
+            this.butPrint.Size = new System.Drawing.Size(140, 32);
+            this.butPrint.Text = "Печать";
+            this.butPrint.Click += new System.EventHandler(this.butPrint_Click);
             // 
             // pitanieDataSet
             // 
