@@ -1543,8 +1543,8 @@ namespace AccountingFood
             series1.IsValueShownAsLabel = true;
             series1.Legend = "Legend1";
             series1.Name = "Количество питающихся";
-            series1.XValueMember = "TITLE";
-            series1.YValueMembers = "POS";
+            series1.XValueMember = "CHART_X";
+            series1.YValueMembers = "CHART_Y";
             this.chart.Series.Add(series1);
             this.chart.DataSource = this.cHARTBindingSource;
             this.chart.Dock = System.Windows.Forms.DockStyle.Fill;
