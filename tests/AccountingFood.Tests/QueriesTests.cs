@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.IO;
+using System.Reflection;
 using AccountingFood;
 using AccountingFood.PitanieDataSetTableAdapters;
 using Xunit;
@@ -25,10 +26,9 @@ namespace AccountingFood.Tests
                 conn.Open();
                 foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pitanie.sql")).Split(';'))
                     if (sql.Trim() != "") new SqlCeCommand(sql, conn).ExecuteNonQuery();
-                // Milk in kg (3 places) at 50, for organisation 1; a dish and a meal to issue it by.
+                // Milk in kg (3 places) at 50, for the department of organisation 1.
                 foreach (string sql in new[] { "INSERT INTO ORG (TITLE) VALUES ('Сад')", "INSERT INTO PODRAZD (TITLE) VALUES ('Ясли')",
-                    "INSERT INTO PRIEM (TITLE) VALUES ('Обед')", "INSERT INTO EDIZM (TITLE, OKR) VALUES ('кг', 3)",
-                    "INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Молоко', '01')", "INSERT INTO BLUD (TITLE) VALUES ('Каша')",
+                    "INSERT INTO EDIZM (TITLE, OKR) VALUES ('кг', 3)", "INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Молоко', '01')",
                     "INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 50, 0)" })
                     new SqlCeCommand(sql, conn).ExecuteNonQuery();
             }
@@ -40,6 +40,12 @@ namespace AccountingFood.Tests
             Directory.Delete(folder, true);
         }
 
+        // The adapter the forms hook their RowUpdated handlers to (protected internal).
+        private static SqlCeDataAdapter Adapter(TableAdapterBase adapter)
+        {
+            return (SqlCeDataAdapter)typeof(TableAdapterBase).GetProperty("Adapter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(adapter);
+        }
+
         // A receipt of KOL at CEN on the day and a menu of that day issuing KOL per portion to POS portions,
         // saved in one UpdateAll with the forms' identity write-back and WorkPrihod's price recalculation.
         private static void Save(DateTime day, double received, double cen, int menuType, double perPortion, int portions)
@@ -47,6 +53,8 @@ namespace AccountingFood.Tests
             PitanieDataSet ds = new PitanieDataSet();
             new ORGTableAdapter().Fill(ds.ORG);
             new PODRAZDTableAdapter().Fill(ds.PODRAZD);
+            new EDIZMTableAdapter().Fill(ds.EDIZM);
+            new PRODUCTTableAdapter().Fill(ds.PRODUCT);
             new SVOISTVAPRODUCTTableAdapter().Fill(ds.SVOISTVAPRODUCT);
             TableAdapterManager manager = new TableAdapterManager();
             manager.PRIHODTableAdapter = new PRIHODTableAdapter();
@@ -55,11 +63,11 @@ namespace AccountingFood.Tests
             manager.MENUTableAdapter = new MENUTableAdapter();
             manager.RASHODTableAdapter = new RASHODTableAdapter();
             manager.RASHODPRODUCTTableAdapter = new RASHODPRODUCTTableAdapter();
-            manager.PRIHODTableAdapter.Adapter.RowUpdated += (s, e) => { if (e.StatementType == StatementType.Insert) e.Row["PRIHOD_ID"] = manager.PRIHODTableAdapter.GetIDPrihod(); };
-            manager.PRIHODPRODUCTTableAdapter.Adapter.RowUpdated += (s, e) => manager.SVOISTVAPRODUCTTableAdapter.UpdateCen(
+            Adapter(manager.PRIHODTableAdapter).RowUpdated += (s, e) => { if (e.StatementType == StatementType.Insert) e.Row["PRIHOD_ID"] = manager.PRIHODTableAdapter.GetIDPrihod(); };
+            Adapter(manager.PRIHODPRODUCTTableAdapter).RowUpdated += (s, e) => manager.SVOISTVAPRODUCTTableAdapter.UpdateCen(
                 Convert.ToDouble(manager.SVOISTVAPRODUCTTableAdapter.CalculateCen(Convert.ToInt32(e.Row["SVOISTVAPRODUCT_ID"]))), Convert.ToInt32(e.Row["SVOISTVAPRODUCT_ID"]));
-            manager.MENUTableAdapter.Adapter.RowUpdated += (s, e) => { if (e.StatementType == StatementType.Insert) e.Row["MENU_ID"] = manager.MENUTableAdapter.GetIDMenu(); };
-            manager.RASHODTableAdapter.Adapter.RowUpdated += (s, e) => { if (e.StatementType == StatementType.Insert) e.Row["RASHOD_ID"] = manager.RASHODTableAdapter.GetIDRashod(); };
+            Adapter(manager.MENUTableAdapter).RowUpdated += (s, e) => { if (e.StatementType == StatementType.Insert) e.Row["MENU_ID"] = manager.MENUTableAdapter.GetIDMenu(); };
+            Adapter(manager.RASHODTableAdapter).RowUpdated += (s, e) => { if (e.StatementType == StatementType.Insert) e.Row["RASHOD_ID"] = manager.RASHODTableAdapter.GetIDRashod(); };
 
             DataRow prihod = ds.PRIHOD.Rows.Add();
             prihod["DT"] = day; prihod["ORG_ID"] = 1; prihod["SUMMA"] = received * cen;
@@ -69,7 +77,7 @@ namespace AccountingFood.Tests
             menu.DT = day; menu.ORG_ID = 1; menu.PODRAZD_ID = 1; menu.MENUTYPE_ID = menuType;
             ds.MENU.AddMENURow(menu);
             PitanieDataSet.RASHODRow rashod = ds.RASHOD.NewRASHODRow();
-            rashod.MENU_ID = menu.MENU_ID; rashod.PRIEM_ID = 1; rashod.BLUD_ID = 1; rashod.POS = portions; rashod.VIHOD = "200"; rashod.NOMER = 1;
+            rashod.MENU_ID = menu.MENU_ID; rashod.POS = portions; rashod.VIHOD = "200"; rashod.NOMER = 1;
             ds.RASHOD.AddRASHODRow(rashod);
             PitanieDataSet.RASHODPRODUCTRow issue = ds.RASHODPRODUCT.NewRASHODPRODUCTRow();
             issue.RASHOD_ID = rashod.RASHOD_ID; issue.SVOISTVAPRODUCT_ID = 1; issue.KOL = perPortion; issue.KOLF = perPortion;
