@@ -7,6 +7,9 @@ using AccountingFood;
 using AccountingFood.PitanieDataSetTableAdapters;
 using Xunit;
 
+// The test classes that make a database point the AppDomain's DataDirectory at their own folder, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AccountingFood.Tests
 {
     // The adapters' own queries on a database made from Pitanie.sql: documents saved as the forms save them,
