@@ -76,6 +76,8 @@ namespace AccountingFood
 					count++;
 				}
 			}
+			// Set here, not on the button: Mono closes a dialog (FormClosing) before the button's Click runs.
+			DialogResult = DialogResult.OK;
 		}
 
 		private void AnMenuper_FormClosing(object sender, FormClosingEventArgs e)

@@ -67,8 +67,8 @@ namespace AccountingFood
             // 
             // cbxProduct
             // 
-            this.cbxProduct.DataSource = this.ds;
-            this.cbxProduct.DisplayMember = "SVOISTVAPRODUCT.TITLE";
+            this.cbxProduct.DataSource = this.SVOISTVAPRODUCT;
+            this.cbxProduct.DisplayMember = "TITLE";
             this.cbxProduct.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxProduct.Font = new System.Drawing.Font("Tahoma", 10F);
             this.cbxProduct.FormattingEnabled = true;
@@ -76,7 +76,7 @@ namespace AccountingFood
             this.cbxProduct.Name = "cbxProduct";
             this.cbxProduct.Size = new System.Drawing.Size(259, 24);
             this.cbxProduct.TabIndex = 0;
-            this.cbxProduct.ValueMember = "SVOISTVAPRODUCT.SVOISTVAPRODUCT_ID";
+            this.cbxProduct.ValueMember = "SVOISTVAPRODUCT_ID";
             // 
             // ds
             // 

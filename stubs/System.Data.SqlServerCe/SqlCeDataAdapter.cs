@@ -81,11 +81,17 @@ namespace System.Data.SqlServerCe
 			{
 				object[] values = new object[dataReader.FieldCount];
 				dataReader.GetValues(values);
+				// SQLite keeps REAL in 8 bytes, Mono.Data.Sqlite hands it as Single: 123456.78 would read 123456.8.
+				for (int i = 0; i < values.Length; i++)
+					if (values[i] is float)
+						values[i] = dataReader.GetDouble(i);
 				rows.Add(values);
 			}
 			for (int i = 0; i < dataReader.FieldCount; i++)
 			{
 				Type type = dataReader.GetDataTypeName(i) != "" ? dataReader.GetFieldType(i) : ComputedType(rows, i);
+				if (type == typeof(float))
+					type = typeof(double);
 				string name = dataReader.GetName(i);
 				result.Columns.Add(result.Columns.Contains(name) ? name + i : name, type);
 			}
