@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
-using Reports;
 using System.Net;
 using System.ServiceModel;
 
@@ -138,6 +137,7 @@ namespace AccountingFood
         private Label lbdtThis;
         private DateTimePicker dtEnd;
         private DateTimePicker dtBeg;
+        private DateTimePicker PeriodStartPicker { get { return dtBeg; } }
         private DateTimePicker dtThis;
         private Panel pnlDown;
         private MenuStrip menuSett;

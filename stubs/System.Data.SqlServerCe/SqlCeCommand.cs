@@ -17,7 +17,7 @@ namespace System.Data.SqlServerCe
 		public SqlCeCommand()
 		{
 			CommandType = CommandType.Text;
-			UpdatedRowSource = UpdateRowSource.Both;
+			UpdatedRowSource = UpdateRowSource.None;
 		}
 
 		public SqlCeCommand(string commandText, SqlCeConnection connection) : this()

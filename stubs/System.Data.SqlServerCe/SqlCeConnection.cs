@@ -55,9 +55,12 @@ namespace System.Data.SqlServerCe
 		public override string ServerVersion { get { return Inner.ServerVersion; } }
 		public override ConnectionState State { get { return Inner.State; } }
 
+		/// <summary>Opens the file with its REFERENCES in force, so a row in use refuses deletion as in SQL CE.</summary>
 		public override void Open()
 		{
 			Inner.Open();
+			using (SqliteCommand command = new SqliteCommand("PRAGMA foreign_keys = ON", Inner))
+				command.ExecuteNonQuery();
 		}
 
 		public override void Close()
