@@ -70,7 +70,7 @@ namespace System.Data.SqlServerCe
 
 		/// <summary>
 		/// Reads the result first, so that a column's type never hangs on its first row: a stored column keeps its
-		/// declared type, a computed one is Double when it holds numbers, DateTime when it holds dates (the date cut's
+		/// declared type (REAL as the Double SQLite stores, not the Single Mono.Data.Sqlite reads), a computed one is Double when it holds numbers, DateTime when it holds dates (the date cut's
 		/// text) and Object when it holds nothing. A table that already has the column converts into that column's type.
 		/// </summary>
 		protected override int Fill(DataTable[] dataTables, IDataReader dataReader, int startRecord, int maxRecords)
@@ -81,11 +81,15 @@ namespace System.Data.SqlServerCe
 			{
 				object[] values = new object[dataReader.FieldCount];
 				dataReader.GetValues(values);
+				for (int i = 0; i < values.Length; i++)
+					if (values[i] is float)
+						values[i] = dataReader.GetDouble(i);
 				rows.Add(values);
 			}
 			for (int i = 0; i < dataReader.FieldCount; i++)
 			{
-				Type type = dataReader.GetDataTypeName(i) != "" ? dataReader.GetFieldType(i) : ComputedType(rows, i);
+				Type type = dataReader.GetDataTypeName(i) == "" ? ComputedType(rows, i)
+					: dataReader.GetFieldType(i) == typeof(float) ? typeof(double) : dataReader.GetFieldType(i);
 				string name = dataReader.GetName(i);
 				result.Columns.Add(result.Columns.Contains(name) ? name + i : name, type);
 			}
