@@ -25,7 +25,8 @@ namespace AccountingFood
         static void CreateDatabase()
         {
             string connString = Properties.Settings.Default.PitanieConnectionString;
-            if (File.Exists(connString.Substring(connString.IndexOf('=') + 1).Replace("|DataDirectory|", Application.StartupPath))) return;
+            string dataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? Application.StartupPath;
+            if (File.Exists(connString.Substring(connString.IndexOf('=') + 1).Replace("|DataDirectory|", dataDirectory))) return;
             new SqlCeEngine(connString).CreateDatabase();
             using (SqlCeConnection conn = new SqlCeConnection(connString))
             {
