@@ -220,6 +220,7 @@ namespace Update
 					str.WriteLine(dt.ToShortDateString());
 					str.Close();
 					fs.Close();
+					file.Refresh();
 					file.Attributes = FileAttributes.Hidden;
 					uNal = true;
 				}

@@ -14,7 +14,7 @@ namespace AccountingFood.Tests
 	{
 		/// <summary>
 		/// The update job: Update.exe downloads every file of its list into UPDATE\, installs them over the program,
-		/// records the day of the check in sysupdate.sys (last checked yesterday) and starts AccOFfood.exe again. The update server is a
+		/// records the day of the check in sysupdate.sys (here the first check ever) and starts AccOFfood.exe again. The update server is a
 		/// listener on 127.0.0.1 and the program folder a scratch folder.
 		/// </summary>
 		[Fact]
@@ -23,7 +23,7 @@ namespace AccountingFood.Tests
 			string dir = Path.Combine(Path.GetTempPath(), "upd" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
 			string mark = Path.Combine(Application.StartupPath, "sysupdate.sys");
-			File.WriteAllText(mark, DateTime.Now.AddDays(-1).ToShortDateString());
+			File.Delete(mark);
 			HttpListener server = new HttpListener();
 			server.Prefixes.Add("http://127.0.0.1:8741/update/");
 			server.Start();
