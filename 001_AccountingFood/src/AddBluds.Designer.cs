@@ -325,8 +325,8 @@ namespace AccountingFood
             // 
             // bLUDPRODUCTBindingSource
             // 
-            this.bLUDPRODUCTBindingSource.DataMember = "FK_BLUDPRODUCT_BLUD";
             this.bLUDPRODUCTBindingSource.DataSource = this.bLUDBindingSource;
+            this.bLUDPRODUCTBindingSource.DataMember = "FK_BLUDPRODUCT_BLUD";
             // 
             // bLUDBindingSource
             // 
@@ -494,9 +494,8 @@ namespace AccountingFood
             // 
             // rASHODBindingSource
             // 
-            this.rASHODBindingSource.DataMember = "FK_RASHOD_MENU";
             this.rASHODBindingSource.DataSource = this.mENUBindingSource;
-            this.rASHODBindingSource.Sort = "PRIEM_ID, NOMER";
+            this.rASHODBindingSource.DataMember = "FK_RASHOD_MENU";
             // 
             // rASHODTableAdapter
             // 
@@ -504,8 +503,8 @@ namespace AccountingFood
             // 
             // rASHODPRODUCTBindingSource
             // 
-            this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
             this.rASHODPRODUCTBindingSource.DataSource = this.rASHODBindingSource;
+            this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
             // 
             // rASHODPRODUCTTableAdapter
             // 
@@ -522,9 +521,8 @@ namespace AccountingFood
             // 
             // bLUDPERBindingSource
             // 
-            this.bLUDPERBindingSource.DataMember = "FK_BLUDPER_MENUPER";
             this.bLUDPERBindingSource.DataSource = this.mENUPERBindingSource;
-            this.bLUDPERBindingSource.Sort = "PRIEM_ID, NOMER";
+            this.bLUDPERBindingSource.DataMember = "FK_BLUDPER_MENUPER";
             // 
             // bLUDPERTableAdapter
             // 

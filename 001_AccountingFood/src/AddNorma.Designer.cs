@@ -237,7 +237,6 @@ namespace AccountingFood
             this.nASTRNORMDataGridView.AllowUserToResizeColumns = false;
             this.nASTRNORMDataGridView.AllowUserToResizeRows = false;
             this.nASTRNORMDataGridView.AutoGenerateColumns = false;
-            this.nASTRNORMDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.nASTRNORMDataGridView.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
@@ -253,6 +252,7 @@ namespace AccountingFood
             this.nORMPODRIDDataGridViewTextBoxColumn1,
             this.sVOISTVAPRODUCTIDDataGridViewTextBoxColumn,
             this.kOFDataGridViewTextBoxColumn});
+            this.nASTRNORMDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.nASTRNORMDataGridView.DataSource = this.nASTRNORMBindingSource;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Window;
@@ -280,14 +280,14 @@ namespace AccountingFood
             // nASTRNORMBindingSource
             // 
             this.nASTRNORMBindingSource.AllowNew = true;
-            this.nASTRNORMBindingSource.DataMember = "FK_NASTRNORM_NORMPODR";
             this.nASTRNORMBindingSource.DataSource = this.nORMPODRBindingSource;
+            this.nASTRNORMBindingSource.DataMember = "FK_NASTRNORM_NORMPODR";
             // 
             // nORMPODRBindingSource
             // 
             this.nORMPODRBindingSource.AllowNew = true;
-            this.nORMPODRBindingSource.DataMember = "FK_NORMPODR_NORMA";
             this.nORMPODRBindingSource.DataSource = this.nORMABindingSource;
+            this.nORMPODRBindingSource.DataMember = "FK_NORMPODR_NORMA";
             // 
             // nORMABindingSource
             // 

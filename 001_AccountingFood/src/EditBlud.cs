@@ -890,8 +890,8 @@ namespace AccountingFood
             // 
             // bLUDPRODUCTBindingSource
             // 
-            this.bLUDPRODUCTBindingSource.DataMember = "FK_BLUDPRODUCT_BLUD";
             this.bLUDPRODUCTBindingSource.DataSource = this.bLUDBindingSource;
+            this.bLUDPRODUCTBindingSource.DataMember = "FK_BLUDPRODUCT_BLUD";
             // 
             // sVOISTVAPRODUCTBindingSource
             // 
@@ -919,7 +919,6 @@ namespace AccountingFood
             this.dgBlud.AllowUserToResizeColumns = false;
             this.dgBlud.AllowUserToResizeRows = false;
             this.dgBlud.AutoGenerateColumns = false;
-            this.dgBlud.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgBlud.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -940,6 +939,7 @@ namespace AccountingFood
             this.gIRDataGridViewTextBoxColumn,
             this.uGLDataGridViewTextBoxColumn,
             this.kALLDataGridViewTextBoxColumn});
+            this.dgBlud.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgBlud.DataSource = this.bLUDPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;

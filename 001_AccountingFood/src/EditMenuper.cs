@@ -52,6 +52,7 @@ namespace AccountingFood
                     this.pitanieDataSet.MENUPER.AddMENUPERRow(row);
                     mENUPERBindingSource.MoveLast();
                 }
+                this.bLUDPERBindingSource.Sort = "PRIEM_ID, NOMER";
             }
             catch (Exception ex)
             {
