@@ -83,18 +83,13 @@ namespace ServiceStandIn
             return Keep(row, row.Organization, "stock-take " + row.NUMINV + " of " + row.Date.ToShortDateString() + ", " + Length(row.inventoryproducts) + " lines");
         }
 
-        // A document is refused (1) without the organization it comes from; else it is kept (0).
+        // A document is kept and numbered; 0 tells the program it was taken.
         int Keep(object document, ORG org, string text)
         {
             lock (Documents)
             {
-                if (org == null)
-                {
-                    Program.Log("refused " + text + ": no organization");
-                    return 1;
-                }
                 Documents.Add(document);
-                Program.Log("document " + Documents.Count + " from " + org.TITLE + ": " + text);
+                Program.Log("document " + Documents.Count + " from " + (org == null ? "" : org.TITLE) + ": " + text);
                 return 0;
             }
         }
