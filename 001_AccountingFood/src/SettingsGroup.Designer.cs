@@ -22,28 +22,38 @@ namespace AccountingFood
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SettingsGroup));
             this.pnlDown = new System.Windows.Forms.Panel();
-            this.Cancel = new System.Windows.Forms.Button();
-            this.butOk = new System.Windows.Forms.Button();
             this.pnlTitle = new System.Windows.Forms.Panel();
             this.pnlLeft = new System.Windows.Forms.Panel();
-            this.nASTRPODRDataGridView = new System.Windows.Forms.DataGridView();
-            this.nASTRPODRIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.oRGIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.pODRAZDIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.pODRAZDBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.pitanieDataSet = new AccountingFood.PitanieDataSet();
-            this.nASTRPODRBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.oRGBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.pnlPodrUp = new System.Windows.Forms.Panel();
+            this.pnlPodr = new System.Windows.Forms.Panel();
             this.pnlRight = new System.Windows.Forms.Panel();
-            this.nASTRGRDataGridView = new System.Windows.Forms.DataGridView();
-            this.nASTRGRIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.nASTRPODRIDDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.gROUPPODRIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.gROUPPODRBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.nASTRGRBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.pnlUp = new System.Windows.Forms.Panel();
-            this.lbOrg = new System.Windows.Forms.Label();
+            this.pnlGroupUp = new System.Windows.Forms.Panel();
+            this.pnlGroup = new System.Windows.Forms.Panel();
+            this.Cancel = new System.Windows.Forms.Button();
+            this.butOk = new System.Windows.Forms.Button();
+            this.butAddPodr = new System.Windows.Forms.Button();
+            this.butAddGroup = new System.Windows.Forms.Button();
+            this.lbPodr = new System.Windows.Forms.Label();
+            this.lbGroup = new System.Windows.Forms.Label();
+            this.lbOrgPodr = new System.Windows.Forms.Label();
+            this.lbPodrazd = new System.Windows.Forms.Label();
+            this.lbGroupPodr = new System.Windows.Forms.Label();
             this.cbxOrg = new System.Windows.Forms.ComboBox();
+            this.cbxPodrazd = new System.Windows.Forms.ComboBox();
+            this.cbxGroup = new System.Windows.Forms.ComboBox();
+            this.nASTRPODRDataGridView = new System.Windows.Forms.DataGridView();
+            this.nASTRGRDataGridView = new System.Windows.Forms.DataGridView();
+            this.nASTRPODRIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.oRGIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.pODRAZDIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.nASTRGRIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gROUPPODRIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.pitanieDataSet = new AccountingFood.PitanieDataSet();
+            this.oRGBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.pODRAZDBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gROUPPODRBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.nASTRPODRBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.nASTRGRBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tableAdapterManager = new AccountingFood.PitanieDataSetTableAdapters.TableAdapterManager();
             this.oRGTableAdapter = new AccountingFood.PitanieDataSetTableAdapters.ORGTableAdapter();
             this.pODRAZDTableAdapter = new AccountingFood.PitanieDataSetTableAdapters.PODRAZDTableAdapter();
@@ -53,16 +63,19 @@ namespace AccountingFood
             this.pnlDown.SuspendLayout();
             this.pnlTitle.SuspendLayout();
             this.pnlLeft.SuspendLayout();
+            this.pnlPodrUp.SuspendLayout();
+            this.pnlPodr.SuspendLayout();
+            this.pnlRight.SuspendLayout();
+            this.pnlGroupUp.SuspendLayout();
+            this.pnlGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nASTRPODRDataGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nASTRGRDataGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pitanieDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRGBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gROUPPODRBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nASTRPODRBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nASTRGRBindingSource)).BeginInit();
-            this.pnlRight.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.nASTRGRDataGridView)).BeginInit();
-            this.pnlUp.SuspendLayout();
             this.SuspendLayout();
             // 
             // pnlDown
@@ -71,7 +84,7 @@ namespace AccountingFood
             this.pnlDown.Controls.Add(this.Cancel);
             this.pnlDown.Controls.Add(this.butOk);
             this.pnlDown.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnlDown.Location = new System.Drawing.Point(0, 350);
+            this.pnlDown.Location = new System.Drawing.Point(0, 404);
             this.pnlDown.Name = "pnlDown";
             this.pnlDown.Size = new System.Drawing.Size(621, 34);
             this.pnlDown.TabIndex = 1;
@@ -112,25 +125,60 @@ namespace AccountingFood
             this.pnlTitle.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pnlTitle.Controls.Add(this.pnlLeft);
             this.pnlTitle.Controls.Add(this.pnlRight);
-            this.pnlTitle.Controls.Add(this.pnlUp);
             this.pnlTitle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlTitle.Location = new System.Drawing.Point(0, 0);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(621, 350);
+            this.pnlTitle.Size = new System.Drawing.Size(621, 404);
             this.pnlTitle.TabIndex = 0;
             // 
             // pnlLeft
             // 
             this.pnlLeft.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pnlLeft.Controls.Add(this.nASTRPODRDataGridView);
+            this.pnlLeft.Controls.Add(this.pnlPodrUp);
+            this.pnlLeft.Controls.Add(this.pnlPodr);
             this.pnlLeft.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlLeft.Location = new System.Drawing.Point(0, 41);
+            this.pnlLeft.Location = new System.Drawing.Point(0, 0);
             this.pnlLeft.Name = "pnlLeft";
-            this.pnlLeft.Size = new System.Drawing.Size(292, 307);
-            this.pnlLeft.TabIndex = 1;
+            this.pnlLeft.Size = new System.Drawing.Size(392, 402);
+            this.pnlLeft.TabIndex = 0;
+            // 
+            // pnlPodrUp
+            // 
+            this.pnlPodrUp.Controls.Add(this.butAddPodr);
+            this.pnlPodrUp.Controls.Add(this.lbPodr);
+            this.pnlPodrUp.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlPodrUp.Location = new System.Drawing.Point(0, 0);
+            this.pnlPodrUp.Name = "pnlPodrUp";
+            this.pnlPodrUp.Size = new System.Drawing.Size(390, 41);
+            this.pnlPodrUp.TabIndex = 0;
+            // 
+            // butAddPodr
+            // 
+            this.butAddPodr.BackColor = System.Drawing.Color.AliceBlue;
+            this.butAddPodr.Image = global::AccountingFood.Properties.Resources.add_spr;
+            this.butAddPodr.Location = new System.Drawing.Point(355, 7);
+            this.butAddPodr.Name = "butAddPodr";
+            this.butAddPodr.Size = new System.Drawing.Size(26, 26);
+            this.butAddPodr.TabIndex = 1;
+            this.butAddPodr.TabStop = false;
+            this.butAddPodr.UseVisualStyleBackColor = false;
+            this.butAddPodr.Click += new System.EventHandler(this.butAddPodr_Click);
+            // 
+            // lbPodr
+            // 
+            this.lbPodr.AutoSize = true;
+            this.lbPodr.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lbPodr.ForeColor = System.Drawing.Color.DarkBlue;
+            this.lbPodr.Location = new System.Drawing.Point(7, 13);
+            this.lbPodr.Name = "lbPodr";
+            this.lbPodr.Size = new System.Drawing.Size(175, 14);
+            this.lbPodr.TabIndex = 0;
+            this.lbPodr.Text = "Подразделения организаций:";
             // 
             // nASTRPODRDataGridView
             // 
+            this.nASTRPODRDataGridView.AllowUserToAddRows = false;
             this.nASTRPODRDataGridView.AllowUserToResizeColumns = false;
             this.nASTRPODRDataGridView.AllowUserToResizeRows = false;
             this.nASTRPODRDataGridView.AutoGenerateColumns = false;
@@ -159,71 +207,149 @@ namespace AccountingFood
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.nASTRPODRDataGridView.DefaultCellStyle = dataGridViewCellStyle2;
             this.nASTRPODRDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.nASTRPODRDataGridView.Location = new System.Drawing.Point(0, 0);
+            this.nASTRPODRDataGridView.Location = new System.Drawing.Point(0, 41);
             this.nASTRPODRDataGridView.MultiSelect = false;
             this.nASTRPODRDataGridView.Name = "nASTRPODRDataGridView";
+            this.nASTRPODRDataGridView.ReadOnly = true;
             this.nASTRPODRDataGridView.RowHeadersVisible = false;
             this.nASTRPODRDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.nASTRPODRDataGridView.Size = new System.Drawing.Size(290, 305);
-            this.nASTRPODRDataGridView.TabIndex = 0;
+            this.nASTRPODRDataGridView.Size = new System.Drawing.Size(390, 275);
+            this.nASTRPODRDataGridView.TabIndex = 1;
             // 
             // nASTRPODRIDDataGridViewTextBoxColumn
             // 
             this.nASTRPODRIDDataGridViewTextBoxColumn.DataPropertyName = "NASTRPODR_ID";
             this.nASTRPODRIDDataGridViewTextBoxColumn.HeaderText = "NASTRPODR_ID";
             this.nASTRPODRIDDataGridViewTextBoxColumn.Name = "nASTRPODRIDDataGridViewTextBoxColumn";
+            this.nASTRPODRIDDataGridViewTextBoxColumn.ReadOnly = true;
             this.nASTRPODRIDDataGridViewTextBoxColumn.Visible = false;
             // 
             // oRGIDDataGridViewTextBoxColumn
             // 
             this.oRGIDDataGridViewTextBoxColumn.DataPropertyName = "ORG_ID";
-            this.oRGIDDataGridViewTextBoxColumn.HeaderText = "ORG_ID";
+            this.oRGIDDataGridViewTextBoxColumn.DataSource = this.oRGBindingSource;
+            this.oRGIDDataGridViewTextBoxColumn.DisplayMember = "TITLE";
+            this.oRGIDDataGridViewTextBoxColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
+            this.oRGIDDataGridViewTextBoxColumn.HeaderText = "Организация";
             this.oRGIDDataGridViewTextBoxColumn.Name = "oRGIDDataGridViewTextBoxColumn";
-            this.oRGIDDataGridViewTextBoxColumn.Visible = false;
+            this.oRGIDDataGridViewTextBoxColumn.ReadOnly = true;
+            this.oRGIDDataGridViewTextBoxColumn.ValueMember = "ORG_ID";
             // 
             // pODRAZDIDDataGridViewTextBoxColumn
             // 
             this.pODRAZDIDDataGridViewTextBoxColumn.DataPropertyName = "PODRAZD_ID";
             this.pODRAZDIDDataGridViewTextBoxColumn.DataSource = this.pODRAZDBindingSource;
             this.pODRAZDIDDataGridViewTextBoxColumn.DisplayMember = "TITLE";
-            this.pODRAZDIDDataGridViewTextBoxColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.ComboBox;
+            this.pODRAZDIDDataGridViewTextBoxColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
             this.pODRAZDIDDataGridViewTextBoxColumn.HeaderText = "Подразделение";
             this.pODRAZDIDDataGridViewTextBoxColumn.Name = "pODRAZDIDDataGridViewTextBoxColumn";
-            this.pODRAZDIDDataGridViewTextBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.pODRAZDIDDataGridViewTextBoxColumn.ReadOnly = true;
             this.pODRAZDIDDataGridViewTextBoxColumn.ValueMember = "PODRAZD_ID";
             // 
-            // pODRAZDBindingSource
+            // pnlPodr
             // 
-            this.pODRAZDBindingSource.DataMember = "PODRAZD";
-            this.pODRAZDBindingSource.DataSource = this.pitanieDataSet;
+            this.pnlPodr.Controls.Add(this.lbOrgPodr);
+            this.pnlPodr.Controls.Add(this.cbxOrg);
+            this.pnlPodr.Controls.Add(this.lbPodrazd);
+            this.pnlPodr.Controls.Add(this.cbxPodrazd);
+            this.pnlPodr.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlPodr.Location = new System.Drawing.Point(0, 316);
+            this.pnlPodr.Name = "pnlPodr";
+            this.pnlPodr.Size = new System.Drawing.Size(390, 84);
+            this.pnlPodr.TabIndex = 2;
             // 
-            // pitanieDataSet
+            // lbOrgPodr
             // 
-            this.pitanieDataSet.DataSetName = "PitanieDataSet";
-            this.pitanieDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.lbOrgPodr.AutoSize = true;
+            this.lbOrgPodr.Location = new System.Drawing.Point(18, 17);
+            this.lbOrgPodr.Name = "lbOrgPodr";
+            this.lbOrgPodr.Size = new System.Drawing.Size(83, 14);
+            this.lbOrgPodr.TabIndex = 0;
+            this.lbOrgPodr.Text = "Организация:";
             // 
-            // nASTRPODRBindingSource
+            // cbxOrg
             // 
-            this.nASTRPODRBindingSource.DataMember = "FK_NASTRPODR_ORG";
-            this.nASTRPODRBindingSource.DataSource = this.oRGBindingSource;
+            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.nASTRPODRBindingSource, "ORG_ID", true));
+            this.cbxOrg.DataSource = this.oRGBindingSource;
+            this.cbxOrg.DisplayMember = "TITLE";
+            this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxOrg.FormattingEnabled = true;
+            this.cbxOrg.Location = new System.Drawing.Point(107, 13);
+            this.cbxOrg.Name = "cbxOrg";
+            this.cbxOrg.Size = new System.Drawing.Size(270, 22);
+            this.cbxOrg.TabIndex = 1;
+            this.cbxOrg.ValueMember = "ORG_ID";
             // 
-            // oRGBindingSource
+            // lbPodrazd
             // 
-            this.oRGBindingSource.DataMember = "ORG";
-            this.oRGBindingSource.DataSource = this.pitanieDataSet;
+            this.lbPodrazd.AutoSize = true;
+            this.lbPodrazd.Location = new System.Drawing.Point(7, 49);
+            this.lbPodrazd.Name = "lbPodrazd";
+            this.lbPodrazd.Size = new System.Drawing.Size(94, 14);
+            this.lbPodrazd.TabIndex = 2;
+            this.lbPodrazd.Text = "Подразделение:";
+            // 
+            // cbxPodrazd
+            // 
+            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.nASTRPODRBindingSource, "PODRAZD_ID", true));
+            this.cbxPodrazd.DataSource = this.pODRAZDBindingSource;
+            this.cbxPodrazd.DisplayMember = "TITLE";
+            this.cbxPodrazd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxPodrazd.FormattingEnabled = true;
+            this.cbxPodrazd.Location = new System.Drawing.Point(107, 45);
+            this.cbxPodrazd.Name = "cbxPodrazd";
+            this.cbxPodrazd.Size = new System.Drawing.Size(270, 22);
+            this.cbxPodrazd.TabIndex = 3;
+            this.cbxPodrazd.ValueMember = "PODRAZD_ID";
             // 
             // pnlRight
             // 
             this.pnlRight.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pnlRight.Controls.Add(this.nASTRGRDataGridView);
+            this.pnlRight.Controls.Add(this.pnlGroupUp);
+            this.pnlRight.Controls.Add(this.pnlGroup);
             this.pnlRight.Dock = System.Windows.Forms.DockStyle.Right;
-            this.pnlRight.Location = new System.Drawing.Point(292, 41);
+            this.pnlRight.Location = new System.Drawing.Point(392, 0);
             this.pnlRight.Name = "pnlRight";
-            this.pnlRight.Size = new System.Drawing.Size(327, 307);
-            this.pnlRight.TabIndex = 2;
+            this.pnlRight.Size = new System.Drawing.Size(227, 402);
+            this.pnlRight.TabIndex = 1;
+            // 
+            // pnlGroupUp
+            // 
+            this.pnlGroupUp.Controls.Add(this.butAddGroup);
+            this.pnlGroupUp.Controls.Add(this.lbGroup);
+            this.pnlGroupUp.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlGroupUp.Location = new System.Drawing.Point(0, 0);
+            this.pnlGroupUp.Name = "pnlGroupUp";
+            this.pnlGroupUp.Size = new System.Drawing.Size(225, 41);
+            this.pnlGroupUp.TabIndex = 0;
+            // 
+            // butAddGroup
+            // 
+            this.butAddGroup.BackColor = System.Drawing.Color.AliceBlue;
+            this.butAddGroup.Image = global::AccountingFood.Properties.Resources.add_spr;
+            this.butAddGroup.Location = new System.Drawing.Point(190, 7);
+            this.butAddGroup.Name = "butAddGroup";
+            this.butAddGroup.Size = new System.Drawing.Size(26, 26);
+            this.butAddGroup.TabIndex = 1;
+            this.butAddGroup.TabStop = false;
+            this.butAddGroup.UseVisualStyleBackColor = false;
+            this.butAddGroup.Click += new System.EventHandler(this.butAddGroup_Click);
+            // 
+            // lbGroup
+            // 
+            this.lbGroup.AutoSize = true;
+            this.lbGroup.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lbGroup.ForeColor = System.Drawing.Color.DarkBlue;
+            this.lbGroup.Location = new System.Drawing.Point(7, 13);
+            this.lbGroup.Name = "lbGroup";
+            this.lbGroup.Size = new System.Drawing.Size(145, 14);
+            this.lbGroup.TabIndex = 0;
+            this.lbGroup.Text = "Группы подразделения:";
             // 
             // nASTRGRDataGridView
             // 
+            this.nASTRGRDataGridView.AllowUserToAddRows = false;
             this.nASTRGRDataGridView.AllowUserToResizeColumns = false;
             this.nASTRGRDataGridView.AllowUserToResizeRows = false;
             this.nASTRGRDataGridView.AutoGenerateColumns = false;
@@ -240,7 +366,6 @@ namespace AccountingFood
             this.nASTRGRDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.nASTRGRDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.nASTRGRIDDataGridViewTextBoxColumn,
-            this.nASTRPODRIDDataGridViewTextBoxColumn1,
             this.gROUPPODRIDDataGridViewTextBoxColumn});
             this.nASTRGRDataGridView.DataSource = this.nASTRGRBindingSource;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -252,83 +377,96 @@ namespace AccountingFood
             dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.nASTRGRDataGridView.DefaultCellStyle = dataGridViewCellStyle4;
             this.nASTRGRDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.nASTRGRDataGridView.Location = new System.Drawing.Point(0, 0);
+            this.nASTRGRDataGridView.Location = new System.Drawing.Point(0, 41);
             this.nASTRGRDataGridView.MultiSelect = false;
             this.nASTRGRDataGridView.Name = "nASTRGRDataGridView";
+            this.nASTRGRDataGridView.ReadOnly = true;
             this.nASTRGRDataGridView.RowHeadersVisible = false;
             this.nASTRGRDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.nASTRGRDataGridView.Size = new System.Drawing.Size(325, 305);
-            this.nASTRGRDataGridView.TabIndex = 0;
+            this.nASTRGRDataGridView.Size = new System.Drawing.Size(225, 275);
+            this.nASTRGRDataGridView.TabIndex = 1;
             // 
             // nASTRGRIDDataGridViewTextBoxColumn
             // 
             this.nASTRGRIDDataGridViewTextBoxColumn.DataPropertyName = "NASTRGR_ID";
             this.nASTRGRIDDataGridViewTextBoxColumn.HeaderText = "NASTRGR_ID";
             this.nASTRGRIDDataGridViewTextBoxColumn.Name = "nASTRGRIDDataGridViewTextBoxColumn";
+            this.nASTRGRIDDataGridViewTextBoxColumn.ReadOnly = true;
             this.nASTRGRIDDataGridViewTextBoxColumn.Visible = false;
-            // 
-            // nASTRPODRIDDataGridViewTextBoxColumn1
-            // 
-            this.nASTRPODRIDDataGridViewTextBoxColumn1.DataPropertyName = "NASTRPODR_ID";
-            this.nASTRPODRIDDataGridViewTextBoxColumn1.HeaderText = "NASTRPODR_ID";
-            this.nASTRPODRIDDataGridViewTextBoxColumn1.Name = "nASTRPODRIDDataGridViewTextBoxColumn1";
-            this.nASTRPODRIDDataGridViewTextBoxColumn1.Visible = false;
             // 
             // gROUPPODRIDDataGridViewTextBoxColumn
             // 
             this.gROUPPODRIDDataGridViewTextBoxColumn.DataPropertyName = "GROUPPODR_ID";
             this.gROUPPODRIDDataGridViewTextBoxColumn.DataSource = this.gROUPPODRBindingSource;
             this.gROUPPODRIDDataGridViewTextBoxColumn.DisplayMember = "TITLE";
-            this.gROUPPODRIDDataGridViewTextBoxColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.ComboBox;
+            this.gROUPPODRIDDataGridViewTextBoxColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
             this.gROUPPODRIDDataGridViewTextBoxColumn.HeaderText = "Группа подразделения";
             this.gROUPPODRIDDataGridViewTextBoxColumn.Name = "gROUPPODRIDDataGridViewTextBoxColumn";
-            this.gROUPPODRIDDataGridViewTextBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.gROUPPODRIDDataGridViewTextBoxColumn.ReadOnly = true;
             this.gROUPPODRIDDataGridViewTextBoxColumn.ValueMember = "GROUPPODR_ID";
+            // 
+            // pnlGroup
+            // 
+            this.pnlGroup.Controls.Add(this.lbGroupPodr);
+            this.pnlGroup.Controls.Add(this.cbxGroup);
+            this.pnlGroup.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlGroup.Location = new System.Drawing.Point(0, 316);
+            this.pnlGroup.Name = "pnlGroup";
+            this.pnlGroup.Size = new System.Drawing.Size(225, 84);
+            this.pnlGroup.TabIndex = 2;
+            // 
+            // lbGroupPodr
+            // 
+            this.lbGroupPodr.AutoSize = true;
+            this.lbGroupPodr.Location = new System.Drawing.Point(7, 17);
+            this.lbGroupPodr.Name = "lbGroupPodr";
+            this.lbGroupPodr.Size = new System.Drawing.Size(49, 14);
+            this.lbGroupPodr.TabIndex = 0;
+            this.lbGroupPodr.Text = "Группа:";
+            // 
+            // cbxGroup
+            // 
+            this.cbxGroup.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.nASTRGRBindingSource, "GROUPPODR_ID", true));
+            this.cbxGroup.DataSource = this.gROUPPODRBindingSource;
+            this.cbxGroup.DisplayMember = "TITLE";
+            this.cbxGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxGroup.FormattingEnabled = true;
+            this.cbxGroup.Location = new System.Drawing.Point(62, 13);
+            this.cbxGroup.Name = "cbxGroup";
+            this.cbxGroup.Size = new System.Drawing.Size(150, 22);
+            this.cbxGroup.TabIndex = 1;
+            this.cbxGroup.ValueMember = "GROUPPODR_ID";
+            // 
+            // pitanieDataSet
+            // 
+            this.pitanieDataSet.DataSetName = "PitanieDataSet";
+            this.pitanieDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // oRGBindingSource
+            // 
+            this.oRGBindingSource.DataMember = "ORG";
+            this.oRGBindingSource.DataSource = this.pitanieDataSet;
+            // 
+            // pODRAZDBindingSource
+            // 
+            this.pODRAZDBindingSource.DataMember = "PODRAZD";
+            this.pODRAZDBindingSource.DataSource = this.pitanieDataSet;
             // 
             // gROUPPODRBindingSource
             // 
             this.gROUPPODRBindingSource.DataMember = "GROUPPODR";
             this.gROUPPODRBindingSource.DataSource = this.pitanieDataSet;
             // 
+            // nASTRPODRBindingSource
+            // 
+            this.nASTRPODRBindingSource.DataMember = "NASTRPODR";
+            this.nASTRPODRBindingSource.DataSource = this.pitanieDataSet;
+            this.nASTRPODRBindingSource.CurrentChanged += new System.EventHandler(this.nASTRPODRBindingSource_CurrentChanged);
+            // 
             // nASTRGRBindingSource
             // 
-            this.nASTRGRBindingSource.DataMember = "FK_NASTRGR_NASTRPODR";
-            this.nASTRGRBindingSource.DataSource = this.nASTRPODRBindingSource;
-            // 
-            // pnlUp
-            // 
-            this.pnlUp.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pnlUp.Controls.Add(this.lbOrg);
-            this.pnlUp.Controls.Add(this.cbxOrg);
-            this.pnlUp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlUp.Location = new System.Drawing.Point(0, 0);
-            this.pnlUp.Name = "pnlUp";
-            this.pnlUp.Size = new System.Drawing.Size(619, 41);
-            this.pnlUp.TabIndex = 0;
-            // 
-            // lbOrg
-            // 
-            this.lbOrg.AutoSize = true;
-            this.lbOrg.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lbOrg.ForeColor = System.Drawing.Color.DarkBlue;
-            this.lbOrg.Location = new System.Drawing.Point(183, 15);
-            this.lbOrg.Name = "lbOrg";
-            this.lbOrg.Size = new System.Drawing.Size(103, 14);
-            this.lbOrg.TabIndex = 0;
-            this.lbOrg.Text = "Организация:";
-            // 
-            // cbxOrg
-            // 
-            this.cbxOrg.DataSource = this.oRGBindingSource;
-            this.cbxOrg.DisplayMember = "TITLE";
-            this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxOrg.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.cbxOrg.FormattingEnabled = true;
-            this.cbxOrg.Location = new System.Drawing.Point(292, 10);
-            this.cbxOrg.Name = "cbxOrg";
-            this.cbxOrg.Size = new System.Drawing.Size(315, 24);
-            this.cbxOrg.TabIndex = 1;
-            this.cbxOrg.ValueMember = "ORG_ID";
+            this.nASTRGRBindingSource.DataMember = "NASTRGR";
+            this.nASTRGRBindingSource.DataSource = this.pitanieDataSet;
             // 
             // tableAdapterManager
             // 
@@ -403,7 +541,7 @@ namespace AccountingFood
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.AliceBlue;
-            this.ClientSize = new System.Drawing.Size(621, 384);
+            this.ClientSize = new System.Drawing.Size(621, 438);
             this.Controls.Add(this.pnlTitle);
             this.Controls.Add(this.pnlDown);
             this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -416,31 +554,53 @@ namespace AccountingFood
             this.pnlDown.ResumeLayout(false);
             this.pnlTitle.ResumeLayout(false);
             this.pnlLeft.ResumeLayout(false);
+            this.pnlPodrUp.ResumeLayout(false);
+            this.pnlPodrUp.PerformLayout();
+            this.pnlPodr.ResumeLayout(false);
+            this.pnlPodr.PerformLayout();
+            this.pnlRight.ResumeLayout(false);
+            this.pnlGroupUp.ResumeLayout(false);
+            this.pnlGroupUp.PerformLayout();
+            this.pnlGroup.ResumeLayout(false);
+            this.pnlGroup.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nASTRPODRDataGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nASTRGRDataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pitanieDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRGBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gROUPPODRBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nASTRPODRBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nASTRGRBindingSource)).EndInit();
-            this.pnlRight.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.nASTRGRDataGridView)).EndInit();
-            this.pnlUp.ResumeLayout(false);
-            this.pnlUp.PerformLayout();
             this.ResumeLayout(false);
         }
 
         private System.Windows.Forms.Panel pnlDown;
-        private System.Windows.Forms.Button Cancel;
-        private System.Windows.Forms.Button butOk;
         private System.Windows.Forms.Panel pnlTitle;
         private System.Windows.Forms.Panel pnlLeft;
+        private System.Windows.Forms.Panel pnlPodrUp;
+        private System.Windows.Forms.Panel pnlPodr;
         private System.Windows.Forms.Panel pnlRight;
-        private System.Windows.Forms.Panel pnlUp;
-        private System.Windows.Forms.Label lbOrg;
+        private System.Windows.Forms.Panel pnlGroupUp;
+        private System.Windows.Forms.Panel pnlGroup;
+        private System.Windows.Forms.Button Cancel;
+        private System.Windows.Forms.Button butOk;
+        private System.Windows.Forms.Button butAddPodr;
+        private System.Windows.Forms.Button butAddGroup;
+        private System.Windows.Forms.Label lbPodr;
+        private System.Windows.Forms.Label lbGroup;
+        private System.Windows.Forms.Label lbOrgPodr;
+        private System.Windows.Forms.Label lbPodrazd;
+        private System.Windows.Forms.Label lbGroupPodr;
         private System.Windows.Forms.ComboBox cbxOrg;
+        private System.Windows.Forms.ComboBox cbxPodrazd;
+        private System.Windows.Forms.ComboBox cbxGroup;
         private System.Windows.Forms.DataGridView nASTRPODRDataGridView;
         private System.Windows.Forms.DataGridView nASTRGRDataGridView;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nASTRPODRIDDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewComboBoxColumn oRGIDDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewComboBoxColumn pODRAZDIDDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn nASTRGRIDDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewComboBoxColumn gROUPPODRIDDataGridViewTextBoxColumn;
         private PitanieDataSet pitanieDataSet;
         private System.Windows.Forms.BindingSource oRGBindingSource;
         private System.Windows.Forms.BindingSource pODRAZDBindingSource;
@@ -453,11 +613,5 @@ namespace AccountingFood
         private AccountingFood.PitanieDataSetTableAdapters.GROUPPODRTableAdapter gROUPPODRTableAdapter;
         private AccountingFood.PitanieDataSetTableAdapters.NASTRPODRTableAdapter nASTRPODRTableAdapter;
         private AccountingFood.PitanieDataSetTableAdapters.NASTRGRTableAdapter nASTRGRTableAdapter;
-        private System.Windows.Forms.DataGridViewTextBoxColumn nASTRPODRIDDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn oRGIDDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewComboBoxColumn pODRAZDIDDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn nASTRGRIDDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn nASTRPODRIDDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewComboBoxColumn gROUPPODRIDDataGridViewTextBoxColumn;
     }
 }

@@ -45,6 +45,33 @@ namespace AccountingFood
             }
         }
 
+        private void butAddPodr_Click(object sender, EventArgs e)
+        {
+            pitanieDataSet.NASTRPODR.AddNASTRPODRRow(pitanieDataSet.NASTRPODR.NewNASTRPODRRow());
+            nASTRPODRBindingSource.MoveLast();
+        }
+
+        private void butAddGroup_Click(object sender, EventArgs e)
+        {
+            // Groups are added to the selected department only.
+            if (nASTRPODRBindingSource.Current != null)
+            {
+                PitanieDataSet.NASTRGRRow row = pitanieDataSet.NASTRGR.NewNASTRGRRow();
+                row["NASTRPODR_ID"] = ((DataRowView)nASTRPODRBindingSource.Current)["NASTRPODR_ID"];
+                pitanieDataSet.NASTRGR.AddNASTRGRRow(row);
+                nASTRGRBindingSource.MoveLast();
+            }
+        }
+
+        private void nASTRPODRBindingSource_CurrentChanged(object sender, EventArgs e)
+        {
+            // The groups shown are those of the selected department.
+            if (nASTRPODRBindingSource.Current != null)
+            {
+                nASTRGRBindingSource.Filter = "NASTRPODR_ID = " + ((DataRowView)nASTRPODRBindingSource.Current)["NASTRPODR_ID"];
+            }
+        }
+
         private void OnRowUpdated(object sender, System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs e)
         {
             if (e.StatementType == StatementType.Insert)
