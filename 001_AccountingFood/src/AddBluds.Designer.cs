@@ -496,7 +496,6 @@ namespace AccountingFood
             // 
             this.rASHODBindingSource.DataMember = "FK_RASHOD_MENU";
             this.rASHODBindingSource.DataSource = this.mENUBindingSource;
-            this.rASHODBindingSource.Sort = "PRIEM_ID, NOMER";
             // 
             // rASHODTableAdapter
             // 
@@ -524,7 +523,6 @@ namespace AccountingFood
             // 
             this.bLUDPERBindingSource.DataMember = "FK_BLUDPER_MENUPER";
             this.bLUDPERBindingSource.DataSource = this.mENUPERBindingSource;
-            this.bLUDPERBindingSource.Sort = "PRIEM_ID, NOMER";
             // 
             // bLUDPERTableAdapter
             // 

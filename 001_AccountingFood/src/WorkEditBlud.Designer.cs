@@ -426,7 +426,6 @@ namespace AccountingFood
             this.dgRashodproduct.AllowUserToResizeColumns = false;
             this.dgRashodproduct.AllowUserToResizeRows = false;
             this.dgRashodproduct.AutoGenerateColumns = false;
-            this.dgRashodproduct.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgRashodproduct.BackgroundColor = System.Drawing.Color.AliceBlue;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -449,6 +448,7 @@ namespace AccountingFood
             this.kALLDataGridViewTextBoxColumn,
             this.kOLDataGridViewTextBoxColumn,
             this.kOLFDataGridViewTextBoxColumn});
+            this.dgRashodproduct.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgRashodproduct.DataSource = this.rASHODPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.AliceBlue;

@@ -445,7 +445,7 @@ namespace AccountingFood
             // 
             // cbxOrg
             // 
-            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.iNVENTORYBindingSource, "ORG_ID", true));
+            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.iNVENTORYBindingSource, "ORG_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxOrg.DataSource = this.oRGBindingSource;
             this.cbxOrg.DisplayMember = "TITLE";
             this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

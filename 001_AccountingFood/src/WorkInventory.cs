@@ -41,6 +41,7 @@ namespace AccountingFood
         {
             try
             {
+                ChildBinding.Follow(fKINVENTORYPRODUCTINVENTORYBindingSource, "FK_INVENTORYPRODUCT_INVENTORY");
                 oRGTableAdapter.Fill(pitanieDataSet.ORG);
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);
                 pRODUCTTableAdapter.Fill(pitanieDataSet.PRODUCT);
@@ -62,6 +63,10 @@ namespace AccountingFood
                     pitanieDataSet.INVENTORY.AddINVENTORYRow(pitanieDataSet.INVENTORY.NewINVENTORYRow());
                     // переход к добавленной записи
                     iNVENTORYBindingSource.MoveLast();
+                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
+                    // empty fields on their first entry.
+                    iNVENTORYBindingSource_CurrentChanged(sender, e);
+                    cbxOrg.SelectedIndex = -1;
                 }
                 // проверка возможности отправки данных
                 if (client != null) { butSendMenu.Visible = true; }
@@ -188,7 +193,7 @@ namespace AccountingFood
             // This also fires when the binding sets cbxOrg from a loaded record. Once an
             // organization is chosen it is locked, because the product rows are filled from that
             // organization's balances.
-            if (cbxOrg.SelectedIndex != -1)
+            if (cbxOrg.SelectedIndex != -1 && iNVENTORYBindingSource.Current != null)
             {
                 // отключаем возможность выбора новой организации
                 cbxOrg.Enabled = false;

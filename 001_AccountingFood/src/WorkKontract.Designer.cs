@@ -396,7 +396,6 @@ namespace AccountingFood
             this.dgKontract.AllowUserToResizeColumns = false;
             this.dgKontract.AllowUserToResizeRows = false;
             this.dgKontract.AutoGenerateColumns = false;
-            this.dgKontract.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgKontract.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -414,6 +413,7 @@ namespace AccountingFood
             this.kOLDataGridViewTextBoxColumn,
             this.cENDataGridViewTextBoxColumn,
             this.sUMMADataGridViewTextBoxColumn});
+            this.dgKontract.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgKontract.DataSource = this.kONTRACTPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
@@ -611,7 +611,7 @@ namespace AccountingFood
             // 
             // cbxPostavshik
             // 
-            this.cbxPostavshik.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.kONTRACTBindingSource, "POSTAVSHIK_ID", true));
+            this.cbxPostavshik.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.kONTRACTBindingSource, "POSTAVSHIK_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxPostavshik.DataSource = this.pOSTAVSHIKBindingSource;
             this.cbxPostavshik.DisplayMember = "TITLE";
             this.cbxPostavshik.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -673,7 +673,7 @@ namespace AccountingFood
             // 
             // cbxOrg
             // 
-            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.kONTRACTBindingSource, "ORG_ID", true));
+            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.kONTRACTBindingSource, "ORG_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxOrg.DataSource = this.oRGBindingSource;
             this.cbxOrg.DisplayMember = "TITLE";
             this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

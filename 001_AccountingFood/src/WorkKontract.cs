@@ -42,6 +42,7 @@ namespace AccountingFood
         {
             try
             {
+                ChildBinding.Follow(this.kONTRACTPRODUCTBindingSource, "FK_KONTRACTPRODUCT_KONTRACT");
                 //Загрузка справочников до контрактов и их продуктов
                 this.eDIZMTableAdapter.Fill(this.pitanieDataSet.EDIZM);
                 this.pRODUCTTableAdapter.Fill(this.pitanieDataSet.PRODUCT);
@@ -60,6 +61,11 @@ namespace AccountingFood
                 {
                     this.pitanieDataSet.KONTRACT.AddKONTRACTRow(this.pitanieDataSet.KONTRACT.NewKONTRACTRow());
                     this.kONTRACTBindingSource.MoveLast();
+                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
+                    // empty fields on their first entry.
+                    this.kONTRACTBindingSource_CurrentChanged(sender, e);
+                    this.cbxOrg.SelectedIndex = -1;
+                    this.cbxPostavshik.SelectedIndex = -1;
                 }
             }
             catch (Exception ex)

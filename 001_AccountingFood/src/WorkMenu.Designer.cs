@@ -440,7 +440,6 @@ namespace AccountingFood
             // 
             this.rASHODBindingSource.DataMember = "FK_RASHOD_MENU";
             this.rASHODBindingSource.DataSource = this.mENUBindingSource;
-            this.rASHODBindingSource.Sort = "PRIEM_ID, NOMER";
             // 
             // rASHODPRODUCTBindingSource
             // 
@@ -814,7 +813,7 @@ namespace AccountingFood
             // 
             // cbxOrg
             // 
-            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUBindingSource, "ORG_ID", true));
+            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUBindingSource, "ORG_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxOrg.DataSource = this.oRGBindingSource;
             this.cbxOrg.DisplayMember = "TITLE";
             this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -834,7 +833,7 @@ namespace AccountingFood
             // 
             // cbxPodrazd
             // 
-            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUBindingSource, "PODRAZD_ID", true));
+            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUBindingSource, "PODRAZD_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxPodrazd.DataSource = this.pODRAZDBindingSource;
             this.cbxPodrazd.DisplayMember = "TITLE";
             this.cbxPodrazd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -854,7 +853,7 @@ namespace AccountingFood
             // 
             // cbxMenutype
             // 
-            this.cbxMenutype.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUBindingSource, "MENUTYPE_ID", true));
+            this.cbxMenutype.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUBindingSource, "MENUTYPE_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxMenutype.DataSource = this.mENUTYPEBindingSource;
             this.cbxMenutype.DisplayMember = "TITLE";
             this.cbxMenutype.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

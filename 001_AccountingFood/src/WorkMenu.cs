@@ -39,6 +39,8 @@ namespace AccountingFood
         {
             try
             {
+                ChildBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
+                ChildBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
                 // AddBluds, WorkEditBlud and WorkCalculate work on this data set and fill none of
                 // these tables themselves. Parents are filled before the rows that refer to them.
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);
@@ -69,6 +71,12 @@ namespace AccountingFood
                 {
                     pitanieDataSet.MENU.AddMENURow(pitanieDataSet.MENU.NewMENURow());
                     mENUBindingSource.MoveLast();
+                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
+                    // empty fields on their first entry.
+                    mENUBindingSource_CurrentChanged(sender, e);
+                    cbxOrg.SelectedIndex = -1;
+                    cbxPodrazd.SelectedIndex = -1;
+                    cbxMenutype.SelectedIndex = -1;
                 }
                 if (client != null)
                 {

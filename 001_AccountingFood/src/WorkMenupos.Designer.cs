@@ -417,7 +417,6 @@ namespace AccountingFood
             this.dgMenupos.AllowUserToResizeColumns = false;
             this.dgMenupos.AllowUserToResizeRows = false;
             this.dgMenupos.AutoGenerateColumns = false;
-            this.dgMenupos.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgMenupos.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle7.BackColor = System.Drawing.Color.White;
@@ -433,6 +432,7 @@ namespace AccountingFood
             this.mENUPOSIDDataGridViewTextBoxColumn,
             this.gROUPPODRIDDataGridViewTextBoxColumn,
             this.pOSDataGridViewTextBoxColumn});
+            this.dgMenupos.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgMenupos.DataSource = this.pOSGROUPBindingSource;
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle8.BackColor = System.Drawing.Color.Azure;
@@ -592,7 +592,7 @@ namespace AccountingFood
             // 
             // cbxOrg
             // 
-            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUPOSBindingSource, "ORG_ID", true));
+            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUPOSBindingSource, "ORG_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxOrg.DataSource = this.oRGBindingSource;
             this.cbxOrg.DisplayMember = "TITLE";
             this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -612,7 +612,7 @@ namespace AccountingFood
             // 
             // cbxPodrazd
             // 
-            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUPOSBindingSource, "PODRAZD_ID", true));
+            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUPOSBindingSource, "PODRAZD_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxPodrazd.DataSource = this.pODRAZDBindingSource;
             this.cbxPodrazd.DisplayMember = "TITLE";
             this.cbxPodrazd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -632,7 +632,7 @@ namespace AccountingFood
             // 
             // cbxMenutype
             // 
-            this.cbxMenutype.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUPOSBindingSource, "MENUTYPE_ID", true));
+            this.cbxMenutype.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.mENUPOSBindingSource, "MENUTYPE_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxMenutype.DataSource = this.mENUTYPEBindingSource;
             this.cbxMenutype.DisplayMember = "TITLE";
             this.cbxMenutype.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

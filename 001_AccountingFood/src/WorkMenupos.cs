@@ -36,6 +36,7 @@ namespace AccountingFood
         {
             try
             {
+                ChildBinding.Follow(pOSGROUPBindingSource, "FK_POSGROUP_MENUPOS");
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);
                 mENUTYPETableAdapter.Fill(pitanieDataSet.MENUTYPE);
                 pODRAZDTableAdapter.Fill(pitanieDataSet.PODRAZD);
@@ -57,6 +58,12 @@ namespace AccountingFood
                     // DT, editor and change time.
                     pitanieDataSet.MENUPOS.AddMENUPOSRow(pitanieDataSet.MENUPOS.NewMENUPOSRow());
                     mENUPOSBindingSource.MoveLast();
+                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
+                    // empty fields on their first entry.
+                    mENUPOSBindingSource_CurrentChanged(sender, e);
+                    cbxOrg.SelectedIndex = -1;
+                    cbxPodrazd.SelectedIndex = -1;
+                    cbxMenutype.SelectedIndex = -1;
                 }
                 if (client != null)
                 {
@@ -143,7 +150,7 @@ namespace AccountingFood
         /// </summary>
         private void SelectChange(object sender, EventArgs e)
         {
-            if (cbxOrg.SelectedIndex != -1 && cbxPodrazd.SelectedIndex != -1 && cbxMenutype.SelectedIndex != -1)
+            if (mENUPOSBindingSource.Current != null && cbxOrg.SelectedIndex != -1 && cbxPodrazd.SelectedIndex != -1 && cbxMenutype.SelectedIndex != -1)
             {
                 // Commits the chosen ids into the row and refreshes the child list before it is
                 // checked for rows.

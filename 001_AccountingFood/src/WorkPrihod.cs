@@ -346,6 +346,7 @@ namespace AccountingFood
             // tables were filled before the failure.
             try
             {
+                ChildBinding.Follow(this.pRIHODPRODUCTBindingSource, "FK_PRIHODPRODUCT_PRIHOD");
                 // Lookup tables are filled before the deliveries. SVOISTVAPRODUCT has to be
                 // present before PRIHODPRODUCT, so the grid's combo column can resolve
                 // SVOISTVAPRODUCT_ID. KONTRACT, ORG and POSTAVSHIK have to be present before
@@ -387,6 +388,12 @@ namespace AccountingFood
                     this.pitanieDataSet.PRIHOD.AddPRIHODRow(this.pitanieDataSet.PRIHOD.NewPRIHODRow());
                     //передвигаемся к последней записи
                     this.pRIHODBindingSource.MoveLast();
+                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
+                    // empty fields on their first entry.
+                    this.pRIHODBindingSource_CurrentChanged(sender, e);
+                    this.cbxOrg.SelectedIndex = -1;
+                    this.cbxPostavshik.SelectedIndex = -1;
+                    this.KONTRACTComboBox.SelectedIndex = -1;
                 }
                 //если клиент отправки данных не равен null
                 if (client != null)
@@ -1913,7 +1920,6 @@ namespace AccountingFood
             this.dgPrihod.AllowUserToResizeColumns = false;
             this.dgPrihod.AllowUserToResizeRows = false;
             this.dgPrihod.AutoGenerateColumns = false;
-            this.dgPrihod.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgPrihod.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -1931,6 +1937,7 @@ namespace AccountingFood
             this.kOLDataGridViewTextBoxColumn,
             this.cENDataGridViewTextBoxColumn,
             this.sUMMADataGridViewTextBoxColumn});
+            this.dgPrihod.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgPrihod.DataSource = this.pRIHODPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
@@ -2128,7 +2135,7 @@ namespace AccountingFood
             // 
             // KONTRACTComboBox
             // 
-            this.KONTRACTComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRIHODBindingSource, "KONTRACT_ID", true));
+            this.KONTRACTComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRIHODBindingSource, "KONTRACT_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.KONTRACTComboBox.DataSource = this.kONTRACTBindingSource;
             this.KONTRACTComboBox.DisplayMember = "TITLE";
             this.KONTRACTComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -2191,7 +2198,7 @@ namespace AccountingFood
             // 
             // cbxPostavshik
             // 
-            this.cbxPostavshik.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRIHODBindingSource, "POSTAVSHIK_ID", true));
+            this.cbxPostavshik.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRIHODBindingSource, "POSTAVSHIK_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxPostavshik.DataSource = this.pOSTAVSHIKBindingSource;
             this.cbxPostavshik.DisplayMember = "TITLE";
             this.cbxPostavshik.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -2253,7 +2260,7 @@ namespace AccountingFood
             // 
             // cbxOrg
             // 
-            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRIHODBindingSource, "ORG_ID", true));
+            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRIHODBindingSource, "ORG_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxOrg.DataSource = this.oRGBindingSource;
             this.cbxOrg.DisplayMember = "TITLE";
             this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

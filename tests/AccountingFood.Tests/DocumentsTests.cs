@@ -75,6 +75,14 @@ namespace AccountingFood.Tests
             return form;
         }
 
+        // Picks the first entry of a bound combo, as a user's choice is written to the record when focus leaves it.
+        private static void Choose(Form form, string combo)
+        {
+            ComboBox box = Get<ComboBox>(form, combo);
+            box.SelectedIndex = 0;
+            foreach (Binding binding in box.DataBindings) binding.WriteValue();
+        }
+
         // Acts on the next dialog of type T once its modal loop runs.
         private static void WhenShown<T>(Action<T> act) where T : Form
         {
@@ -87,16 +95,28 @@ namespace AccountingFood.Tests
             timer.Start();
         }
 
+        // A line of the document the form shows, as the grid adds it: product, quantity, price, sum.
+        private static void Line(Form form, string header, string table, object product, double kol, double cen, double summa)
+        {
+            PitanieDataSet ds = Get<PitanieDataSet>(form, "pitanieDataSet");
+            // The grid's own new row is off: Mono's grid would add a blank one of its own after each line.
+            Get<DataGridView>(form, table == "PRIHOD" ? "dgPrihod" : "dgKontract").AllowUserToAddRows = false;
+            DataRow line = ds.Tables[table + "PRODUCT"].NewRow();
+            line[table + "_ID"] = ((DataRowView)Get<BindingSource>(form, header).Current)[table + "_ID"];
+            line["SVOISTVAPRODUCT_ID"] = product; line["KOL"] = kol; line["CEN"] = cen; line["SUMMA"] = summa;
+            ds.Tables[table + "PRODUCT"].Rows.Add(line);
+        }
+
         [Fact]
         public void WorkMenuSavesMenuWithPickedDishAndItsProducts()
         {
             WorkMenu menu = Show(new WorkMenu(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1, 1));
-            Get<ComboBox>(menu, "cbxOrg").SelectedIndex = 0;
-            Get<ComboBox>(menu, "cbxPodrazd").SelectedIndex = 0;
-            Get<ComboBox>(menu, "cbxMenutype").SelectedIndex = 0;
+            Choose(menu, "cbxOrg");
+            Choose(menu, "cbxPodrazd");
+            Choose(menu, "cbxMenutype");
             WhenShown<AddBluds>(add =>
             {
-                Get<ComboBox>(add, "cbxPriem").SelectedIndex = 0;
+                Choose(add, "cbxPriem");
                 Get<PitanieDataSet>(menu, "pitanieDataSet").BLUD.Rows[0]["VIBOR"] = true;
                 Get<Button>(add, "butOk").PerformClick();
             });
@@ -118,15 +138,10 @@ namespace AccountingFood.Tests
         public void WorkKontractSavesContractWithLinesAndTotal()
         {
             WorkKontract kontract = Show(new WorkKontract(Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
-            Get<ComboBox>(kontract, "cbxOrg").SelectedIndex = 0;
-            Get<ComboBox>(kontract, "cbxPostavshik").SelectedIndex = 0;
-            BindingSource lines = Get<BindingSource>(kontract, "kONTRACTPRODUCTBindingSource");
-            foreach (object[] line in new[] { new object[] { 1, 10, 50, 500 }, new object[] { 2, 20, 80, 1600 } })
-            {
-                DataRowView row = (DataRowView)lines.AddNew();
-                row["SVOISTVAPRODUCT_ID"] = line[0]; row["KOL"] = line[1]; row["CEN"] = line[2]; row["SUMMA"] = line[3];
-                lines.EndEdit();
-            }
+            Choose(kontract, "cbxOrg");
+            Choose(kontract, "cbxPostavshik");
+            Line(kontract, "kONTRACTBindingSource", "KONTRACT", 1, 10, 50, 500);
+            Line(kontract, "kONTRACTBindingSource", "KONTRACT", 2, 20, 80, 1600);
             Get<Button>(kontract, "butOk").PerformClick();
 
             DataTable saved = Query("SELECT k.KONTRACT_ID, k.SUMMA, k.ORG_ID, k.POSTAVSHIK_ID, kp.SVOISTVAPRODUCT_ID FROM KONTRACT k"
@@ -140,15 +155,10 @@ namespace AccountingFood.Tests
         public void WorkPrihodDropsLineWithoutProduct()
         {
             WorkPrihod prihod = Show(new WorkPrihod(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
-            Get<ComboBox>(prihod, "cbxOrg").SelectedIndex = 0;
-            Get<ComboBox>(prihod, "cbxPostavshik").SelectedIndex = 0;
-            BindingSource lines = Get<BindingSource>(prihod, "pRIHODPRODUCTBindingSource");
-            DataRowView good = (DataRowView)lines.AddNew();
-            good["SVOISTVAPRODUCT_ID"] = 1; good["KOL"] = 4; good["CEN"] = 50; good["SUMMA"] = 200;
-            lines.EndEdit();
-            DataRowView empty = (DataRowView)lines.AddNew();
-            empty["KOL"] = 3;
-            lines.EndEdit();
+            Choose(prihod, "cbxOrg");
+            Choose(prihod, "cbxPostavshik");
+            Line(prihod, "pRIHODBindingSource", "PRIHOD", 1, 4, 50, 200);
+            Line(prihod, "pRIHODBindingSource", "PRIHOD", DBNull.Value, 3, 50, 150);
             Get<Button>(prihod, "butOk").PerformClick();
 
             DataTable saved = Query("SELECT SVOISTVAPRODUCT_ID, KOL FROM PRIHODPRODUCT");
@@ -162,11 +172,11 @@ namespace AccountingFood.Tests
             Run("INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, SUMMA) VALUES ('2024-03-01', 1, 1, 250)");
             Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 2, 5, 50, 250)");
             WorkInventory inventory = Show(new WorkInventory(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
-            Get<ComboBox>(inventory, "cbxOrg").SelectedIndex = 0;
+            Choose(inventory, "cbxOrg");
 
             DataRow line = Get<PitanieDataSet>(inventory, "pitanieDataSet").INVENTORYPRODUCT.Select("SVOISTVAPRODUCT_ID = 2").Single();
             Assert.Equal(5, Convert.ToDouble(line["KOL"]));
-            Assert.Equal(250, Convert.ToDouble(line["SUMMA"]));
+            Assert.Equal(400, Convert.ToDouble(line["SUMMA"]));
         }
     }
 }

@@ -1,0 +1,40 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+
+namespace AccountingFood
+{
+    /// <summary>
+    /// Mono's BindingSource drops a relation DataMember set in InitializeComponent (the parent's list is not
+    /// there yet) and does not follow the parent's current row as .NET's does. Follow binds the child to the
+    /// rows related to the parent's current row, anew whenever that row (or its key) is another one.
+    /// </summary>
+    internal static class ChildBinding
+    {
+        internal static void Follow(BindingSource child, string relation)
+        {
+            BindingSource parent = (BindingSource)child.DataSource;
+            DataTable table = parent.DataSource is DataView ? ((DataView)parent.DataSource).Table : ((DataSet)parent.DataSource).Tables[parent.DataMember];
+            DataRelation related = table.ChildRelations[relation];
+            object shown = null;
+            // Until the parent has a current row the child shows none (and leaves the parent's events).
+            child.DataSource = new DataView(related.ChildTable, null, null, DataViewRowState.None);
+            EventHandler reset = delegate
+            {
+                if (parent.Position < 0 || parent.Position >= parent.Count) return;
+                DataRowView current = (DataRowView)parent[parent.Position];
+                object key = current.Row[related.ParentColumns[0]];
+                if (!key.Equals(shown))
+                {
+                    shown = key;
+                    child.DataSource = current.CreateChildView(related);
+                }
+            };
+            parent.CurrentChanged += reset;
+            parent.PositionChanged += reset;
+            parent.ListChanged += delegate(object sender, ListChangedEventArgs e) { reset(sender, e); };
+            reset(null, EventArgs.Empty);
+        }
+    }
+}
