@@ -31,10 +31,10 @@ namespace AccountingFood
 
         private void AddBluds_Load(object sender, EventArgs e)
         {
-            ChildBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
-            ChildBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
-            ChildBinding.Follow(bLUDPRODUCTBindingSource, "FK_BLUDPRODUCT_BLUD");
-            ChildBinding.Follow(bLUDPERBindingSource, "FK_BLUDPER_MENUPER");
+            MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
+            MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
+            MonoBinding.Follow(bLUDPRODUCTBindingSource, "FK_BLUDPRODUCT_BLUD");
+            MonoBinding.Follow(bLUDPERBindingSource, "FK_BLUDPER_MENUPER");
             if (ismenu)
             {
                 // Positioning the menu makes the child source (FK_RASHOD_MENU or

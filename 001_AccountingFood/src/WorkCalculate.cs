@@ -16,8 +16,9 @@ namespace AccountingFood
 
         private void WorkCalc_Load(object sender, EventArgs e)
         {
-            ChildBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
-            ChildBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
+            MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
+            MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
+            MonoBinding.PositionOnAdded(bsCalc);
             if (menu != null)
             {
                 // Fills the dishes of this menu, which supply the "dish to recalculate" column of

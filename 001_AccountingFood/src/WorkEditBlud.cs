@@ -17,8 +17,8 @@ namespace AccountingFood
 
         private void WorkEditBlud_Load(object sender, EventArgs e)
         {
-            ChildBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
-            ChildBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
+            MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
+            MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
             // The menu is positioned first because the RASHOD source follows the current menu
             // through FK_RASHOD_MENU, so the RASHOD search only sees that menu's rows.
             if(menu!=null) mENUBindingSource.Position = mENUBindingSource.Find("MENU_ID", menu);

@@ -41,7 +41,8 @@ namespace AccountingFood
         {
             try
             {
-                ChildBinding.Follow(fKINVENTORYPRODUCTINVENTORYBindingSource, "FK_INVENTORYPRODUCT_INVENTORY");
+                MonoBinding.Follow(fKINVENTORYPRODUCTINVENTORYBindingSource, "FK_INVENTORYPRODUCT_INVENTORY");
+                MonoBinding.PositionOnAdded(iNVENTORYPRODUCTBindingSource);
                 oRGTableAdapter.Fill(pitanieDataSet.ORG);
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);
                 pRODUCTTableAdapter.Fill(pitanieDataSet.PRODUCT);

@@ -170,13 +170,14 @@ namespace AccountingFood.Tests
         public void WorkInventoryFillsQuantitiesFromBalance()
         {
             Run("INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, SUMMA) VALUES ('2024-03-01', 1, 1, 250)");
-            Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 2, 5, 50, 250)");
+            Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 2, 5, 50, 250), (1, 1, 2, 50, 100)");
             WorkInventory inventory = Show(new WorkInventory(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
             Choose(inventory, "cbxOrg");
 
             DataRow line = Get<PitanieDataSet>(inventory, "pitanieDataSet").INVENTORYPRODUCT.Select("SVOISTVAPRODUCT_ID = 2").Single();
             Assert.Equal(5, Convert.ToDouble(line["KOL"]));
             Assert.Equal(400, Convert.ToDouble(line["SUMMA"]));
+            Assert.Equal(2, Get<PitanieDataSet>(inventory, "pitanieDataSet").INVENTORYPRODUCT.Rows.Count);
         }
     }
 }

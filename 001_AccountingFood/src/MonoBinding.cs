@@ -6,12 +6,15 @@ using System.Windows.Forms;
 namespace AccountingFood
 {
     /// <summary>
-    /// Mono's BindingSource drops a relation DataMember set in InitializeComponent (the parent's list is not
-    /// there yet) and does not follow the parent's current row as .NET's does. Follow binds the child to the
-    /// rows related to the parent's current row, anew whenever that row (or its key) is another one.
+    /// What the forms' BindingSources do on .NET and Mono's do not.
     /// </summary>
-    internal static class ChildBinding
+    internal static class MonoBinding
     {
+        /// <summary>
+        /// Mono drops a relation DataMember set in InitializeComponent (the parent's list is not there yet) and
+        /// does not follow the parent's current row. The child is bound to the rows related to the parent's
+        /// current row, anew whenever that row (or its key) is another one.
+        /// </summary>
         internal static void Follow(BindingSource child, string relation)
         {
             BindingSource parent = (BindingSource)child.DataSource;
@@ -35,6 +38,19 @@ namespace AccountingFood
             parent.PositionChanged += reset;
             parent.ListChanged += delegate(object sender, ListChangedEventArgs e) { reset(sender, e); };
             reset(null, EventArgs.Empty);
+            PositionOnAdded(child);
+        }
+
+        /// <summary>
+        /// Mono's AddNew leaves Position on the row before, so EndEdit ends that one and the new row stays
+        /// pending; the source is moved to an added row, as on .NET.
+        /// </summary>
+        internal static void PositionOnAdded(BindingSource source)
+        {
+            source.ListChanged += delegate(object sender, ListChangedEventArgs e)
+            {
+                if (e.ListChangedType == ListChangedType.ItemAdded) source.Position = e.NewIndex;
+            };
         }
     }
 }
