@@ -279,6 +279,10 @@ namespace AccountingFood
         {
             try
             {
+                // The copies of a menu and of a menu set read the dishes of the current one.
+                MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
+                MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
+                MonoBinding.Follow(bLUDPERBindingSource, "FK_BLUDPER_MENUPER");
                 InitButt();
                 // The grids keep only the columns defined in the designer. Without this, every
                 // column of whatever source is bound to them would be added.

@@ -179,5 +179,34 @@ namespace AccountingFood.Tests
             Assert.Equal(400, Convert.ToDouble(line["SUMMA"]));
             Assert.Equal(2, Get<PitanieDataSet>(inventory, "pitanieDataSet").INVENTORYPRODUCT.Rows.Count);
         }
+
+        [Fact]
+        public void CopyOfMenuToDateMakesNewMenuWithGrossFromNet()
+        {
+            DateTime today = DateTime.Today;
+            Run("INSERT INTO NASTRPER (PERIOD_ID, BEGPER, ENDPER) VALUES (1, '" + today.AddYears(-1).ToString("yyyy-MM-dd") + "', '" + today.AddYears(1).ToString("yyyy-MM-dd") + "')");
+            Run("INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES ('" + today.ToString("yyyy-MM-dd") + "', 1, 1, 1, 1)");
+            Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, VIHOD, NOMER) VALUES (1, 1, 1, 20, '200', 1)");
+            Run("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO, BEL, GIR, UGL, KALL, KOL, KOLF) VALUES (1, 2, 150, 135, 4.5, 4.5, 7.5, 90, 0.15, 0.135)");
+            // The user who logged in (Properties.Settings.Default.user, internal to the program).
+            Type settings = typeof(WorkPanel).Assembly.GetType("AccountingFood.Properties.Settings");
+            settings.GetProperty("user").SetValue(settings.GetProperty("Default").GetValue(null), 1);
+            WorkPanel panel = Show(new WorkPanel());
+            WhenShown<CopyForm>(copy =>
+            {
+                copy.dtCopy.Value = today.AddDays(1);
+                Get<Button>(copy, "butOk").PerformClick();
+            });
+            typeof(WorkPanel).GetMethod("копироватьНаДатуToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { null, EventArgs.Empty });
+
+            DataTable copied = Query("SELECT m.DT, m.USER_ID, r.POS, r.NOMER, rp.NETTO, rp.BRUTT, rp.KOL FROM MENU m INNER JOIN RASHOD r ON r.MENU_ID = m.MENU_ID"
+                + " INNER JOIN RASHODPRODUCT rp ON rp.RASHOD_ID = r.RASHOD_ID WHERE m.MENU_ID = 2");
+            Assert.Equal(1, copied.Rows.Count);
+            Assert.Equal(today.AddDays(1), Convert.ToDateTime(copied.Rows[0]["DT"]));
+            Assert.Equal(0, Convert.ToInt32(copied.Rows[0]["POS"]));
+            // Gross is worked out again from net and the product's 10 % waste.
+            Assert.Equal(148.5, Convert.ToDouble(copied.Rows[0]["BRUTT"]), 6);
+            Assert.Equal(0.1485, Convert.ToDouble(copied.Rows[0]["KOL"]), 6);
+        }
     }
 }
