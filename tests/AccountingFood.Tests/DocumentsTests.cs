@@ -75,6 +75,14 @@ namespace AccountingFood.Tests
             return form;
         }
 
+        // Picks the first entry of a bound combo, as a user's choice is written to the record when focus leaves it.
+        private static void Choose(Form form, string combo)
+        {
+            ComboBox box = Get<ComboBox>(form, combo);
+            box.SelectedIndex = 0;
+            foreach (Binding binding in box.DataBindings) binding.WriteValue();
+        }
+
         // Acts on the next dialog of type T once its modal loop runs.
         private static void WhenShown<T>(Action<T> act) where T : Form
         {
@@ -87,16 +95,28 @@ namespace AccountingFood.Tests
             timer.Start();
         }
 
+        // A line of the document the form shows, as the grid adds it: product, quantity, price, sum.
+        private static void Line(Form form, string header, string table, object product, double kol, double cen, double summa)
+        {
+            PitanieDataSet ds = Get<PitanieDataSet>(form, "pitanieDataSet");
+            // The grid's own new row is off: Mono's grid would add a blank one of its own after each line.
+            Get<DataGridView>(form, table == "PRIHOD" ? "dgPrihod" : "dgKontract").AllowUserToAddRows = false;
+            DataRow line = ds.Tables[table + "PRODUCT"].NewRow();
+            line[table + "_ID"] = ((DataRowView)Get<BindingSource>(form, header).Current)[table + "_ID"];
+            line["SVOISTVAPRODUCT_ID"] = product; line["KOL"] = kol; line["CEN"] = cen; line["SUMMA"] = summa;
+            ds.Tables[table + "PRODUCT"].Rows.Add(line);
+        }
+
         [Fact]
         public void WorkMenuSavesMenuWithPickedDishAndItsProducts()
         {
             WorkMenu menu = Show(new WorkMenu(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1, 1));
-            Get<ComboBox>(menu, "cbxOrg").SelectedIndex = 0;
-            Get<ComboBox>(menu, "cbxPodrazd").SelectedIndex = 0;
-            Get<ComboBox>(menu, "cbxMenutype").SelectedIndex = 0;
+            Choose(menu, "cbxOrg");
+            Choose(menu, "cbxPodrazd");
+            Choose(menu, "cbxMenutype");
             WhenShown<AddBluds>(add =>
             {
-                Get<ComboBox>(add, "cbxPriem").SelectedIndex = 0;
+                Choose(add, "cbxPriem");
                 Get<PitanieDataSet>(menu, "pitanieDataSet").BLUD.Rows[0]["VIBOR"] = true;
                 Get<Button>(add, "butOk").PerformClick();
             });
@@ -118,15 +138,10 @@ namespace AccountingFood.Tests
         public void WorkKontractSavesContractWithLinesAndTotal()
         {
             WorkKontract kontract = Show(new WorkKontract(Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
-            Get<ComboBox>(kontract, "cbxOrg").SelectedIndex = 0;
-            Get<ComboBox>(kontract, "cbxPostavshik").SelectedIndex = 0;
-            BindingSource lines = Get<BindingSource>(kontract, "kONTRACTPRODUCTBindingSource");
-            foreach (object[] line in new[] { new object[] { 1, 10, 50, 500 }, new object[] { 2, 20, 80, 1600 } })
-            {
-                DataRowView row = (DataRowView)lines.AddNew();
-                row["SVOISTVAPRODUCT_ID"] = line[0]; row["KOL"] = line[1]; row["CEN"] = line[2]; row["SUMMA"] = line[3];
-                lines.EndEdit();
-            }
+            Choose(kontract, "cbxOrg");
+            Choose(kontract, "cbxPostavshik");
+            Line(kontract, "kONTRACTBindingSource", "KONTRACT", 1, 10, 50, 500);
+            Line(kontract, "kONTRACTBindingSource", "KONTRACT", 2, 20, 80, 1600);
             Get<Button>(kontract, "butOk").PerformClick();
 
             DataTable saved = Query("SELECT k.KONTRACT_ID, k.SUMMA, k.ORG_ID, k.POSTAVSHIK_ID, kp.SVOISTVAPRODUCT_ID FROM KONTRACT k"
@@ -140,15 +155,10 @@ namespace AccountingFood.Tests
         public void WorkPrihodDropsLineWithoutProduct()
         {
             WorkPrihod prihod = Show(new WorkPrihod(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
-            Get<ComboBox>(prihod, "cbxOrg").SelectedIndex = 0;
-            Get<ComboBox>(prihod, "cbxPostavshik").SelectedIndex = 0;
-            BindingSource lines = Get<BindingSource>(prihod, "pRIHODPRODUCTBindingSource");
-            DataRowView good = (DataRowView)lines.AddNew();
-            good["SVOISTVAPRODUCT_ID"] = 1; good["KOL"] = 4; good["CEN"] = 50; good["SUMMA"] = 200;
-            lines.EndEdit();
-            DataRowView empty = (DataRowView)lines.AddNew();
-            empty["KOL"] = 3;
-            lines.EndEdit();
+            Choose(prihod, "cbxOrg");
+            Choose(prihod, "cbxPostavshik");
+            Line(prihod, "pRIHODBindingSource", "PRIHOD", 1, 4, 50, 200);
+            Line(prihod, "pRIHODBindingSource", "PRIHOD", DBNull.Value, 3, 50, 150);
             Get<Button>(prihod, "butOk").PerformClick();
 
             DataTable saved = Query("SELECT SVOISTVAPRODUCT_ID, KOL FROM PRIHODPRODUCT");
@@ -160,13 +170,43 @@ namespace AccountingFood.Tests
         public void WorkInventoryFillsQuantitiesFromBalance()
         {
             Run("INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, SUMMA) VALUES ('2024-03-01', 1, 1, 250)");
-            Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 2, 5, 50, 250)");
+            Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 2, 5, 50, 250), (1, 1, 2, 50, 100)");
             WorkInventory inventory = Show(new WorkInventory(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
-            Get<ComboBox>(inventory, "cbxOrg").SelectedIndex = 0;
+            Choose(inventory, "cbxOrg");
 
             DataRow line = Get<PitanieDataSet>(inventory, "pitanieDataSet").INVENTORYPRODUCT.Select("SVOISTVAPRODUCT_ID = 2").Single();
             Assert.Equal(5, Convert.ToDouble(line["KOL"]));
-            Assert.Equal(250, Convert.ToDouble(line["SUMMA"]));
+            Assert.Equal(400, Convert.ToDouble(line["SUMMA"]));
+            Assert.Equal(2, Get<PitanieDataSet>(inventory, "pitanieDataSet").INVENTORYPRODUCT.Rows.Count);
+        }
+
+        [Fact]
+        public void CopyOfMenuToDateMakesNewMenuWithGrossFromNet()
+        {
+            DateTime today = DateTime.Today;
+            Run("INSERT INTO NASTRPER (PERIOD_ID, BEGPER, ENDPER) VALUES (1, '" + today.AddYears(-1).ToString("yyyy-MM-dd") + "', '" + today.AddYears(1).ToString("yyyy-MM-dd") + "')");
+            Run("INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES ('" + today.ToString("yyyy-MM-dd") + "', 1, 1, 1, 1)");
+            Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, VIHOD, NOMER) VALUES (1, 1, 1, 20, '200', 1)");
+            Run("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO, BEL, GIR, UGL, KALL, KOL, KOLF) VALUES (1, 2, 150, 135, 4.5, 4.5, 7.5, 90, 0.15, 0.135)");
+            // The user who logged in (Properties.Settings.Default.user, internal to the program).
+            Type settings = typeof(WorkPanel).Assembly.GetType("AccountingFood.Properties.Settings");
+            settings.GetProperty("user").SetValue(settings.GetProperty("Default").GetValue(null), 1);
+            WorkPanel panel = Show(new WorkPanel());
+            WhenShown<CopyForm>(copy =>
+            {
+                copy.dtCopy.Value = today.AddDays(1);
+                Get<Button>(copy, "butOk").PerformClick();
+            });
+            typeof(WorkPanel).GetMethod("копироватьНаДатуToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { null, EventArgs.Empty });
+
+            DataTable copied = Query("SELECT m.DT, m.USER_ID, r.POS, r.NOMER, rp.NETTO, rp.BRUTT, rp.KOL FROM MENU m INNER JOIN RASHOD r ON r.MENU_ID = m.MENU_ID"
+                + " INNER JOIN RASHODPRODUCT rp ON rp.RASHOD_ID = r.RASHOD_ID WHERE m.MENU_ID = 2");
+            Assert.Equal(1, copied.Rows.Count);
+            Assert.Equal(today.AddDays(1), Convert.ToDateTime(copied.Rows[0]["DT"]));
+            Assert.Equal(0, Convert.ToInt32(copied.Rows[0]["POS"]));
+            // Gross is worked out again from net and the product's 10 % waste.
+            Assert.Equal(148.5, Convert.ToDouble(copied.Rows[0]["BRUTT"]), 6);
+            Assert.Equal(0.1485, Convert.ToDouble(copied.Rows[0]["KOL"]), 6);
         }
     }
 }
