@@ -156,7 +156,7 @@ namespace AccountingFood
             row["DT_BEGIN"] = item.StartDate;
             row["DT_END"] = item.EndDate;
             row["MESSAGE"] = item.Text ?? "";
-            tasks.EndEdit();
+            row.EndEdit();
         }
 
         /// <summary>
