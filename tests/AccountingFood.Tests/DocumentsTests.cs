@@ -1,0 +1,212 @@
+using System;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AccountingFood;
+using Xunit;
+
+namespace AccountingFood.Tests
+{
+    // The work documents (daily menu, contract, receipt, stock-take, copy of a menu) through their own forms,
+    // on a database made from Pitanie.sql with one organisation, department, supplier, meal, two products
+    // and one dish of both.
+    public class DocumentsTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "DocumentsTests" + Guid.NewGuid().ToString("N"));
+        private const string ConnString = "Data Source=|DataDirectory|\\Pitanie.sdf";
+        private static readonly DateTime Day = new DateTime(2024, 3, 4);
+
+        public DocumentsTests()
+        {
+            Directory.CreateDirectory(folder);
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            new SqlCeEngine(ConnString).CreateDatabase();
+            foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pitanie.sql")).Split(';'))
+                if (sql.Trim() != "") Run(sql);
+            Run("INSERT INTO ORG (TITLE) VALUES ('Школа')");
+            Run("INSERT INTO PODRAZD (TITLE) VALUES ('Столовая')");
+            Run("INSERT INTO PERIOD (TITLE) VALUES ('Зима')");
+            Run("INSERT INTO USERS (TITLE) VALUES ('Повар')");
+            Run("INSERT INTO POSTAVSHIK (TITLE) VALUES ('Молокозавод')");
+            Run("INSERT INTO PRIEM (TITLE) VALUES ('Завтрак')");
+            Run("INSERT INTO EDIZM (TITLE, OKR) VALUES ('кг', 3)");
+            Run("INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Крупа', '1'), ('Молоко', '2')");
+            Run("INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, EDIZM_ID, CEN, BEL, GIR, UGL, KALL, OTHOD) VALUES (1, 1, 50, 10, 1, 60, 300, 0), (2, 1, 80, 3, 3, 5, 60, 10)");
+            Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (1, 1, 'Каша', '200')");
+            Run("INSERT INTO BLUDPRODUCT (BLUD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO, BEL, GIR, UGL, KALL) VALUES (1, 1, 50, 50, 5, 0.5, 30, 150), (1, 2, 150, 135, 4.5, 4.5, 7.5, 90)");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Dispose();
+            AppDomain.CurrentDomain.SetData("DataDirectory", null);
+            Directory.Delete(folder, true);
+        }
+
+        private static void Run(string sql)
+        {
+            using (SqlCeConnection conn = new SqlCeConnection(ConnString))
+            {
+                conn.Open();
+                new SqlCeCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
+        private static DataTable Query(string sql)
+        {
+            DataTable table = new DataTable();
+            new SqlCeDataAdapter(sql, ConnString).Fill(table);
+            return table;
+        }
+
+        private static T Get<T>(Form form, string name)
+        {
+            FieldInfo field = form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return (T)field.GetValue(form);
+        }
+
+        private static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        // Picks the first entry of a bound combo, as a user's choice is written to the record when focus leaves it.
+        private static void Choose(Form form, string combo)
+        {
+            ComboBox box = Get<ComboBox>(form, combo);
+            box.SelectedIndex = 0;
+            foreach (Binding binding in box.DataBindings) binding.WriteValue();
+        }
+
+        // Acts on the next dialog of type T once its modal loop runs.
+        private static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form != null) { timer.Stop(); act(form); }
+            };
+            timer.Start();
+        }
+
+        // A line of the document the form shows, as the grid adds it: product, quantity, price, sum.
+        private static void Line(Form form, string header, string table, object product, double kol, double cen, double summa)
+        {
+            PitanieDataSet ds = Get<PitanieDataSet>(form, "pitanieDataSet");
+            // The grid's own new row is off: Mono's grid would add a blank one of its own after each line.
+            Get<DataGridView>(form, table == "PRIHOD" ? "dgPrihod" : "dgKontract").AllowUserToAddRows = false;
+            DataRow line = ds.Tables[table + "PRODUCT"].NewRow();
+            line[table + "_ID"] = ((DataRowView)Get<BindingSource>(form, header).Current)[table + "_ID"];
+            line["SVOISTVAPRODUCT_ID"] = product; line["KOL"] = kol; line["CEN"] = cen; line["SUMMA"] = summa;
+            ds.Tables[table + "PRODUCT"].Rows.Add(line);
+        }
+
+        [Fact]
+        public void WorkMenuSavesMenuWithPickedDishAndItsProducts()
+        {
+            WorkMenu menu = Show(new WorkMenu(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1, 1));
+            Choose(menu, "cbxOrg");
+            Choose(menu, "cbxPodrazd");
+            Choose(menu, "cbxMenutype");
+            WhenShown<AddBluds>(add =>
+            {
+                Choose(add, "cbxPriem");
+                Get<PitanieDataSet>(menu, "pitanieDataSet").BLUD.Rows[0]["VIBOR"] = true;
+                Get<Button>(add, "butOk").PerformClick();
+            });
+            Get<Button>(menu, "butAddBlud").PerformClick();
+            Get<Button>(menu, "butOk").PerformClick();
+
+            DataTable rows = Query("SELECT m.MENU_ID, m.DT, m.USER_ID, r.BLUD_ID, r.PRIEM_ID, r.NOMER, rp.KOL FROM MENU m"
+                + " INNER JOIN RASHOD r ON r.MENU_ID = m.MENU_ID INNER JOIN RASHODPRODUCT rp ON rp.RASHOD_ID = r.RASHOD_ID ORDER BY rp.KOL");
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.Equal(Day, Convert.ToDateTime(rows.Rows[0]["DT"]));
+            Assert.Equal(1, Convert.ToInt32(rows.Rows[0]["BLUD_ID"]));
+            Assert.Equal(1, Convert.ToInt32(rows.Rows[0]["NOMER"]));
+            // Grams of the recipe become kilograms in the menu (the unit rounds to 3 places).
+            Assert.Equal(0.05, Convert.ToDouble(rows.Rows[0]["KOL"]), 6);
+            Assert.Equal(0.15, Convert.ToDouble(rows.Rows[1]["KOL"]), 6);
+        }
+
+        [Fact]
+        public void WorkKontractSavesContractWithLinesAndTotal()
+        {
+            WorkKontract kontract = Show(new WorkKontract(Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
+            Choose(kontract, "cbxOrg");
+            Choose(kontract, "cbxPostavshik");
+            Line(kontract, "kONTRACTBindingSource", "KONTRACT", 1, 10, 50, 500);
+            Line(kontract, "kONTRACTBindingSource", "KONTRACT", 2, 20, 80, 1600);
+            Get<Button>(kontract, "butOk").PerformClick();
+
+            DataTable saved = Query("SELECT k.KONTRACT_ID, k.SUMMA, k.ORG_ID, k.POSTAVSHIK_ID, kp.SVOISTVAPRODUCT_ID FROM KONTRACT k"
+                + " INNER JOIN KONTRACTPRODUCT kp ON kp.KONTRACT_ID = k.KONTRACT_ID");
+            Assert.Equal(2, saved.Rows.Count);
+            Assert.Equal(2100, Convert.ToDouble(saved.Rows[0]["SUMMA"]));
+            Assert.Equal(1, Convert.ToInt32(saved.Rows[0]["POSTAVSHIK_ID"]));
+        }
+
+        [Fact]
+        public void WorkPrihodDropsLineWithoutProduct()
+        {
+            WorkPrihod prihod = Show(new WorkPrihod(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
+            Choose(prihod, "cbxOrg");
+            Choose(prihod, "cbxPostavshik");
+            Line(prihod, "pRIHODBindingSource", "PRIHOD", 1, 4, 50, 200);
+            Line(prihod, "pRIHODBindingSource", "PRIHOD", DBNull.Value, 3, 50, 150);
+            Get<Button>(prihod, "butOk").PerformClick();
+
+            DataTable saved = Query("SELECT SVOISTVAPRODUCT_ID, KOL FROM PRIHODPRODUCT");
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal(1, Convert.ToInt32(saved.Rows[0]["SVOISTVAPRODUCT_ID"]));
+        }
+
+        [Fact]
+        public void WorkInventoryFillsQuantitiesFromBalance()
+        {
+            Run("INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, SUMMA) VALUES ('2024-03-01', 1, 1, 250)");
+            Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 2, 5, 50, 250), (1, 1, 2, 50, 100)");
+            WorkInventory inventory = Show(new WorkInventory(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
+            Choose(inventory, "cbxOrg");
+
+            DataRow line = Get<PitanieDataSet>(inventory, "pitanieDataSet").INVENTORYPRODUCT.Select("SVOISTVAPRODUCT_ID = 2").Single();
+            Assert.Equal(5, Convert.ToDouble(line["KOL"]));
+            Assert.Equal(400, Convert.ToDouble(line["SUMMA"]));
+            Assert.Equal(2, Get<PitanieDataSet>(inventory, "pitanieDataSet").INVENTORYPRODUCT.Rows.Count);
+        }
+
+        [Fact]
+        public void CopyOfMenuToDateMakesNewMenuWithGrossFromNet()
+        {
+            DateTime today = DateTime.Today;
+            Run("INSERT INTO NASTRPER (PERIOD_ID, BEGPER, ENDPER) VALUES (1, '" + today.AddYears(-1).ToString("yyyy-MM-dd") + "', '" + today.AddYears(1).ToString("yyyy-MM-dd") + "')");
+            Run("INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES ('" + today.ToString("yyyy-MM-dd") + "', 1, 1, 1, 1)");
+            Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, VIHOD, NOMER) VALUES (1, 1, 1, 20, '200', 1)");
+            Run("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO, BEL, GIR, UGL, KALL, KOL, KOLF) VALUES (1, 2, 150, 135, 4.5, 4.5, 7.5, 90, 0.15, 0.135)");
+            // The user who logged in (Properties.Settings.Default.user, internal to the program).
+            Type settings = typeof(WorkPanel).Assembly.GetType("AccountingFood.Properties.Settings");
+            settings.GetProperty("user").SetValue(settings.GetProperty("Default").GetValue(null), 1);
+            WorkPanel panel = Show(new WorkPanel());
+            WhenShown<CopyForm>(copy =>
+            {
+                copy.dtCopy.Value = today.AddDays(1);
+                Get<Button>(copy, "butOk").PerformClick();
+            });
+            typeof(WorkPanel).GetMethod("копироватьНаДатуToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { null, EventArgs.Empty });
+
+            DataTable copied = Query("SELECT m.DT, m.USER_ID, r.POS, r.NOMER, rp.NETTO, rp.BRUTT, rp.KOL FROM MENU m INNER JOIN RASHOD r ON r.MENU_ID = m.MENU_ID"
+                + " INNER JOIN RASHODPRODUCT rp ON rp.RASHOD_ID = r.RASHOD_ID WHERE m.MENU_ID = 2");
+            Assert.Equal(1, copied.Rows.Count);
+            Assert.Equal(today.AddDays(1), Convert.ToDateTime(copied.Rows[0]["DT"]));
+            Assert.Equal(0, Convert.ToInt32(copied.Rows[0]["POS"]));
+            // Gross is worked out again from net and the product's 10 % waste.
+            Assert.Equal(148.5, Convert.ToDouble(copied.Rows[0]["BRUTT"]), 6);
+            Assert.Equal(0.1485, Convert.ToDouble(copied.Rows[0]["KOL"]), 6);
+        }
+    }
+}
