@@ -137,6 +137,19 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
+        public void PeriodMenuEditorPrintsItsNormAnalysis()
+        {
+            EditMenuper editor = new EditMenuper(1, 1);
+            editor.Show();
+            Application.DoEvents();
+            ((Button)editor.Controls.Find("butAnNorm", true)[0]).PerformClick();
+
+            DataRow row = Shown("Выполнение норм за день")[1].Rows[0];
+            Assert.Equal(150.0, row["KOLF"]);
+            Assert.Equal(4.5, row["BEL"]);
+        }
+
+        [Fact]
         public void ReportWithNothingToShowSaysSo()
         {
             call.VedNakl(new DateTime(2024, 6, 1), new DateTime(2024, 6, 30), null, null);
