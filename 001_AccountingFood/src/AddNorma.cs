@@ -167,6 +167,10 @@ namespace AccountingFood
                 {//установка формы в активный режим
                     // Moving NORMA's position drives both child grids through their relations.
                     nORMABindingSource.Position = nORMABindingSource.Find("NORMA_ID", cbxNorma.SelectedValue);
+                    // Mono leaves the products bound to the history list itself while that list has had no row;
+                    // naming their relation again binds them to the history row.
+                    nASTRNORMBindingSource.DataMember = "";
+                    nASTRNORMBindingSource.DataMember = "FK_NASTRNORM_NORMPODR";
                     pODRAZDDataGridView.BackgroundColor = Color.AliceBlue;
                     pODRAZDDataGridView.Enabled = true;
                     nORMPODRDataGridView.BackgroundColor = Color.AliceBlue;
@@ -182,6 +186,11 @@ namespace AccountingFood
                         drv["DATE_BEGIN"] = DateTime.Now.Date;
                         nORMPODRBindingSource.EndEdit();
                     }
+                    // Mono's grids, bound before a norm was current, write typed values into their rows only when bound again.
+                    nORMPODRDataGridView.DataSource = null;
+                    nORMPODRDataGridView.DataSource = nORMPODRBindingSource;
+                    nASTRNORMDataGridView.DataSource = null;
+                    nASTRNORMDataGridView.DataSource = nASTRNORMBindingSource;
 
                     
                     if(nORMPODRBindingSource.Current!=null)

@@ -115,7 +115,12 @@ namespace AccountingFood
                     if (period != null) row.PERIOD_ID = Convert.ToInt32(period);
                     this.pitanieDataSet.BLUD.AddBLUDRow(row);
                     bLUDBindingSource.MoveLast();
+                    // Mono makes the first row of an empty list current without telling the products' source; the reset does.
+                    bLUDBindingSource.ResetBindings(false);
                 }
+                // Mono's grid, bound before any dish was current, writes edits into the products only when bound again.
+                dgBlud.DataSource = null;
+                dgBlud.DataSource = bLUDPRODUCTBindingSource;
             }
             catch (Exception ex)
             {

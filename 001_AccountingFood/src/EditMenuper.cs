@@ -51,8 +51,13 @@ namespace AccountingFood
                     if (period != null) row.PERIOD_ID = Convert.ToInt32(period);
                     this.pitanieDataSet.MENUPER.AddMENUPERRow(row);
                     mENUPERBindingSource.MoveLast();
+                    //первая строка пустого списка становится текущей для блюд набора только после сброса (Mono)
+                    mENUPERBindingSource.ResetBindings(false);
                 }
                 this.bLUDPERBindingSource.Sort = "PRIEM_ID, NOMER";
+                //сетка, привязанная до выбора набора, пишет правки в строки только после новой привязки (Mono)
+                this.dgBludper.DataSource = null;
+                this.dgBludper.DataSource = this.bLUDPERBindingSource;
             }
             catch (Exception ex)
             {

@@ -51,9 +51,6 @@ namespace AccountingFood
                 // count above zero blocks saving.
                 if (this.sVOISTVAPRODUCTBindingSource.Count > 0)
                 {
-                    // The Ok button carries DialogResult.OK, so resetting it to None keeps the
-                    // dialog open while rows still lack a product or a unit.
-                    this.DialogResult = DialogResult.None;
                     MessageBox.Show("Продукт питания или единица измерения не могут быть пустыми, заполните для отобранных записей эти поля или удалите эти записи!", "Внимание!");
                 }
                 else
@@ -61,6 +58,9 @@ namespace AccountingFood
                     //событие срабатывает после того как было внесено изменение в БД
                     sVOISTVAPRODUCTTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.OnRowUpdated);
                     this.tableAdapterManager.UpdateAll(this.pitanieDataSet);
+                    // The dialog closes only once saved, so it stays open while rows lack a product or a unit
+                    // (Mono closes a dialog as soon as its button sets DialogResult, before Click runs).
+                    this.DialogResult = DialogResult.OK;
                 }
             }
             catch (Exception err)

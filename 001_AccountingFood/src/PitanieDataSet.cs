@@ -240,6 +240,8 @@ namespace AccountingFood {
                 this.columnBLUD_ID.AutoIncrementStep = -1;
                 this.columnBLUD_ID.AllowDBNull = false;
                 this.columnBLUD_ID.Unique = true;
+                this.columnVIHOD.DefaultValue = ((string)("0"));
+                this.columnNUM.DefaultValue = ((string)("0"));
             }
         }
         
@@ -1051,6 +1053,7 @@ namespace AccountingFood {
                 this.columnMENUPER_ID.AutoIncrementStep = -1;
                 this.columnMENUPER_ID.AllowDBNull = false;
                 this.columnMENUPER_ID.Unique = true;
+                this.columnNOMER.DefaultValue = ((int)(0));
             }
         }
         

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AccountingFood;
 using Xunit;
@@ -55,6 +56,29 @@ namespace AccountingFood.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        // Enters a value into a control as the user does; leaving the control writes it to its row.
+        private static void Enter(Form form, string name, object value)
+        {
+            Control control = form.Controls.Find(name, true)[0];
+            if (control is ComboBox) ((ComboBox)control).SelectedValue = value;
+            else if (control is NumericUpDown) ((NumericUpDown)control).Value = Convert.ToDecimal(value);
+            else control.Text = Convert.ToString(value);
+            foreach (Binding binding in control.DataBindings) binding.WriteValue();
+        }
+
+        // Adds a row to a grid's list as a row typed into its new row ends up. (Mono's grid offering a new row adds an
+        // empty row of its own when its list gets a row, so it offers none meanwhile.)
+        private static void AddRow(DataGridView grid, params object[] values)
+        {
+            grid.AllowUserToAddRows = false;
+            BindingSource rows = (BindingSource)grid.DataSource;
+            DataRelation relation = ((DataView)rows.List).Table.DataSet.Relations[rows.DataMember];
+            DataRow row = relation.ChildTable.NewRow();
+            row.SetParentRow(((DataRowView)((BindingSource)rows.DataSource).Current).Row, relation);
+            for (int i = 0; i < values.Length; i += 2) row[(string)values[i]] = values[i + 1];
+            relation.ChildTable.Rows.Add(row);
+        }
+
         // Runs act on the first open form that matches once it shows: the modal dialog the path opens next.
         private static void When(Func<Form, bool> match, Action<Form> act)
         {
@@ -81,17 +105,18 @@ namespace AccountingFood.Tests
         public void EditBludSavesDishWithItsProducts()
         {
             EditBlud form = Open(new EditBlud(null, 1));
-            Find<TextBox>(form, "tITLETextBox").Text = "Пюре";
-            Find<ComboBox>(form, "cbxPodrazd").SelectedValue = 1;
-            Find<ComboBox>(form, "cbxPeriod").SelectedValue = 1;
-            Find<ComboBox>(form, "cbxRecept").SelectedValue = 1;
+            Enter(form, "tITLETextBox", "Пюре");
+            Enter(form, "cbxPodrazd", 1);
+            Enter(form, "cbxPeriod", 1);
+            Enter(form, "cbxRecept", 1);
             Assert.True(form.dgBlud.Enabled);
-            DataRowView product = (DataRowView)((BindingSource)form.dgBlud.DataSource).AddNew();
-            product["SVOISTVAPRODUCT_ID"] = 1;
-            product["BRUTT"] = 200;
-            // Leaving the weight cell computes net weight and nutrients from the product card.
+            AddRow(form.dgBlud, "SVOISTVAPRODUCT_ID", 1, "BRUTT", 200);
+            // Leaving the typed weight computes net weight and nutrients from the product card.
+            form.dgBlud.Focus();
             form.dgBlud.CurrentCell = form.dgBlud[3, 0];
-            form.dgBlud.CurrentCell = form.dgBlud[2, 0];
+            form.dgBlud.BeginEdit(true);
+            ((NumericUpDown)form.dgBlud.EditingControl).Value = 200;
+            form.dgBlud.CurrentCell = form.dgBlud[4, 0];
             Find<Button>(form, "butOk").PerformClick();
 
             Assert.Equal("Пюре", Run("SELECT TITLE FROM BLUD WHERE PODRAZD_ID = 1 AND PERIOD_ID = 1 AND RECEPT_ID = 1"));
@@ -105,12 +130,12 @@ namespace AccountingFood.Tests
             Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (1, 1, 'Каша', '200')");
             Run("INSERT INTO MENUPER (ORG_ID, PODRAZD_ID, PERIOD_ID, NOMER) VALUES (1, 1, 1, 1)");
             EditMenuper form = Open(new EditMenuper(null, 1));
-            Find<ComboBox>(form, "cbxOrg").SelectedValue = 1;
-            Find<ComboBox>(form, "cbxPodrazd").SelectedValue = 1;
-            Find<NumericUpDown>(form, "nOMERNumericUpDown").Value = 2;
+            Enter(form, "cbxOrg", 1);
+            Enter(form, "cbxPodrazd", 1);
+            Enter(form, "nOMERNumericUpDown", 2);
             When(f => f is AddBluds, f =>
             {
-                Find<ComboBox>(f, "cbxPriem").SelectedValue = 1;
+                Enter(f, "cbxPriem", 1);
                 BindingSource bluds = (BindingSource)Find<DataGridView>(f, "dgBlud").DataSource;
                 ((DataRowView)bluds.Current)["VIBOR"] = true;
                 bluds.EndEdit();
@@ -126,17 +151,28 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
-        public void EditSvtProdKeepsCardWithoutProductOrUnitOpen()
+        public void EditSvtProdStaysOpenOnCardWithoutUnit()
         {
-            EditSvtProd form = Open(new EditSvtProd(null));
-            Find<ComboBox>(form, "cbxProduct").SelectedValue = 1;
-            string shown = null;
-            When(f => f != form, f => { shown = f.Text; f.Close(); });
-            form.DialogResult = DialogResult.OK;
-            Find<Button>(form, "butOk").PerformClick();
-
-            Assert.Equal("Внимание!", shown);
-            Assert.Equal(DialogResult.None, form.DialogResult);
+            string message = null;
+            bool open = false;
+            using (EditSvtProd form = new EditSvtProd(null))
+            {
+                When(f => f == form, f =>
+                {
+                    Enter(form, "cbxProduct", 1);
+                    When(box => box != form, box =>
+                    {
+                        message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                        box.Close();
+                    });
+                    Find<Button>(form, "butOk").PerformClick();
+                    // The card stays open for the unit to be chosen.
+                    When(again => again == form, again => { open = true; Find<Button>(form, "Cancel").PerformClick(); });
+                });
+                Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+            }
+            Assert.StartsWith("Продукт питания или единица измерения не могут быть пустыми", message);
+            Assert.True(open);
             Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM SVOISTVAPRODUCT")));
         }
 
@@ -145,14 +181,12 @@ namespace AccountingFood.Tests
         {
             Run("INSERT INTO NORMA (TITLE) VALUES ('Мясо')");
             AddNorma form = Open(new AddNorma(null, null));
-            Find<ComboBox>(form, "cbxNorma").SelectedValue = 1;
+            Enter(form, "cbxNorma", 1);
             DataGridView history = Find<DataGridView>(form, "nORMPODRDataGridView");
             Assert.True(history.Enabled);
             ((DataRowView)((BindingSource)history.DataSource).Current)["KOL"] = 55;
             DataGridView products = Find<DataGridView>(form, "nASTRNORMDataGridView");
-            DataRowView product = (DataRowView)((BindingSource)products.DataSource).AddNew();
-            product["SVOISTVAPRODUCT_ID"] = 1;
-            product["KOF"] = 1;
+            AddRow(products, "SVOISTVAPRODUCT_ID", 1, "KOF", 1);
             Find<Button>(form, "butOk").PerformClick();
 
             Assert.Equal(55.0, Convert.ToDouble(Run("SELECT KOL FROM NORMPODR WHERE NORMA_ID = 1 AND PODRAZD_ID = 1 AND DATE_NEXT IS NULL")));
