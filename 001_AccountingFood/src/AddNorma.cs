@@ -23,6 +23,8 @@ namespace AccountingFood
  
         private void AddNorma_Load(object sender, EventArgs e)
         {
+            MonoBinding.Follow(nORMPODRBindingSource, "FK_NORMPODR_NORMA");
+            MonoBinding.Follow(nASTRNORMBindingSource, "FK_NASTRNORM_NORMPODR");
             //заполняем набор данных из базы
             this.pRODUCTTableAdapter.Fill(this.pitanieDataSet.PRODUCT);
             this.eDIZMTableAdapter.Fill(this.pitanieDataSet.EDIZM);
@@ -167,10 +169,6 @@ namespace AccountingFood
                 {//установка формы в активный режим
                     // Moving NORMA's position drives both child grids through their relations.
                     nORMABindingSource.Position = nORMABindingSource.Find("NORMA_ID", cbxNorma.SelectedValue);
-                    // Mono leaves the products bound to the history list itself while that list has had no row;
-                    // naming their relation again binds them to the history row.
-                    nASTRNORMBindingSource.DataMember = "";
-                    nASTRNORMBindingSource.DataMember = "FK_NASTRNORM_NORMPODR";
                     pODRAZDDataGridView.BackgroundColor = Color.AliceBlue;
                     pODRAZDDataGridView.Enabled = true;
                     nORMPODRDataGridView.BackgroundColor = Color.AliceBlue;

@@ -101,6 +101,9 @@ namespace AccountingFood
                 this.bLUDTableAdapter.Fill(this.pitanieDataSet.BLUD);
                 this.bLUDPRODUCTTableAdapter.Fill(this.pitanieDataSet.BLUDPRODUCT);
 
+                // Mono's grid fails when the dish under it changes, and writes edits into the products only when
+                // bound again: it is bound once the dish is chosen.
+                dgBlud.DataSource = null;
                 // The filter also limits the Find below to dishes of this period.
                 if (period != null) bLUDBindingSource.Filter = " PERIOD_ID = " + period;
                 if (blud != null)
@@ -118,8 +121,6 @@ namespace AccountingFood
                     // Mono makes the first row of an empty list current without telling the products' source; the reset does.
                     bLUDBindingSource.ResetBindings(false);
                 }
-                // Mono's grid, bound before any dish was current, writes edits into the products only when bound again.
-                dgBlud.DataSource = null;
                 dgBlud.DataSource = bLUDPRODUCTBindingSource;
             }
             catch (Exception ex)

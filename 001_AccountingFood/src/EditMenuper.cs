@@ -39,6 +39,8 @@ namespace AccountingFood
                 this.mENUPERTableAdapter.Fill(this.pitanieDataSet.MENUPER);
                 this.bLUDPERTableAdapter.Fill(this.pitanieDataSet.BLUDPER);
 
+                //сетка Mono падает при смене набора под ней и пишет правки только после новой привязки: привязка после выбора набора
+                this.dgBludper.DataSource = null;
                 if (period != null) mENUPERBindingSource.Filter = " PERIOD_ID = " + period;
                 if (menuper != null)
                 {
@@ -55,8 +57,6 @@ namespace AccountingFood
                     mENUPERBindingSource.ResetBindings(false);
                 }
                 this.bLUDPERBindingSource.Sort = "PRIEM_ID, NOMER";
-                //сетка, привязанная до выбора набора, пишет правки в строки только после новой привязки (Mono)
-                this.dgBludper.DataSource = null;
                 this.dgBludper.DataSource = this.bLUDPERBindingSource;
             }
             catch (Exception ex)

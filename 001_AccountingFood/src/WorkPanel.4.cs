@@ -440,10 +440,9 @@ namespace AccountingFood
                     // them through the binding source, so the binding source must be bound to
                     // BLUDPRODUCT for the loop to see them.
                     bLUDPRODUCTTableAdapter.FillCopy(pitanieDataSet.BLUDPRODUCT, Convert.ToInt32(source["BLUD_ID"]));
-                    // Count is read on every pass while rows are added to the same table, so if a
-                    // new row becomes visible through the binding source, the loop would copy
-                    // copies; this holds only as long as the filter in front of the binding source
-                    // hides the new rows.
+                    // Count is read on every pass while rows are added to the same table; the filter
+                    // hides the copies, so the loop walks the source dish's ingredients only.
+                    bLUDPRODUCTBindingSource.Filter = "BLUD_ID = " + source["BLUD_ID"];
                     for (int index = 0; index < bLUDPRODUCTBindingSource.Count; index++)
                     {
                         bLUDPRODUCTBindingSource.Position = index;

@@ -71,12 +71,9 @@ namespace AccountingFood.Tests
         private static void AddRow(DataGridView grid, params object[] values)
         {
             grid.AllowUserToAddRows = false;
-            BindingSource rows = (BindingSource)grid.DataSource;
-            DataRelation relation = ((DataView)rows.List).Table.DataSet.Relations[rows.DataMember];
-            DataRow row = relation.ChildTable.NewRow();
-            row.SetParentRow(((DataRowView)((BindingSource)rows.DataSource).Current).Row, relation);
+            DataRowView row = ((DataView)((BindingSource)grid.DataSource).List).AddNew();
             for (int i = 0; i < values.Length; i += 2) row[(string)values[i]] = values[i + 1];
-            relation.ChildTable.Rows.Add(row);
+            row.EndEdit();
         }
 
         // Runs act on the first open form that matches once it shows: the modal dialog the path opens next.
@@ -202,6 +199,68 @@ namespace AccountingFood.Tests
             Find<Button>(form, "butOk").PerformClick();
 
             Assert.Equal(DateTime.Now.Date, Convert.ToDateTime(Run("SELECT BEGPER FROM NASTRPER WHERE PERIOD_ID = 1 AND ENDPER IS NULL")));
+        }
+
+        [Fact]
+        public void WorkPanelCopiesDishesToAnotherDepartment()
+        {
+            Run("INSERT INTO NASTRPER (PERIOD_ID, BEGPER) VALUES (1, '2000-01-01')");
+            Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD, RECEPT_ID) VALUES (1, 1, 'Каша', '200', 1)");
+            Run("INSERT INTO BLUDPRODUCT (BLUD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO) VALUES (1, 1, 200, 150)");
+            WorkPanel panel = Open(new WorkPanel());
+            When(f => f is CopyForm, f =>
+            {
+                CopyForm copy = (CopyForm)f;
+                copy.cbxPodrazdS.SelectedValue = 1;
+                copy.cbxPodrazdNa.SelectedValue = 2;
+                copy.cbxPeriodS.SelectedValue = 1;
+                copy.cbxPeriodNa.SelectedValue = 1;
+                Find<Button>(f, "butOk").PerformClick();
+            });
+            Find<Button>(panel, "butCopy").ContextMenuStrip.Items[1].PerformClick();
+
+            Assert.Equal(150.0, Convert.ToDouble(Run("SELECT bp.NETTO FROM BLUD b INNER JOIN BLUDPRODUCT bp ON bp.BLUD_ID = b.BLUD_ID WHERE b.PODRAZD_ID = 2 AND b.TITLE = 'Каша' AND b.VIHOD = '200'")));
+        }
+
+        [Fact]
+        public void WorkPanelCopiesPeriodMenuToAnotherDepartment()
+        {
+            Run("INSERT INTO NASTRPER (PERIOD_ID, BEGPER) VALUES (1, '2000-01-01')");
+            Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (1, 1, 'Каша', '200')");
+            Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (2, 1, 'Каша', '200')");
+            Run("INSERT INTO MENUPER (ORG_ID, PODRAZD_ID, PERIOD_ID, NOMER) VALUES (1, 1, 1, 3)");
+            Run("INSERT INTO BLUDPER (MENUPER_ID, PRIEM_ID, BLUD_ID, NOMER, VIHOD) VALUES (1, 1, 1, 1, '200')");
+            WorkPanel panel = Open(new WorkPanel());
+            When(f => f is CopyForm, f =>
+            {
+                CopyForm copy = (CopyForm)f;
+                copy.cbxPodrazdS.SelectedValue = 1;
+                copy.cbxPodrazdNa.SelectedValue = 2;
+                copy.cbxPeriodS.SelectedValue = 1;
+                copy.cbxPeriodNa.SelectedValue = 1;
+                Find<Button>(f, "butOk").PerformClick();
+            });
+            Find<Button>(panel, "butCopy").ContextMenuStrip.Items[2].PerformClick();
+
+            // The set's dish is the target department's dish of the same title and output.
+            Assert.Equal(2, Convert.ToInt32(Run("SELECT bp.BLUD_ID FROM MENUPER m INNER JOIN BLUDPER bp ON bp.MENUPER_ID = m.MENUPER_ID WHERE m.PODRAZD_ID = 2 AND m.NOMER = 3 AND m.ORG_ID = 1")));
+        }
+
+        [Fact]
+        public void WorkPanelCopiesOneDishOnce()
+        {
+            Run("INSERT INTO NASTRPER (PERIOD_ID, BEGPER) VALUES (1, '2000-01-01')");
+            Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD, RECEPT_ID, NUM) VALUES (1, 1, 'Каша', '200', 1, '5')");
+            Run("INSERT INTO BLUDPRODUCT (BLUD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO) VALUES (1, 1, 200, 150)");
+            WorkPanel panel = Open(new WorkPanel());
+            string shown = null;
+            When(f => f is EditBlud, f => { shown = Find<TextBox>(f, "tITLETextBox").Text; f.Close(); });
+            Find<Button>(panel, "butCopy").ContextMenuStrip.Items[0].PerformClick();
+
+            // The copy opens in the dish editor; its ingredients are copied once, not their copies again.
+            Assert.Equal("Каша", shown);
+            Assert.Equal(150.0, Convert.ToDouble(Run("SELECT NETTO FROM BLUDPRODUCT WHERE BLUD_ID = 2")));
+            Assert.Equal(2, Convert.ToInt32(Run("SELECT COUNT(*) FROM BLUDPRODUCT")));
         }
     }
 }
