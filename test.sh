@@ -7,7 +7,7 @@ export MONO_IOMAP=all
 dotnet build AccountingFood.sln -nologo -v q
 cd tests/AccountingFood.Tests/bin/Debug
 rm -f results.xml
-run="mono xunit.console.exe AccountingFood.Tests.dll -noshadow -noappdomain -xml results.xml"
+run="timeout 1800 mono xunit.console.exe AccountingFood.Tests.dll -noshadow -noappdomain -xml results.xml"
 if [ -z "${DISPLAY:-}" ]; then run="xvfb-run -a -s \"-screen 0 1280x1024x24\" $run"; fi
 set +e
 eval "$run"
