@@ -14,7 +14,9 @@ eval "$run"
 code=$?
 set -e
 python3 - <<'PY'
-import xml.etree.ElementTree as ET
+import os, xml.etree.ElementTree as ET
+if not os.path.exists("results.xml"):
+    raise SystemExit(print("0 passed, 1 failed (the test run did not finish)"))
 r = ET.parse("results.xml").getroot().find("assembly")
 total, failed, skipped = int(r.get("total")), int(r.get("failed")) + int(r.get("errors", 0)), int(r.get("skipped"))
 print(f"{total - failed - skipped} passed, {failed} failed" + (f", {skipped} skipped" if skipped else ""))
