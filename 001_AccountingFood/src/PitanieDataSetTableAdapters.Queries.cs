@@ -185,7 +185,7 @@ namespace AccountingFood.PitanieDataSetTableAdapters {
             if ((returnValue == null)) {
                 throw new InvalidOperationException("No period is set for " + DT.ToShortDateString());
             }
-            return returnValue;
+            return ((int)(global::System.Convert.ToInt32(returnValue)));
         }
     }
     
