@@ -25,7 +25,7 @@ namespace AccountingFood
             // Unbinds the grid before its binding source loses filter and sort and before its
             // columns are cleared, so the grid is rebuilt from scratch. It is rebound only after
             // the new columns exist.
-            dgSvt.DataSource = "";
+            dgSvt.DataSource = null;
             nASTRPERBindingSource.RemoveFilter();
             nASTRPERBindingSource.RemoveSort();
             dgSvt.Columns.Clear();
@@ -56,7 +56,7 @@ namespace AccountingFood
         {
             // Unbinds the grid so that removing the filter and sort and clearing the columns do
             // not act on a bound grid. Every reference-data loader below follows this same order.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
             oRGBindingSource.RemoveFilter();
             oRGBindingSource.RemoveSort();
             dgSpr.Columns.Clear();
@@ -83,7 +83,7 @@ namespace AccountingFood
         #region ВоркBtnPostavshik
         private void loadbutPostavshik()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
             pOSTAVSHIKBindingSource.RemoveFilter();
             pOSTAVSHIKBindingSource.RemoveSort();
             dgSpr.Columns.Clear();
@@ -105,7 +105,7 @@ namespace AccountingFood
         #region ВоркBtnPodrazd
         private void loadbutPodrazd()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
             pODRAZDBindingSource.RemoveFilter();
             pODRAZDBindingSource.RemoveSort();
             dgSpr.Columns.Clear();
@@ -127,7 +127,7 @@ namespace AccountingFood
         #region ВоркBtnPriem
         private void loadbutPriem()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
             pRIEMBindingSource.RemoveFilter();
             pRIEMBindingSource.RemoveSort();
             dgSpr.Columns.Clear();
@@ -149,7 +149,7 @@ namespace AccountingFood
         #region ВоркBtnEdizm
         private void loadbutEdizm()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
             eDIZMBindingSource.RemoveFilter();
             eDIZMBindingSource.RemoveSort();
             dgSpr.Columns.Clear();
@@ -171,7 +171,7 @@ namespace AccountingFood
         #region ВоркBtnProduct
         private void loadbutProduct()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
             pRODUCTBindingSource.RemoveFilter();
             pRODUCTBindingSource.RemoveSort();
             dgSpr.Columns.Clear();
@@ -193,7 +193,7 @@ namespace AccountingFood
         #region ВоркBtnGrouppodr
         private void loadbutGrouppodr()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
             gROUPPODRBindingSource.RemoveFilter();
             gROUPPODRBindingSource.RemoveSort();
             dgSpr.Columns.Clear();
@@ -214,7 +214,7 @@ namespace AccountingFood
         #region ВоркBtnPeriod
         private void loadbutPeriod()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
             pERIODBindingSource.RemoveFilter();
             pERIODBindingSource.RemoveSort();
             dgSpr.Columns.Clear();
@@ -235,7 +235,7 @@ namespace AccountingFood
         #region ВоркBtnNorma
         private void loadbutNorma()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
             nORMABindingSource.RemoveFilter();
             nORMABindingSource.RemoveSort();
             dgSpr.Columns.Clear();
@@ -256,7 +256,7 @@ namespace AccountingFood
         #region ВоркBtnRecept
         private void loadbutRecept()
         {
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
             rECEPTBindingSource.RemoveFilter();
             rECEPTBindingSource.RemoveSort();
             dgSpr.Columns.Clear();

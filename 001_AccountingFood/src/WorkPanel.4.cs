@@ -201,8 +201,9 @@ namespace AccountingFood
 
         private void WorkPanel_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // DialogResult is set to OK for a user switch and to Retry for an update before Close
-            // is called; Cancel means exit. Any other value closes without asking.
+            // DialogResult is set to OK for a user switch and to Retry for an update, which closes
+            // the dialog; the close box gives Cancel (None under Mono), which means exit. Any other
+            // value closes without asking.
             switch (DialogResult)
             {
                 case DialogResult.OK:
@@ -211,6 +212,7 @@ namespace AccountingFood
                 case DialogResult.Retry:
                     ConfirmClosing("Обновить программу с сервера?", e);
                     break;
+                case DialogResult.None:
                 case DialogResult.Cancel:
                     ConfirmClosing("Выйти из программы?", e);
                     break;
@@ -223,13 +225,11 @@ namespace AccountingFood
         private void обновлениеПрограммыToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Retry;
-            Close();
         }
 
         private void сменитьПользователяToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.OK;
-            Close();
         }
 
         private void DisposeDataGrids()

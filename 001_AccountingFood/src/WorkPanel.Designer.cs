@@ -315,7 +315,6 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.dgSpr)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chart)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pitanieDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.mENUBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRGBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mENUTYPEBindingSource)).BeginInit();
@@ -329,7 +328,6 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.eDIZMBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rECEPTBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.mENUPERBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nORMPODRBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nORMABindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nASTRPERBindingSource)).BeginInit();
@@ -346,11 +344,12 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.mENUTYPE_FLTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDPRODUCTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDPERBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rASHODPRODUCTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sALDOBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sETTINGSBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tASKSBindingSource)).BeginInit();
+            // The sources that have a related child source (mENU, mENUPER, rASHOD) are left out of BeginInit/EndInit:
+            // under Mono such a source, once initialized so, drops the Filter set on it.
             this.SuspendLayout();
             // 
             // menuSett
@@ -690,7 +689,7 @@ namespace AccountingFood
             this.pnlPrint.Controls.Add(this.tvGeneral);
             this.pnlPrint.Dock = System.Windows.Forms.DockStyle.Left;
             this.pnlPrint.Name = "pnlPrint";
-            this.pnlPrint.Size = new System.Drawing.Size(340, 836);
+            this.pnlPrint.Size = new System.Drawing.Size(300, 836);
             this.pnlPrint.TabIndex = 0;
             // 
             // pnlChart
@@ -700,7 +699,7 @@ namespace AccountingFood
             this.pnlChart.Controls.Add(this.pnlRightChart);
             this.pnlChart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlChart.Name = "pnlChart";
-            this.pnlChart.Size = new System.Drawing.Size(636, 836);
+            this.pnlChart.Size = new System.Drawing.Size(676, 836);
             this.pnlChart.TabIndex = 1;
             // 
             // pnlTitleChart
@@ -708,7 +707,7 @@ namespace AccountingFood
             this.pnlTitleChart.Controls.Add(this.chart);
             this.pnlTitleChart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlTitleChart.Name = "pnlTitleChart";
-            this.pnlTitleChart.Size = new System.Drawing.Size(434, 834);
+            this.pnlTitleChart.Size = new System.Drawing.Size(504, 834);
             this.pnlTitleChart.TabIndex = 0;
             // 
             // pnlRightChart
@@ -716,7 +715,7 @@ namespace AccountingFood
             this.pnlRightChart.Controls.Add(this.tvChartMain);
             this.pnlRightChart.Dock = System.Windows.Forms.DockStyle.Right;
             this.pnlRightChart.Name = "pnlRightChart";
-            this.pnlRightChart.Size = new System.Drawing.Size(200, 834);
+            this.pnlRightChart.Size = new System.Drawing.Size(170, 834);
             this.pnlRightChart.TabIndex = 1;
             // 
             // tabSvoistva
@@ -1226,9 +1225,9 @@ namespace AccountingFood
             // 
             this.gbNews.Controls.Add(this.rtbNews);
             this.gbNews.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.gbNews.Location = new System.Drawing.Point(3, 372);
+            this.gbNews.Location = new System.Drawing.Point(3, 509);
             this.gbNews.Name = "gbNews";
-            this.gbNews.Size = new System.Drawing.Size(274, 537);
+            this.gbNews.Size = new System.Drawing.Size(274, 400);
             this.gbNews.TabIndex = 20;
             this.gbNews.TabStop = false;
             this.gbNews.Text = "Новости";
@@ -1238,7 +1237,7 @@ namespace AccountingFood
             this.rtbNews.Dock = System.Windows.Forms.DockStyle.Fill;
             this.rtbNews.Location = new System.Drawing.Point(3, 18);
             this.rtbNews.Name = "rtbNews";
-            this.rtbNews.Size = new System.Drawing.Size(268, 516);
+            this.rtbNews.Size = new System.Drawing.Size(268, 379);
             this.rtbNews.TabIndex = 0;
             // 
             // lbdtThis
@@ -1511,7 +1510,7 @@ namespace AccountingFood
             treeNode22,
             treeNode27,
             treeNode29});
-            this.tvGeneral.Size = new System.Drawing.Size(338, 834);
+            this.tvGeneral.Size = new System.Drawing.Size(298, 834);
             this.tvGeneral.TabIndex = 0;
             this.tvGeneral.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.tvGeneral_NodeMouseDoubleClick);
             // 
@@ -1530,7 +1529,7 @@ namespace AccountingFood
             treeNode30,
             treeNode31,
             treeNode32});
-            this.tvChartMain.Size = new System.Drawing.Size(200, 834);
+            this.tvChartMain.Size = new System.Drawing.Size(170, 834);
             this.tvChartMain.TabIndex = 0;
             this.tvChartMain.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.tvChartMain_NodeMouseDoubleClick);
             // 
@@ -1542,7 +1541,7 @@ namespace AccountingFood
             series1.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;
             series1.IsValueShownAsLabel = true;
             series1.Legend = "Legend1";
-            series1.Name = "Количество питающихся";
+            series1.Name = "Питающиеся";
             series1.XValueMember = "CHART_X";
             series1.YValueMembers = "CHART_Y";
             this.chart.Series.Add(series1);
@@ -1550,7 +1549,7 @@ namespace AccountingFood
             this.chart.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chart.Location = new System.Drawing.Point(0, 0);
             this.chart.Name = "chart";
-            this.chart.Size = new System.Drawing.Size(434, 834);
+            this.chart.Size = new System.Drawing.Size(504, 834);
             this.chart.TabIndex = 0;
             // 
             // sсCalendar
@@ -2158,7 +2157,7 @@ namespace AccountingFood
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.AliceBlue;
-            this.ClientSize = new System.Drawing.Size(1264, 962);
+            this.ClientSize = new System.Drawing.Size(1100, 900);
             this.Controls.Add(this.pnlTitle);
             this.Controls.Add(this.pnlDown);
             this.Controls.Add(this.menuSett);
@@ -2169,6 +2168,7 @@ namespace AccountingFood
             this.Name = "WorkPanel";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Учет продуктов питания";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.WorkPanel_FormClosing);
             this.Load += new System.EventHandler(this.WorkPanel_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.WorkPanel_KeyDown);
@@ -2216,7 +2216,6 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.dgSpr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pitanieDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.mENUBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRGBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mENUTYPEBindingSource)).EndInit();
@@ -2230,7 +2229,6 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.eDIZMBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rECEPTBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.mENUPERBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nORMPODRBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nORMABindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nASTRPERBindingSource)).EndInit();
@@ -2247,7 +2245,6 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.mENUTYPE_FLTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDPRODUCTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDPERBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rASHODPRODUCTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sALDOBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sETTINGSBindingSource)).EndInit();
