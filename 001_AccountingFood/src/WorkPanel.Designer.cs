@@ -522,7 +522,7 @@ namespace AccountingFood
             this.butAddWork.BackColor = System.Drawing.Color.White;
             this.butAddWork.Location = new System.Drawing.Point(4, 4);
             this.butAddWork.Name = "butAddWork";
-            this.butAddWork.Size = new System.Drawing.Size(100, 28);
+            this.butAddWork.Size = new System.Drawing.Size(88, 28);
             this.butAddWork.TabIndex = 0;
             this.butAddWork.Text = "Добавить";
             this.butAddWork.UseVisualStyleBackColor = false;
@@ -531,9 +531,9 @@ namespace AccountingFood
             // butKorWork
             // 
             this.butKorWork.BackColor = System.Drawing.Color.White;
-            this.butKorWork.Location = new System.Drawing.Point(108, 4);
+            this.butKorWork.Location = new System.Drawing.Point(96, 4);
             this.butKorWork.Name = "butKorWork";
-            this.butKorWork.Size = new System.Drawing.Size(100, 28);
+            this.butKorWork.Size = new System.Drawing.Size(88, 28);
             this.butKorWork.TabIndex = 1;
             this.butKorWork.Text = "Изменить";
             this.butKorWork.UseVisualStyleBackColor = false;
@@ -542,9 +542,9 @@ namespace AccountingFood
             // butDelWork
             // 
             this.butDelWork.BackColor = System.Drawing.Color.White;
-            this.butDelWork.Location = new System.Drawing.Point(212, 4);
+            this.butDelWork.Location = new System.Drawing.Point(188, 4);
             this.butDelWork.Name = "butDelWork";
-            this.butDelWork.Size = new System.Drawing.Size(100, 28);
+            this.butDelWork.Size = new System.Drawing.Size(88, 28);
             this.butDelWork.TabIndex = 2;
             this.butDelWork.Text = "Удалить";
             this.butDelWork.UseVisualStyleBackColor = false;
@@ -554,9 +554,9 @@ namespace AccountingFood
             // 
             this.butCopyMenu.BackColor = System.Drawing.Color.White;
             this.butCopyMenu.ContextMenuStrip = this.cmCopy;
-            this.butCopyMenu.Location = new System.Drawing.Point(316, 4);
+            this.butCopyMenu.Location = new System.Drawing.Point(280, 4);
             this.butCopyMenu.Name = "butCopyMenu";
-            this.butCopyMenu.Size = new System.Drawing.Size(100, 28);
+            this.butCopyMenu.Size = new System.Drawing.Size(88, 28);
             this.butCopyMenu.TabIndex = 3;
             this.butCopyMenu.Text = "Копировать";
             this.butCopyMenu.UseVisualStyleBackColor = false;
@@ -567,9 +567,9 @@ namespace AccountingFood
             // 
             this.butPrint.BackColor = System.Drawing.Color.White;
             this.butPrint.ContextMenuStrip = this.cmPrint;
-            this.butPrint.Location = new System.Drawing.Point(420, 4);
+            this.butPrint.Location = new System.Drawing.Point(372, 4);
             this.butPrint.Name = "butPrint";
-            this.butPrint.Size = new System.Drawing.Size(100, 28);
+            this.butPrint.Size = new System.Drawing.Size(88, 28);
             this.butPrint.TabIndex = 4;
             this.butPrint.Text = "Печать";
             this.butPrint.UseVisualStyleBackColor = false;
@@ -579,7 +579,7 @@ namespace AccountingFood
             // lbNumSearch
             // 
             this.lbNumSearch.AutoSize = true;
-            this.lbNumSearch.Location = new System.Drawing.Point(530, 10);
+            this.lbNumSearch.Location = new System.Drawing.Point(466, 10);
             this.lbNumSearch.Name = "lbNumSearch";
             this.lbNumSearch.TabIndex = 5;
             this.lbNumSearch.Text = "Поиск по номеру:";
@@ -587,9 +587,9 @@ namespace AccountingFood
             // 
             // txtNumSearch
             // 
-            this.txtNumSearch.Location = new System.Drawing.Point(650, 7);
+            this.txtNumSearch.Location = new System.Drawing.Point(566, 7);
             this.txtNumSearch.Name = "txtNumSearch";
-            this.txtNumSearch.Size = new System.Drawing.Size(200, 22);
+            this.txtNumSearch.Size = new System.Drawing.Size(105, 22);
             this.txtNumSearch.TabIndex = 6;
             this.txtNumSearch.Visible = false;
             this.txtNumSearch.TextChanged += new System.EventHandler(this.Search_TextChanged);
@@ -604,7 +604,7 @@ namespace AccountingFood
             this.pnlLeftWork.Controls.Add(this.butMenu);
             this.pnlLeftWork.Dock = System.Windows.Forms.DockStyle.Left;
             this.pnlLeftWork.Name = "pnlLeftWork";
-            this.pnlLeftWork.Size = new System.Drawing.Size(190, 836);
+            this.pnlLeftWork.Size = new System.Drawing.Size(170, 836);
             this.pnlLeftWork.TabIndex = 0;
             // 
             // butMenu
@@ -613,7 +613,7 @@ namespace AccountingFood
             this.butMenu.Dock = System.Windows.Forms.DockStyle.Top;
             this.butMenu.Location = new System.Drawing.Point(0, 0);
             this.butMenu.Name = "butMenu";
-            this.butMenu.Size = new System.Drawing.Size(188, 40);
+            this.butMenu.Size = new System.Drawing.Size(168, 40);
             this.butMenu.TabIndex = 0;
             this.butMenu.Tag = "0";
             this.butMenu.Text = "Меню";
@@ -626,7 +626,7 @@ namespace AccountingFood
             this.butMenupos.Dock = System.Windows.Forms.DockStyle.Top;
             this.butMenupos.Location = new System.Drawing.Point(0, 40);
             this.butMenupos.Name = "butMenupos";
-            this.butMenupos.Size = new System.Drawing.Size(188, 40);
+            this.butMenupos.Size = new System.Drawing.Size(168, 40);
             this.butMenupos.TabIndex = 1;
             this.butMenupos.Tag = "1";
             this.butMenupos.Text = "Посещаемость";
@@ -639,7 +639,7 @@ namespace AccountingFood
             this.butPrihod.Dock = System.Windows.Forms.DockStyle.Top;
             this.butPrihod.Location = new System.Drawing.Point(0, 80);
             this.butPrihod.Name = "butPrihod";
-            this.butPrihod.Size = new System.Drawing.Size(188, 40);
+            this.butPrihod.Size = new System.Drawing.Size(168, 40);
             this.butPrihod.TabIndex = 2;
             this.butPrihod.Tag = "2";
             this.butPrihod.Text = "Приход продуктов";
@@ -652,7 +652,7 @@ namespace AccountingFood
             this.butKontract.Dock = System.Windows.Forms.DockStyle.Top;
             this.butKontract.Location = new System.Drawing.Point(0, 120);
             this.butKontract.Name = "butKontract";
-            this.butKontract.Size = new System.Drawing.Size(188, 40);
+            this.butKontract.Size = new System.Drawing.Size(168, 40);
             this.butKontract.TabIndex = 3;
             this.butKontract.Tag = "3";
             this.butKontract.Text = "Контракты";
@@ -665,7 +665,7 @@ namespace AccountingFood
             this.butInv.Dock = System.Windows.Forms.DockStyle.Top;
             this.butInv.Location = new System.Drawing.Point(0, 160);
             this.butInv.Name = "butInv";
-            this.butInv.Size = new System.Drawing.Size(188, 40);
+            this.butInv.Size = new System.Drawing.Size(168, 40);
             this.butInv.TabIndex = 4;
             this.butInv.Tag = "4";
             this.butInv.Text = "Инвентаризация";
@@ -780,7 +780,7 @@ namespace AccountingFood
             this.butAddSvt.BackColor = System.Drawing.Color.White;
             this.butAddSvt.Location = new System.Drawing.Point(4, 4);
             this.butAddSvt.Name = "butAddSvt";
-            this.butAddSvt.Size = new System.Drawing.Size(100, 28);
+            this.butAddSvt.Size = new System.Drawing.Size(88, 28);
             this.butAddSvt.TabIndex = 0;
             this.butAddSvt.Text = "Добавить";
             this.butAddSvt.UseVisualStyleBackColor = false;
@@ -789,9 +789,9 @@ namespace AccountingFood
             // butKorSvt
             // 
             this.butKorSvt.BackColor = System.Drawing.Color.White;
-            this.butKorSvt.Location = new System.Drawing.Point(108, 4);
+            this.butKorSvt.Location = new System.Drawing.Point(96, 4);
             this.butKorSvt.Name = "butKorSvt";
-            this.butKorSvt.Size = new System.Drawing.Size(100, 28);
+            this.butKorSvt.Size = new System.Drawing.Size(88, 28);
             this.butKorSvt.TabIndex = 1;
             this.butKorSvt.Text = "Изменить";
             this.butKorSvt.UseVisualStyleBackColor = false;
@@ -800,9 +800,9 @@ namespace AccountingFood
             // butDelSvt
             // 
             this.butDelSvt.BackColor = System.Drawing.Color.White;
-            this.butDelSvt.Location = new System.Drawing.Point(212, 4);
+            this.butDelSvt.Location = new System.Drawing.Point(188, 4);
             this.butDelSvt.Name = "butDelSvt";
-            this.butDelSvt.Size = new System.Drawing.Size(100, 28);
+            this.butDelSvt.Size = new System.Drawing.Size(88, 28);
             this.butDelSvt.TabIndex = 2;
             this.butDelSvt.Text = "Удалить";
             this.butDelSvt.UseVisualStyleBackColor = false;
@@ -812,9 +812,9 @@ namespace AccountingFood
             // 
             this.butCopy.BackColor = System.Drawing.Color.White;
             this.butCopy.ContextMenuStrip = this.cmCopy;
-            this.butCopy.Location = new System.Drawing.Point(316, 4);
+            this.butCopy.Location = new System.Drawing.Point(280, 4);
             this.butCopy.Name = "butCopy";
-            this.butCopy.Size = new System.Drawing.Size(100, 28);
+            this.butCopy.Size = new System.Drawing.Size(88, 28);
             this.butCopy.TabIndex = 3;
             this.butCopy.Text = "Копировать";
             this.butCopy.UseVisualStyleBackColor = false;
@@ -825,9 +825,9 @@ namespace AccountingFood
             // 
             this.butPrintSvt.BackColor = System.Drawing.Color.White;
             this.butPrintSvt.ContextMenuStrip = this.cmPrint;
-            this.butPrintSvt.Location = new System.Drawing.Point(420, 4);
+            this.butPrintSvt.Location = new System.Drawing.Point(372, 4);
             this.butPrintSvt.Name = "butPrintSvt";
-            this.butPrintSvt.Size = new System.Drawing.Size(100, 28);
+            this.butPrintSvt.Size = new System.Drawing.Size(88, 28);
             this.butPrintSvt.TabIndex = 4;
             this.butPrintSvt.Text = "Печать";
             this.butPrintSvt.UseVisualStyleBackColor = false;
@@ -837,16 +837,16 @@ namespace AccountingFood
             // lbSvtSearch
             // 
             this.lbSvtSearch.AutoSize = true;
-            this.lbSvtSearch.Location = new System.Drawing.Point(530, 10);
+            this.lbSvtSearch.Location = new System.Drawing.Point(466, 10);
             this.lbSvtSearch.Name = "lbSvtSearch";
             this.lbSvtSearch.TabIndex = 5;
             this.lbSvtSearch.Text = "Поиск:";
             // 
             // txtSvtSearch
             // 
-            this.txtSvtSearch.Location = new System.Drawing.Point(580, 7);
+            this.txtSvtSearch.Location = new System.Drawing.Point(512, 7);
             this.txtSvtSearch.Name = "txtSvtSearch";
-            this.txtSvtSearch.Size = new System.Drawing.Size(200, 22);
+            this.txtSvtSearch.Size = new System.Drawing.Size(150, 22);
             this.txtSvtSearch.TabIndex = 6;
             this.txtSvtSearch.TextChanged += new System.EventHandler(this.Search_TextChanged);
             // 
@@ -860,7 +860,7 @@ namespace AccountingFood
             this.pnlLeftSvt.Controls.Add(this.butSvtProd);
             this.pnlLeftSvt.Dock = System.Windows.Forms.DockStyle.Left;
             this.pnlLeftSvt.Name = "pnlLeftSvt";
-            this.pnlLeftSvt.Size = new System.Drawing.Size(190, 836);
+            this.pnlLeftSvt.Size = new System.Drawing.Size(170, 836);
             this.pnlLeftSvt.TabIndex = 0;
             // 
             // butSvtProd
@@ -869,7 +869,7 @@ namespace AccountingFood
             this.butSvtProd.Dock = System.Windows.Forms.DockStyle.Top;
             this.butSvtProd.Location = new System.Drawing.Point(0, 0);
             this.butSvtProd.Name = "butSvtProd";
-            this.butSvtProd.Size = new System.Drawing.Size(188, 40);
+            this.butSvtProd.Size = new System.Drawing.Size(168, 40);
             this.butSvtProd.TabIndex = 0;
             this.butSvtProd.Tag = "5";
             this.butSvtProd.Text = "Свойства продуктов";
@@ -882,7 +882,7 @@ namespace AccountingFood
             this.butBlud.Dock = System.Windows.Forms.DockStyle.Top;
             this.butBlud.Location = new System.Drawing.Point(0, 40);
             this.butBlud.Name = "butBlud";
-            this.butBlud.Size = new System.Drawing.Size(188, 40);
+            this.butBlud.Size = new System.Drawing.Size(168, 40);
             this.butBlud.TabIndex = 1;
             this.butBlud.Tag = "6";
             this.butBlud.Text = "Состав блюд";
@@ -895,7 +895,7 @@ namespace AccountingFood
             this.butMenuper.Dock = System.Windows.Forms.DockStyle.Top;
             this.butMenuper.Location = new System.Drawing.Point(0, 80);
             this.butMenuper.Name = "butMenuper";
-            this.butMenuper.Size = new System.Drawing.Size(188, 40);
+            this.butMenuper.Size = new System.Drawing.Size(168, 40);
             this.butMenuper.TabIndex = 2;
             this.butMenuper.Tag = "7";
             this.butMenuper.Text = "Перспективное меню";
@@ -908,7 +908,7 @@ namespace AccountingFood
             this.butNormpodr.Dock = System.Windows.Forms.DockStyle.Top;
             this.butNormpodr.Location = new System.Drawing.Point(0, 120);
             this.butNormpodr.Name = "butNormpodr";
-            this.butNormpodr.Size = new System.Drawing.Size(188, 40);
+            this.butNormpodr.Size = new System.Drawing.Size(168, 40);
             this.butNormpodr.TabIndex = 3;
             this.butNormpodr.Tag = "8";
             this.butNormpodr.Text = "Нормы подразделений";
@@ -921,7 +921,7 @@ namespace AccountingFood
             this.butNastrper.Dock = System.Windows.Forms.DockStyle.Top;
             this.butNastrper.Location = new System.Drawing.Point(0, 160);
             this.butNastrper.Name = "butNastrper";
-            this.butNastrper.Size = new System.Drawing.Size(188, 40);
+            this.butNastrper.Size = new System.Drawing.Size(168, 40);
             this.butNastrper.TabIndex = 4;
             this.butNastrper.Tag = "9";
             this.butNastrper.Text = "Периоды работы";
@@ -988,7 +988,7 @@ namespace AccountingFood
             this.butAddSpr.BackColor = System.Drawing.Color.White;
             this.butAddSpr.Location = new System.Drawing.Point(4, 4);
             this.butAddSpr.Name = "butAddSpr";
-            this.butAddSpr.Size = new System.Drawing.Size(100, 28);
+            this.butAddSpr.Size = new System.Drawing.Size(88, 28);
             this.butAddSpr.TabIndex = 0;
             this.butAddSpr.Text = "Добавить";
             this.butAddSpr.UseVisualStyleBackColor = false;
@@ -997,9 +997,9 @@ namespace AccountingFood
             // butKorSpr
             // 
             this.butKorSpr.BackColor = System.Drawing.Color.White;
-            this.butKorSpr.Location = new System.Drawing.Point(108, 4);
+            this.butKorSpr.Location = new System.Drawing.Point(96, 4);
             this.butKorSpr.Name = "butKorSpr";
-            this.butKorSpr.Size = new System.Drawing.Size(100, 28);
+            this.butKorSpr.Size = new System.Drawing.Size(88, 28);
             this.butKorSpr.TabIndex = 1;
             this.butKorSpr.Text = "Изменить";
             this.butKorSpr.UseVisualStyleBackColor = false;
@@ -1008,9 +1008,9 @@ namespace AccountingFood
             // butDelSpr
             // 
             this.butDelSpr.BackColor = System.Drawing.Color.White;
-            this.butDelSpr.Location = new System.Drawing.Point(212, 4);
+            this.butDelSpr.Location = new System.Drawing.Point(188, 4);
             this.butDelSpr.Name = "butDelSpr";
-            this.butDelSpr.Size = new System.Drawing.Size(100, 28);
+            this.butDelSpr.Size = new System.Drawing.Size(88, 28);
             this.butDelSpr.TabIndex = 2;
             this.butDelSpr.Text = "Удалить";
             this.butDelSpr.UseVisualStyleBackColor = false;
@@ -1019,14 +1019,14 @@ namespace AccountingFood
             // lbSearchSpr
             // 
             this.lbSearchSpr.AutoSize = true;
-            this.lbSearchSpr.Location = new System.Drawing.Point(330, 10);
+            this.lbSearchSpr.Location = new System.Drawing.Point(284, 10);
             this.lbSearchSpr.Name = "lbSearchSpr";
             this.lbSearchSpr.TabIndex = 3;
             this.lbSearchSpr.Text = "Поиск:";
             // 
             // txtSearchSpr
             // 
-            this.txtSearchSpr.Location = new System.Drawing.Point(380, 7);
+            this.txtSearchSpr.Location = new System.Drawing.Point(330, 7);
             this.txtSearchSpr.Name = "txtSearchSpr";
             this.txtSearchSpr.Size = new System.Drawing.Size(200, 22);
             this.txtSearchSpr.TabIndex = 4;
@@ -1047,7 +1047,7 @@ namespace AccountingFood
             this.pnlLeftSpr.Controls.Add(this.butOrg);
             this.pnlLeftSpr.Dock = System.Windows.Forms.DockStyle.Left;
             this.pnlLeftSpr.Name = "pnlLeftSpr";
-            this.pnlLeftSpr.Size = new System.Drawing.Size(190, 836);
+            this.pnlLeftSpr.Size = new System.Drawing.Size(170, 836);
             this.pnlLeftSpr.TabIndex = 0;
             // 
             // butOrg
@@ -1056,7 +1056,7 @@ namespace AccountingFood
             this.butOrg.Dock = System.Windows.Forms.DockStyle.Top;
             this.butOrg.Location = new System.Drawing.Point(0, 0);
             this.butOrg.Name = "butOrg";
-            this.butOrg.Size = new System.Drawing.Size(188, 40);
+            this.butOrg.Size = new System.Drawing.Size(168, 40);
             this.butOrg.TabIndex = 0;
             this.butOrg.Tag = "10";
             this.butOrg.Text = "Организации";
@@ -1069,7 +1069,7 @@ namespace AccountingFood
             this.butPostavshik.Dock = System.Windows.Forms.DockStyle.Top;
             this.butPostavshik.Location = new System.Drawing.Point(0, 40);
             this.butPostavshik.Name = "butPostavshik";
-            this.butPostavshik.Size = new System.Drawing.Size(188, 40);
+            this.butPostavshik.Size = new System.Drawing.Size(168, 40);
             this.butPostavshik.TabIndex = 1;
             this.butPostavshik.Tag = "11";
             this.butPostavshik.Text = "Поставщики";
@@ -1082,7 +1082,7 @@ namespace AccountingFood
             this.butPodrazd.Dock = System.Windows.Forms.DockStyle.Top;
             this.butPodrazd.Location = new System.Drawing.Point(0, 80);
             this.butPodrazd.Name = "butPodrazd";
-            this.butPodrazd.Size = new System.Drawing.Size(188, 40);
+            this.butPodrazd.Size = new System.Drawing.Size(168, 40);
             this.butPodrazd.TabIndex = 2;
             this.butPodrazd.Tag = "12";
             this.butPodrazd.Text = "Подразделения";
@@ -1095,7 +1095,7 @@ namespace AccountingFood
             this.butPriem.Dock = System.Windows.Forms.DockStyle.Top;
             this.butPriem.Location = new System.Drawing.Point(0, 120);
             this.butPriem.Name = "butPriem";
-            this.butPriem.Size = new System.Drawing.Size(188, 40);
+            this.butPriem.Size = new System.Drawing.Size(168, 40);
             this.butPriem.TabIndex = 3;
             this.butPriem.Tag = "13";
             this.butPriem.Text = "Приемы пищи";
@@ -1108,7 +1108,7 @@ namespace AccountingFood
             this.butEdizm.Dock = System.Windows.Forms.DockStyle.Top;
             this.butEdizm.Location = new System.Drawing.Point(0, 160);
             this.butEdizm.Name = "butEdizm";
-            this.butEdizm.Size = new System.Drawing.Size(188, 40);
+            this.butEdizm.Size = new System.Drawing.Size(168, 40);
             this.butEdizm.TabIndex = 4;
             this.butEdizm.Tag = "14";
             this.butEdizm.Text = "Единицы измерения";
@@ -1121,7 +1121,7 @@ namespace AccountingFood
             this.butProduct.Dock = System.Windows.Forms.DockStyle.Top;
             this.butProduct.Location = new System.Drawing.Point(0, 200);
             this.butProduct.Name = "butProduct";
-            this.butProduct.Size = new System.Drawing.Size(188, 40);
+            this.butProduct.Size = new System.Drawing.Size(168, 40);
             this.butProduct.TabIndex = 5;
             this.butProduct.Tag = "15";
             this.butProduct.Text = "Продукты";
@@ -1134,7 +1134,7 @@ namespace AccountingFood
             this.butGrouppodr.Dock = System.Windows.Forms.DockStyle.Top;
             this.butGrouppodr.Location = new System.Drawing.Point(0, 240);
             this.butGrouppodr.Name = "butGrouppodr";
-            this.butGrouppodr.Size = new System.Drawing.Size(188, 40);
+            this.butGrouppodr.Size = new System.Drawing.Size(168, 40);
             this.butGrouppodr.TabIndex = 6;
             this.butGrouppodr.Tag = "16";
             this.butGrouppodr.Text = "Группы подразделений";
@@ -1147,7 +1147,7 @@ namespace AccountingFood
             this.butPeriod.Dock = System.Windows.Forms.DockStyle.Top;
             this.butPeriod.Location = new System.Drawing.Point(0, 280);
             this.butPeriod.Name = "butPeriod";
-            this.butPeriod.Size = new System.Drawing.Size(188, 40);
+            this.butPeriod.Size = new System.Drawing.Size(168, 40);
             this.butPeriod.TabIndex = 7;
             this.butPeriod.Tag = "17";
             this.butPeriod.Text = "Периоды";
@@ -1160,7 +1160,7 @@ namespace AccountingFood
             this.butNorma.Dock = System.Windows.Forms.DockStyle.Top;
             this.butNorma.Location = new System.Drawing.Point(0, 320);
             this.butNorma.Name = "butNorma";
-            this.butNorma.Size = new System.Drawing.Size(188, 40);
+            this.butNorma.Size = new System.Drawing.Size(168, 40);
             this.butNorma.TabIndex = 8;
             this.butNorma.Tag = "18";
             this.butNorma.Text = "Нормы";
@@ -1173,7 +1173,7 @@ namespace AccountingFood
             this.butRecept.Dock = System.Windows.Forms.DockStyle.Top;
             this.butRecept.Location = new System.Drawing.Point(0, 360);
             this.butRecept.Name = "butRecept";
-            this.butRecept.Size = new System.Drawing.Size(188, 40);
+            this.butRecept.Size = new System.Drawing.Size(168, 40);
             this.butRecept.TabIndex = 9;
             this.butRecept.Tag = "19";
             this.butRecept.Text = "Сборники рецептур";
@@ -1214,9 +1214,9 @@ namespace AccountingFood
             this.gbSettings.Controls.Add(this.lbdtThis);
             this.gbSettings.Controls.Add(this.dtThis);
             this.gbSettings.Dock = System.Windows.Forms.DockStyle.Right;
-            this.gbSettings.Location = new System.Drawing.Point(984, 0);
+            this.gbSettings.Location = new System.Drawing.Point(1014, 0);
             this.gbSettings.Name = "gbSettings";
-            this.gbSettings.Size = new System.Drawing.Size(280, 912);
+            this.gbSettings.Size = new System.Drawing.Size(250, 912);
             this.gbSettings.TabIndex = 1;
             this.gbSettings.TabStop = false;
             this.gbSettings.Text = "Фильтры";
@@ -1227,7 +1227,7 @@ namespace AccountingFood
             this.gbNews.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.gbNews.Location = new System.Drawing.Point(3, 509);
             this.gbNews.Name = "gbNews";
-            this.gbNews.Size = new System.Drawing.Size(274, 400);
+            this.gbNews.Size = new System.Drawing.Size(244, 400);
             this.gbNews.TabIndex = 20;
             this.gbNews.TabStop = false;
             this.gbNews.Text = "Новости";
@@ -1237,7 +1237,7 @@ namespace AccountingFood
             this.rtbNews.Dock = System.Windows.Forms.DockStyle.Fill;
             this.rtbNews.Location = new System.Drawing.Point(3, 18);
             this.rtbNews.Name = "rtbNews";
-            this.rtbNews.Size = new System.Drawing.Size(268, 379);
+            this.rtbNews.Size = new System.Drawing.Size(238, 379);
             this.rtbNews.TabIndex = 0;
             // 
             // lbdtThis
@@ -1251,9 +1251,9 @@ namespace AccountingFood
             // dtThis
             // 
             this.dtThis.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtThis.Location = new System.Drawing.Point(110, 24);
+            this.dtThis.Location = new System.Drawing.Point(104, 24);
             this.dtThis.Name = "dtThis";
-            this.dtThis.Size = new System.Drawing.Size(160, 22);
+            this.dtThis.Size = new System.Drawing.Size(138, 22);
             this.dtThis.TabIndex = 1;
             this.dtThis.ValueChanged += new System.EventHandler(this.dtThis_ValueChanged);
             // 
@@ -1268,9 +1268,9 @@ namespace AccountingFood
             // dtBeg
             // 
             this.dtBeg.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtBeg.Location = new System.Drawing.Point(110, 52);
+            this.dtBeg.Location = new System.Drawing.Point(104, 52);
             this.dtBeg.Name = "dtBeg";
-            this.dtBeg.Size = new System.Drawing.Size(160, 22);
+            this.dtBeg.Size = new System.Drawing.Size(138, 22);
             this.dtBeg.TabIndex = 3;
             this.dtBeg.ValueChanged += new System.EventHandler(this.Date_ValueChanged);
             // 
@@ -1285,9 +1285,9 @@ namespace AccountingFood
             // dtEnd
             // 
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtEnd.Location = new System.Drawing.Point(110, 80);
+            this.dtEnd.Location = new System.Drawing.Point(104, 80);
             this.dtEnd.Name = "dtEnd";
-            this.dtEnd.Size = new System.Drawing.Size(160, 22);
+            this.dtEnd.Size = new System.Drawing.Size(138, 22);
             this.dtEnd.TabIndex = 5;
             this.dtEnd.ValueChanged += new System.EventHandler(this.Date_ValueChanged);
             // 
@@ -1305,9 +1305,9 @@ namespace AccountingFood
             this.cbxOrg.DisplayMember = "TITLE";
             this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxOrg.FormattingEnabled = true;
-            this.cbxOrg.Location = new System.Drawing.Point(110, 116);
+            this.cbxOrg.Location = new System.Drawing.Point(104, 116);
             this.cbxOrg.Name = "cbxOrg";
-            this.cbxOrg.Size = new System.Drawing.Size(160, 22);
+            this.cbxOrg.Size = new System.Drawing.Size(138, 22);
             this.cbxOrg.TabIndex = 7;
             this.cbxOrg.ValueMember = "ORG_ID";
             this.cbxOrg.SelectedIndexChanged += new System.EventHandler(this.Filter_IndexChanged);
@@ -1326,9 +1326,9 @@ namespace AccountingFood
             this.cbxPodrazd.DisplayMember = "TITLE";
             this.cbxPodrazd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxPodrazd.FormattingEnabled = true;
-            this.cbxPodrazd.Location = new System.Drawing.Point(110, 144);
+            this.cbxPodrazd.Location = new System.Drawing.Point(104, 144);
             this.cbxPodrazd.Name = "cbxPodrazd";
-            this.cbxPodrazd.Size = new System.Drawing.Size(160, 22);
+            this.cbxPodrazd.Size = new System.Drawing.Size(138, 22);
             this.cbxPodrazd.TabIndex = 9;
             this.cbxPodrazd.ValueMember = "PODRAZD_ID";
             this.cbxPodrazd.SelectedIndexChanged += new System.EventHandler(this.Filter_IndexChanged);
@@ -1347,9 +1347,9 @@ namespace AccountingFood
             this.cbxPostavshik.DisplayMember = "TITLE";
             this.cbxPostavshik.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxPostavshik.FormattingEnabled = true;
-            this.cbxPostavshik.Location = new System.Drawing.Point(110, 172);
+            this.cbxPostavshik.Location = new System.Drawing.Point(104, 172);
             this.cbxPostavshik.Name = "cbxPostavshik";
-            this.cbxPostavshik.Size = new System.Drawing.Size(160, 22);
+            this.cbxPostavshik.Size = new System.Drawing.Size(138, 22);
             this.cbxPostavshik.TabIndex = 11;
             this.cbxPostavshik.ValueMember = "POSTAVSHIK_ID";
             this.cbxPostavshik.SelectedIndexChanged += new System.EventHandler(this.Filter_IndexChanged);
@@ -1368,9 +1368,9 @@ namespace AccountingFood
             this.cbxMenutype.DisplayMember = "TITLE";
             this.cbxMenutype.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxMenutype.FormattingEnabled = true;
-            this.cbxMenutype.Location = new System.Drawing.Point(110, 200);
+            this.cbxMenutype.Location = new System.Drawing.Point(104, 200);
             this.cbxMenutype.Name = "cbxMenutype";
-            this.cbxMenutype.Size = new System.Drawing.Size(160, 22);
+            this.cbxMenutype.Size = new System.Drawing.Size(138, 22);
             this.cbxMenutype.TabIndex = 13;
             this.cbxMenutype.ValueMember = "MENUTYPE_ID";
             this.cbxMenutype.SelectedIndexChanged += new System.EventHandler(this.Filter_IndexChanged);
@@ -1390,9 +1390,9 @@ namespace AccountingFood
             this.cbxKontract.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxKontract.FormattingEnabled = true;
             this.cbxKontract.Enabled = false;
-            this.cbxKontract.Location = new System.Drawing.Point(110, 228);
+            this.cbxKontract.Location = new System.Drawing.Point(104, 228);
             this.cbxKontract.Name = "cbxKontract";
-            this.cbxKontract.Size = new System.Drawing.Size(160, 22);
+            this.cbxKontract.Size = new System.Drawing.Size(138, 22);
             this.cbxKontract.TabIndex = 15;
             this.cbxKontract.ValueMember = "KONTRACT_ID";
             this.cbxKontract.SelectedIndexChanged += new System.EventHandler(this.Filter_IndexChanged);
@@ -1411,9 +1411,9 @@ namespace AccountingFood
             this.cbxPeriod.DisplayMember = "TITLE";
             this.cbxPeriod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbxPeriod.FormattingEnabled = true;
-            this.cbxPeriod.Location = new System.Drawing.Point(110, 256);
+            this.cbxPeriod.Location = new System.Drawing.Point(104, 256);
             this.cbxPeriod.Name = "cbxPeriod";
-            this.cbxPeriod.Size = new System.Drawing.Size(160, 22);
+            this.cbxPeriod.Size = new System.Drawing.Size(138, 22);
             this.cbxPeriod.TabIndex = 17;
             this.cbxPeriod.ValueMember = "PERIOD_ID";
             this.cbxPeriod.SelectedIndexChanged += new System.EventHandler(this.Filter_IndexChanged);
@@ -1421,7 +1421,7 @@ namespace AccountingFood
             // chkUsers
             // 
             this.chkUsers.AutoSize = true;
-            this.chkUsers.Location = new System.Drawing.Point(110, 290);
+            this.chkUsers.Location = new System.Drawing.Point(104, 290);
             this.chkUsers.Name = "chkUsers";
             this.chkUsers.TabIndex = 18;
             this.chkUsers.Text = "Только мои записи";
@@ -1431,9 +1431,9 @@ namespace AccountingFood
             // butRefresh
             // 
             this.butRefresh.BackColor = System.Drawing.Color.White;
-            this.butRefresh.Location = new System.Drawing.Point(110, 318);
+            this.butRefresh.Location = new System.Drawing.Point(104, 318);
             this.butRefresh.Name = "butRefresh";
-            this.butRefresh.Size = new System.Drawing.Size(160, 28);
+            this.butRefresh.Size = new System.Drawing.Size(138, 28);
             this.butRefresh.TabIndex = 19;
             this.butRefresh.Text = "Сбросить фильтры";
             this.butRefresh.UseVisualStyleBackColor = false;
