@@ -315,6 +315,7 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.dgSpr)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chart)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pitanieDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mENUBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRGBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mENUTYPEBindingSource)).BeginInit();
@@ -328,6 +329,7 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.eDIZMBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rECEPTBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mENUPERBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nORMPODRBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nORMABindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nASTRPERBindingSource)).BeginInit();
@@ -344,12 +346,11 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.mENUTYPE_FLTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDPRODUCTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDPERBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rASHODPRODUCTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sALDOBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sETTINGSBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tASKSBindingSource)).BeginInit();
-            // The sources that have a related child source (mENU, mENUPER, rASHOD) are left out of BeginInit/EndInit:
-            // under Mono such a source, once initialized so, drops the Filter set on it.
             this.SuspendLayout();
             // 
             // menuSett
@@ -2216,6 +2217,7 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.dgSpr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pitanieDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mENUBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRGBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pODRAZDBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mENUTYPEBindingSource)).EndInit();
@@ -2229,6 +2231,7 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.eDIZMBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rECEPTBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mENUPERBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nORMPODRBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nORMABindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nASTRPERBindingSource)).EndInit();
@@ -2245,6 +2248,7 @@ namespace AccountingFood
             ((System.ComponentModel.ISupportInitialize)(this.mENUTYPE_FLTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDPRODUCTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bLUDPERBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rASHODPRODUCTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sALDOBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sETTINGSBindingSource)).EndInit();
