@@ -23,6 +23,8 @@ namespace AccountingFood
  
         private void AddNorma_Load(object sender, EventArgs e)
         {
+            MonoBinding.Follow(nORMPODRBindingSource, "FK_NORMPODR_NORMA");
+            MonoBinding.Follow(nASTRNORMBindingSource, "FK_NASTRNORM_NORMPODR");
             //заполняем набор данных из базы
             this.pRODUCTTableAdapter.Fill(this.pitanieDataSet.PRODUCT);
             this.eDIZMTableAdapter.Fill(this.pitanieDataSet.EDIZM);
@@ -182,6 +184,11 @@ namespace AccountingFood
                         drv["DATE_BEGIN"] = DateTime.Now.Date;
                         nORMPODRBindingSource.EndEdit();
                     }
+                    // Mono's grids, bound before a norm was current, write typed values into their rows only when bound again.
+                    nORMPODRDataGridView.DataSource = null;
+                    nORMPODRDataGridView.DataSource = nORMPODRBindingSource;
+                    nASTRNORMDataGridView.DataSource = null;
+                    nASTRNORMDataGridView.DataSource = nASTRNORMBindingSource;
 
                     
                     if(nORMPODRBindingSource.Current!=null)
