@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace AccountingFood
@@ -10,6 +11,8 @@ namespace AccountingFood
     /// </summary>
     internal static class MonoBinding
     {
+        private static readonly FieldInfo listPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic);
+
         /// <summary>
         /// Mono drops a relation DataMember set in InitializeComponent (the parent's list is not there yet) and
         /// does not follow the parent's current row. The child is bound to the rows related to the parent's
@@ -22,7 +25,7 @@ namespace AccountingFood
             DataRelation related = table.ChildRelations[relation];
             object shown = null;
             // Until the parent has a current row the child shows none (and leaves the parent's events).
-            child.DataSource = new DataView(related.ChildTable, null, null, DataViewRowState.None);
+            Bind(child, new DataView(related.ChildTable, null, null, DataViewRowState.None));
             EventHandler reset = delegate
             {
                 if (parent.Position < 0 || parent.Position >= parent.Count) return;
@@ -31,7 +34,7 @@ namespace AccountingFood
                 if (!key.Equals(shown))
                 {
                     shown = key;
-                    child.DataSource = current.CreateChildView(related);
+                    Bind(child, current.CreateChildView(related));
                 }
             };
             parent.CurrentChanged += reset;
@@ -39,6 +42,20 @@ namespace AccountingFood
             parent.ListChanged += delegate(object sender, ListChangedEventArgs e) { reset(sender, e); };
             reset(null, EventArgs.Empty);
             PositionOnAdded(child);
+        }
+
+        /// <summary>
+        /// The new list starts on its first row. Mono keeps the old position, past the end of a shorter
+        /// list, so it is cleared first; a source or grid bound to the child may still throw while it
+        /// moves into the new list, which is bound all the same.
+        /// </summary>
+        private static void Bind(BindingSource child, DataView list)
+        {
+            listPosition.SetValue(child.CurrencyManager, -1);
+            try { child.DataSource = list; }
+            catch (IndexOutOfRangeException) { }
+            catch (ArgumentOutOfRangeException) { }
+            child.Position = 0;
         }
 
         /// <summary>

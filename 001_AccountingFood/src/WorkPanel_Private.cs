@@ -221,7 +221,7 @@ namespace AccountingFood
         /// </summary>
         private void loadbutMenu()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             mENUBindingSource.RemoveFilter();
             mENUBindingSource.RemoveSort();
             dgWork.Columns.Clear();
@@ -267,7 +267,7 @@ namespace AccountingFood
         /// </summary>
         private void loadbutMenupos()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             mENUPOSBindingSource.RemoveFilter();
             mENUPOSBindingSource.RemoveSort();
             dgWork.Columns.Clear();
@@ -303,7 +303,7 @@ namespace AccountingFood
         /// </summary>
         private void loadbutPrihod()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             // The contract source filter is cleared too, because the contract lookup column below
             // uses it and a filter left by the contracts list would hide contract numbers for some
             // deliveries.
@@ -351,7 +351,7 @@ namespace AccountingFood
         /// </summary>
         private void loadbutKontract()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             kONTRACTBindingSource.RemoveFilter();
             kONTRACTBindingSource.RemoveSort();
             dgWork.Columns.Clear();
@@ -389,7 +389,7 @@ namespace AccountingFood
         /// </summary>
         private void loadbutInv()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             iNVENTORYBindingSource.RemoveFilter();
             iNVENTORYBindingSource.RemoveSort();
             dgWork.Columns.Clear();
