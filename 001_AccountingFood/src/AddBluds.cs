@@ -33,7 +33,7 @@ namespace AccountingFood
         {
             MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
             MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
-            MonoBinding.Follow(bLUDPRODUCTBindingSource, "FK_BLUDPRODUCT_BLUD");
+            MonoBinding.Follow(bLUDPRODUCTBindingSource, "FK_BLUDPRODUCT_BLUD", dgProduct);
             MonoBinding.Follow(bLUDPERBindingSource, "FK_BLUDPER_MENUPER");
             if (ismenu)
             {

@@ -16,9 +16,9 @@ namespace AccountingFood
         /// <summary>
         /// Mono drops a relation DataMember set in InitializeComponent (the parent's list is not there yet) and
         /// does not follow the parent's current row. The child is bound to the rows related to the parent's
-        /// current row, anew whenever that row (or its key) is another one.
+        /// current row, anew whenever that row (or its key) is another one; grids shows the child's rows.
         /// </summary>
-        internal static void Follow(BindingSource child, string relation)
+        internal static void Follow(BindingSource child, string relation, params DataGridView[] grids)
         {
             BindingSource parent = (BindingSource)child.DataSource;
             DataTable table = parent.DataSource is DataView ? ((DataView)parent.DataSource).Table : ((DataSet)parent.DataSource).Tables[parent.DataMember];
@@ -26,6 +26,14 @@ namespace AccountingFood
             object shown = null;
             // Until the parent has a current row the child shows none (and leaves the parent's events).
             Bind(child, new DataView(related.ChildTable, null, null, DataViewRowState.None));
+            // Mono's DataGridView keeps the columns it matched against the child's first list (the
+            // parent's rows, the member being dropped); bound again, it matches the child's rows.
+            foreach (DataGridView grid in grids)
+            {
+                object source = grid.DataSource;
+                grid.DataSource = null;
+                grid.DataSource = source;
+            }
             EventHandler reset = delegate
             {
                 if (parent.Position < 0 || parent.Position >= parent.Count) return;

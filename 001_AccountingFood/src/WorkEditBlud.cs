@@ -18,7 +18,7 @@ namespace AccountingFood
         private void WorkEditBlud_Load(object sender, EventArgs e)
         {
             MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
-            MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
+            MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD", dgRashodproduct);
             // The menu is positioned first because the RASHOD source follows the current menu
             // through FK_RASHOD_MENU, so the RASHOD search only sees that menu's rows.
             if(menu!=null) mENUBindingSource.Position = mENUBindingSource.Find("MENU_ID", menu);

@@ -41,7 +41,7 @@ namespace AccountingFood
         {
             try
             {
-                MonoBinding.Follow(fKINVENTORYPRODUCTINVENTORYBindingSource, "FK_INVENTORYPRODUCT_INVENTORY");
+                MonoBinding.Follow(fKINVENTORYPRODUCTINVENTORYBindingSource, "FK_INVENTORYPRODUCT_INVENTORY", dgInventory);
                 MonoBinding.PositionOnAdded(iNVENTORYPRODUCTBindingSource);
                 oRGTableAdapter.Fill(pitanieDataSet.ORG);
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);

@@ -42,7 +42,7 @@ namespace AccountingFood
         {
             try
             {
-                MonoBinding.Follow(this.kONTRACTPRODUCTBindingSource, "FK_KONTRACTPRODUCT_KONTRACT");
+                MonoBinding.Follow(this.kONTRACTPRODUCTBindingSource, "FK_KONTRACTPRODUCT_KONTRACT", this.dgKontract);
                 //Загрузка справочников до контрактов и их продуктов
                 this.eDIZMTableAdapter.Fill(this.pitanieDataSet.EDIZM);
                 this.pRODUCTTableAdapter.Fill(this.pitanieDataSet.PRODUCT);

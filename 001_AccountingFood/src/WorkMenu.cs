@@ -39,8 +39,8 @@ namespace AccountingFood
         {
             try
             {
-                MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
-                MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
+                MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU", dgRashod);
+                MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD", dgRashodproduct);
                 // AddBluds, WorkEditBlud and WorkCalculate work on this data set and fill none of
                 // these tables themselves. Parents are filled before the rows that refer to them.
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);

@@ -36,7 +36,7 @@ namespace AccountingFood
         {
             try
             {
-                MonoBinding.Follow(pOSGROUPBindingSource, "FK_POSGROUP_MENUPOS");
+                MonoBinding.Follow(pOSGROUPBindingSource, "FK_POSGROUP_MENUPOS", dgMenupos);
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);
                 mENUTYPETableAdapter.Fill(pitanieDataSet.MENUTYPE);
                 pODRAZDTableAdapter.Fill(pitanieDataSet.PODRAZD);

@@ -346,7 +346,7 @@ namespace AccountingFood
             // tables were filled before the failure.
             try
             {
-                MonoBinding.Follow(this.pRIHODPRODUCTBindingSource, "FK_PRIHODPRODUCT_PRIHOD");
+                MonoBinding.Follow(this.pRIHODPRODUCTBindingSource, "FK_PRIHODPRODUCT_PRIHOD", this.dgPrihod);
                 // Lookup tables are filled before the deliveries. SVOISTVAPRODUCT has to be
                 // present before PRIHODPRODUCT, so the grid's combo column can resolve
                 // SVOISTVAPRODUCT_ID. KONTRACT, ORG and POSTAVSHIK have to be present before
