@@ -64,9 +64,10 @@ namespace AccountingFood
                     pitanieDataSet.INVENTORY.AddINVENTORYRow(pitanieDataSet.INVENTORY.NewINVENTORYRow());
                     // переход к добавленной записи
                     iNVENTORYBindingSource.MoveLast();
-                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
-                    // empty fields on their first entry.
+                    // Mono raises no CurrentChanged for the first row of a list, shows no values set on it until
+                    // told, and leaves combos bound to its empty fields on their first entry.
                     iNVENTORYBindingSource_CurrentChanged(sender, e);
+                    iNVENTORYBindingSource.ResetBindings(false);
                     cbxOrg.SelectedIndex = -1;
                 }
                 // проверка возможности отправки данных

@@ -61,9 +61,10 @@ namespace AccountingFood
                 {
                     this.pitanieDataSet.KONTRACT.AddKONTRACTRow(this.pitanieDataSet.KONTRACT.NewKONTRACTRow());
                     this.kONTRACTBindingSource.MoveLast();
-                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
-                    // empty fields on their first entry.
+                    // Mono raises no CurrentChanged for the first row of a list, shows no values set on it until
+                    // told, and leaves combos bound to its empty fields on their first entry.
                     this.kONTRACTBindingSource_CurrentChanged(sender, e);
+                    this.kONTRACTBindingSource.ResetBindings(false);
                     this.cbxOrg.SelectedIndex = -1;
                     this.cbxPostavshik.SelectedIndex = -1;
                 }

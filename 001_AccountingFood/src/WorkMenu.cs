@@ -71,9 +71,10 @@ namespace AccountingFood
                 {
                     pitanieDataSet.MENU.AddMENURow(pitanieDataSet.MENU.NewMENURow());
                     mENUBindingSource.MoveLast();
-                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
-                    // empty fields on their first entry.
+                    // Mono raises no CurrentChanged for the first row of a list, shows no values set on it until
+                    // told, and leaves combos bound to its empty fields on their first entry.
                     mENUBindingSource_CurrentChanged(sender, e);
+                    mENUBindingSource.ResetBindings(false);
                     cbxOrg.SelectedIndex = -1;
                     cbxPodrazd.SelectedIndex = -1;
                     cbxMenutype.SelectedIndex = -1;

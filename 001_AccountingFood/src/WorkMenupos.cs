@@ -58,9 +58,10 @@ namespace AccountingFood
                     // DT, editor and change time.
                     pitanieDataSet.MENUPOS.AddMENUPOSRow(pitanieDataSet.MENUPOS.NewMENUPOSRow());
                     mENUPOSBindingSource.MoveLast();
-                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
-                    // empty fields on their first entry.
+                    // Mono raises no CurrentChanged for the first row of a list, shows no values set on it until
+                    // told, and leaves combos bound to its empty fields on their first entry.
                     mENUPOSBindingSource_CurrentChanged(sender, e);
+                    mENUPOSBindingSource.ResetBindings(false);
                     cbxOrg.SelectedIndex = -1;
                     cbxPodrazd.SelectedIndex = -1;
                     cbxMenutype.SelectedIndex = -1;
@@ -163,6 +164,8 @@ namespace AccountingFood
                 if (pOSGROUPBindingSource.Current == null)
                 {
                     gROUPSTableAdapter.Fill(pitanieDataSet.GROUPS, Convert.ToInt32(cbxOrg.SelectedValue), Convert.ToInt32(cbxPodrazd.SelectedValue));
+                    // Mono's grid fails on rows added in code while it shows its own new row.
+                    dgMenupos.AllowUserToAddRows = false;
                     for (int I = 0; I < pitanieDataSet.GROUPS.Rows.Count; I++)
                     {
                         {
@@ -172,6 +175,7 @@ namespace AccountingFood
                         }
                     }
                     pOSGROUPBindingSource.EndEdit();
+                    dgMenupos.AllowUserToAddRows = true;
                 }
 
                 dgMenupos.Enabled = true;

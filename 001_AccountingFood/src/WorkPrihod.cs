@@ -388,9 +388,10 @@ namespace AccountingFood
                     this.pitanieDataSet.PRIHOD.AddPRIHODRow(this.pitanieDataSet.PRIHOD.NewPRIHODRow());
                     //передвигаемся к последней записи
                     this.pRIHODBindingSource.MoveLast();
-                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
-                    // empty fields on their first entry.
+                    // Mono raises no CurrentChanged for the first row of a list, shows no values set on it until
+                    // told, and leaves combos bound to its empty fields on their first entry.
                     this.pRIHODBindingSource_CurrentChanged(sender, e);
+                    this.pRIHODBindingSource.ResetBindings(false);
                     this.cbxOrg.SelectedIndex = -1;
                     this.cbxPostavshik.SelectedIndex = -1;
                     this.KONTRACTComboBox.SelectedIndex = -1;
