@@ -39,8 +39,8 @@ namespace AccountingFood
         {
             try
             {
-                MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
-                MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
+                MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU", dgRashod);
+                MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD", dgRashodproduct);
                 // AddBluds, WorkEditBlud and WorkCalculate work on this data set and fill none of
                 // these tables themselves. Parents are filled before the rows that refer to them.
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);
@@ -71,9 +71,10 @@ namespace AccountingFood
                 {
                     pitanieDataSet.MENU.AddMENURow(pitanieDataSet.MENU.NewMENURow());
                     mENUBindingSource.MoveLast();
-                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
-                    // empty fields on their first entry.
+                    // Mono raises no CurrentChanged for the first row of a list, shows no values set on it until
+                    // told, and leaves combos bound to its empty fields on their first entry.
                     mENUBindingSource_CurrentChanged(sender, e);
+                    mENUBindingSource.ResetBindings(false);
                     cbxOrg.SelectedIndex = -1;
                     cbxPodrazd.SelectedIndex = -1;
                     cbxMenutype.SelectedIndex = -1;
