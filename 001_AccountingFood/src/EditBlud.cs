@@ -101,6 +101,9 @@ namespace AccountingFood
                 this.bLUDTableAdapter.Fill(this.pitanieDataSet.BLUD);
                 this.bLUDPRODUCTTableAdapter.Fill(this.pitanieDataSet.BLUDPRODUCT);
 
+                // Mono's grid fails when the dish under it changes, and writes edits into the products only when
+                // bound again: it is bound once the dish is chosen.
+                dgBlud.DataSource = null;
                 // The filter also limits the Find below to dishes of this period.
                 if (period != null) bLUDBindingSource.Filter = " PERIOD_ID = " + period;
                 if (blud != null)
@@ -115,7 +118,10 @@ namespace AccountingFood
                     if (period != null) row.PERIOD_ID = Convert.ToInt32(period);
                     this.pitanieDataSet.BLUD.AddBLUDRow(row);
                     bLUDBindingSource.MoveLast();
+                    // Mono makes the first row of an empty list current without telling the products' source; the reset does.
+                    bLUDBindingSource.ResetBindings(false);
                 }
+                dgBlud.DataSource = bLUDPRODUCTBindingSource;
             }
             catch (Exception ex)
             {

@@ -39,6 +39,8 @@ namespace AccountingFood
                 this.mENUPERTableAdapter.Fill(this.pitanieDataSet.MENUPER);
                 this.bLUDPERTableAdapter.Fill(this.pitanieDataSet.BLUDPER);
 
+                //сетка Mono падает при смене набора под ней и пишет правки только после новой привязки: привязка после выбора набора
+                this.dgBludper.DataSource = null;
                 if (period != null) mENUPERBindingSource.Filter = " PERIOD_ID = " + period;
                 if (menuper != null)
                 {
@@ -51,8 +53,11 @@ namespace AccountingFood
                     if (period != null) row.PERIOD_ID = Convert.ToInt32(period);
                     this.pitanieDataSet.MENUPER.AddMENUPERRow(row);
                     mENUPERBindingSource.MoveLast();
+                    //первая строка пустого списка становится текущей для блюд набора только после сброса (Mono)
+                    mENUPERBindingSource.ResetBindings(false);
                 }
                 this.bLUDPERBindingSource.Sort = "PRIEM_ID, NOMER";
+                this.dgBludper.DataSource = this.bLUDPERBindingSource;
             }
             catch (Exception ex)
             {

@@ -346,7 +346,7 @@ namespace AccountingFood
             // tables were filled before the failure.
             try
             {
-                MonoBinding.Follow(this.pRIHODPRODUCTBindingSource, "FK_PRIHODPRODUCT_PRIHOD");
+                MonoBinding.Follow(this.pRIHODPRODUCTBindingSource, "FK_PRIHODPRODUCT_PRIHOD", this.dgPrihod);
                 // Lookup tables are filled before the deliveries. SVOISTVAPRODUCT has to be
                 // present before PRIHODPRODUCT, so the grid's combo column can resolve
                 // SVOISTVAPRODUCT_ID. KONTRACT, ORG and POSTAVSHIK have to be present before
@@ -388,9 +388,10 @@ namespace AccountingFood
                     this.pitanieDataSet.PRIHOD.AddPRIHODRow(this.pitanieDataSet.PRIHOD.NewPRIHODRow());
                     //передвигаемся к последней записи
                     this.pRIHODBindingSource.MoveLast();
-                    // Mono raises no CurrentChanged for the first row of a list, and leaves combos bound to its
-                    // empty fields on their first entry.
+                    // Mono raises no CurrentChanged for the first row of a list, shows no values set on it until
+                    // told, and leaves combos bound to its empty fields on their first entry.
                     this.pRIHODBindingSource_CurrentChanged(sender, e);
+                    this.pRIHODBindingSource.ResetBindings(false);
                     this.cbxOrg.SelectedIndex = -1;
                     this.cbxPostavshik.SelectedIndex = -1;
                     this.KONTRACTComboBox.SelectedIndex = -1;
