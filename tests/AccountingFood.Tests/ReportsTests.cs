@@ -58,7 +58,14 @@ namespace AccountingFood.Tests
                     {
                         Action<Form> act = answer;
                         answer = null;
-                        form.BeginInvoke(new Action(() => { act(form); if (form.DialogResult == DialogResult.None && ++tries == 1) answer = act; else form.Close(); }));
+                        form.BeginInvoke(new Action(() =>
+                        {
+                            act(form);
+                            if (form.DialogResult == DialogResult.None)
+                            {
+                                if (++tries == 1) answer = act; else form.Close();
+                            }
+                        }));
                     }
             };
             dialogs.Start();
