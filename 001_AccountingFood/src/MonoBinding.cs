@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Reflection;
@@ -16,7 +17,7 @@ namespace AccountingFood
         /// <summary>
         /// Mono drops a relation DataMember set in InitializeComponent (the parent's list is not there yet) and
         /// does not follow the parent's current row. The child is bound to the rows related to the parent's
-        /// current row, anew whenever that row (or its key) is another one; grids shows the child's rows.
+        /// current row, anew whenever that row (or its key) is another one; grids show the child's rows.
         /// </summary>
         internal static void Follow(BindingSource child, string relation, params DataGridView[] grids)
         {
@@ -33,6 +34,7 @@ namespace AccountingFood
                 object source = grid.DataSource;
                 grid.DataSource = null;
                 grid.DataSource = source;
+                grid.CellParsing += ParseChoice;
             }
             EventHandler reset = delegate
             {
@@ -50,6 +52,25 @@ namespace AccountingFood
             parent.ListChanged += delegate(object sender, ListChangedEventArgs e) { reset(sender, e); };
             reset(null, EventArgs.Empty);
             PositionOnAdded(child);
+        }
+
+        /// <summary>
+        /// Mono's combo cell hands the shown text of the chosen entry to the grid as the value; the value
+        /// is the chosen entry's ValueMember, as on .NET.
+        /// </summary>
+        private static void ParseChoice(object sender, DataGridViewCellParsingEventArgs e)
+        {
+            DataGridViewComboBoxColumn column = ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (column == null || !(e.Value is string)) return;
+            foreach (DataRowView item in (IEnumerable)column.DataSource)
+            {
+                if (Convert.ToString(item[column.DisplayMember]) == (string)e.Value)
+                {
+                    e.Value = item[column.ValueMember];
+                    e.ParsingApplied = true;
+                    return;
+                }
+            }
         }
 
         /// <summary>
