@@ -116,5 +116,11 @@ namespace AccountingFood
         {
             new ReportsTemplate(Properties.Settings.Default.PitanieConnectionString).MenuPer(((DataRowView)this.mENUPERBindingSource.Current)["MENUPER_ID"], cbxOrg.Text, cbxPodrazd.Text, cbxPeriod.Text, nOMERNumericUpDown.Value);
         }
+
+        private void butNorm_Click(object sender, EventArgs e)
+        {
+            DataRowView row = (DataRowView)this.mENUPERBindingSource.Current;
+            new ReportsTemplate(Properties.Settings.Default.PitanieConnectionString).AnNormMenu(row["MENUPER_ID"], row["ORG_ID"], cbxPodrazd.Text);
+        }
     }
 }
