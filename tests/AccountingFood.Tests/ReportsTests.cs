@@ -149,7 +149,7 @@ namespace AccountingFood.Tests
             EditMenuper editor = new EditMenuper(1, 1);
             editor.Show();
             Application.DoEvents();
-            ((Button)editor.Controls.Find("butAnNorm", true)[0]).PerformClick();
+            ((Button)editor.Controls.Find("butNorm", true)[0]).PerformClick();
 
             DataRow row = Shown("Выполнение норм за день")[1].Rows[0];
             Assert.Equal(150.0, row["KOLF"]);
