@@ -10,41 +10,8 @@ using Xunit;
 namespace AccountingFood.Tests
 {
     // The typed DataSet and its adapters on a database made from Pitanie.sql, as the program's first start makes it.
-    public class DataSetTests : IDisposable
+    public class DataSetTests : TestDatabase
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "DataSetTests" + Guid.NewGuid().ToString("N"));
-
-        // The program's connection string (Settings.PitanieConnectionString); |DataDirectory| is the test's folder.
-        private const string ConnString = "Data Source=|DataDirectory|\\Pitanie.sdf";
-
-        public DataSetTests()
-        {
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            new SqlCeEngine(ConnString).CreateDatabase();
-            using (SqlCeConnection conn = new SqlCeConnection(ConnString))
-            {
-                conn.Open();
-                foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pitanie.sql")).Split(';'))
-                    if (sql.Trim() != "") new SqlCeCommand(sql, conn).ExecuteNonQuery();
-            }
-        }
-
-        public void Dispose()
-        {
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(folder, true);
-        }
-
-        private static void Run(string sql)
-        {
-            using (SqlCeConnection conn = new SqlCeConnection(ConnString))
-            {
-                conn.Open();
-                new SqlCeCommand(sql, conn).ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void FilledDishAndIngredientsAreRelatedAndConstrained()
         {

@@ -13,19 +13,12 @@ namespace AccountingFood.Tests
     // The work documents (daily menu, contract, receipt, stock-take, copy of a menu) through their own forms,
     // on a database made from Pitanie.sql with one organisation, department, supplier, meal, two products
     // and one dish of both.
-    public class DocumentsTests : IDisposable
+    public class DocumentsTests : TestDatabase
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "DocumentsTests" + Guid.NewGuid().ToString("N"));
-        private const string ConnString = "Data Source=|DataDirectory|\\Pitanie.sdf";
         private static readonly DateTime Day = new DateTime(2024, 3, 4);
 
         public DocumentsTests()
         {
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            new SqlCeEngine(ConnString).CreateDatabase();
-            foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pitanie.sql")).Split(';'))
-                if (sql.Trim() != "") Run(sql);
             Run("INSERT INTO ORG (TITLE) VALUES ('Школа')");
             Run("INSERT INTO PODRAZD (TITLE) VALUES ('Столовая')");
             Run("INSERT INTO PERIOD (TITLE) VALUES ('Зима')");
@@ -37,22 +30,6 @@ namespace AccountingFood.Tests
             Run("INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, EDIZM_ID, CEN, BEL, GIR, UGL, KALL, OTHOD) VALUES (1, 1, 50, 10, 1, 60, 300, 0), (2, 1, 80, 3, 3, 5, 60, 10)");
             Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (1, 1, 'Каша', '200')");
             Run("INSERT INTO BLUDPRODUCT (BLUD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO, BEL, GIR, UGL, KALL) VALUES (1, 1, 50, 50, 5, 0.5, 30, 150), (1, 2, 150, 135, 4.5, 4.5, 7.5, 90)");
-        }
-
-        public void Dispose()
-        {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Dispose();
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(folder, true);
-        }
-
-        private static void Run(string sql)
-        {
-            using (SqlCeConnection conn = new SqlCeConnection(ConnString))
-            {
-                conn.Open();
-                new SqlCeCommand(sql, conn).ExecuteNonQuery();
-            }
         }
 
         private static DataTable Query(string sql)

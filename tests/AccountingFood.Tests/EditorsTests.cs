@@ -12,34 +12,10 @@ namespace AccountingFood.Tests
 {
     // The reference-list editors, the binding of groups to departments and the task editor through their own forms,
     // on a database made from Pitanie.sql.
-    public class EditorsTests : IDisposable
+    public class EditorsTests : TestDatabase
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "EditorsTests" + Guid.NewGuid().ToString("N"));
-        private const string ConnString = "Data Source=|DataDirectory|\\Pitanie.sdf";
-
         public EditorsTests()
         {
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            new SqlCeEngine(ConnString).CreateDatabase();
-            foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pitanie.sql")).Split(';'))
-                if (sql.Trim() != "") Run(sql);
-        }
-
-        public void Dispose()
-        {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Dispose();
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(folder, true);
-        }
-
-        private static void Run(string sql)
-        {
-            using (SqlCeConnection conn = new SqlCeConnection(ConnString))
-            {
-                conn.Open();
-                new SqlCeCommand(sql, conn).ExecuteNonQuery();
-            }
         }
 
         private static T Find<T>(Form form, string name) where T : Control

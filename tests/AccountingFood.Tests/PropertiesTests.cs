@@ -12,18 +12,10 @@ namespace AccountingFood.Tests
 {
     // The properties tab's editors (product cards, dishes, period menus, norms, work periods) through their own forms,
     // on a database made from Pitanie.sql.
-    public class PropertiesTests : IDisposable
+    public class PropertiesTests : TestDatabase
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "PropertiesTests" + Guid.NewGuid().ToString("N"));
-        private const string ConnString = "Data Source=|DataDirectory|\\Pitanie.sdf";
-
         public PropertiesTests()
         {
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            new SqlCeEngine(ConnString).CreateDatabase();
-            foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pitanie.sql")).Split(';'))
-                if (sql.Trim() != "") Run(sql);
             Run("INSERT INTO ORG (TITLE) VALUES ('Детский сад')");
             Run("INSERT INTO PODRAZD (TITLE) VALUES ('Ясли')");
             Run("INSERT INTO PODRAZD (TITLE) VALUES ('Сад')");
@@ -33,22 +25,6 @@ namespace AccountingFood.Tests
             Run("INSERT INTO PRODUCT (TITLE) VALUES ('Картофель')");
             Run("INSERT INTO EDIZM (TITLE, OKR) VALUES ('кг', 3)");
             Run("INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, EDIZM_ID, OTHOD, BEL, GIR, UGL, KALL) VALUES (1, 1, 25, 2, 0.4, 16, 77)");
-        }
-
-        public void Dispose()
-        {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Dispose();
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(folder, true);
-        }
-
-        private static object Run(string sql)
-        {
-            using (SqlCeConnection conn = new SqlCeConnection(ConnString))
-            {
-                conn.Open();
-                return new SqlCeCommand(sql, conn).ExecuteScalar();
-            }
         }
 
         private static T Find<T>(Form form, string name) where T : Control

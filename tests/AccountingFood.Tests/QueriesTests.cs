@@ -7,40 +7,19 @@ using AccountingFood;
 using AccountingFood.PitanieDataSetTableAdapters;
 using Xunit;
 
-// The test classes that make a database point the AppDomain's DataDirectory at their own folder, so they run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace AccountingFood.Tests
 {
     // The adapters' own queries on a database made from Pitanie.sql: documents saved as the forms save them,
     // then the stock the reports and the stock-take read back.
-    public class QueriesTests : IDisposable
+    public class QueriesTests : TestDatabase
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "QueriesTests" + Guid.NewGuid().ToString("N"));
-        private const string ConnString = "Data Source=|DataDirectory|\\Pitanie.sdf";
-
         public QueriesTests()
         {
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            new SqlCeEngine(ConnString).CreateDatabase();
-            using (SqlCeConnection conn = new SqlCeConnection(ConnString))
-            {
-                conn.Open();
-                foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pitanie.sql")).Split(';'))
-                    if (sql.Trim() != "") new SqlCeCommand(sql, conn).ExecuteNonQuery();
-                // Milk in kg (3 places) at 50, for the department of organisation 1.
-                foreach (string sql in new[] { "INSERT INTO ORG (TITLE) VALUES ('Сад')", "INSERT INTO PODRAZD (TITLE) VALUES ('Ясли')",
-                    "INSERT INTO EDIZM (TITLE, OKR) VALUES ('кг', 3)", "INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Молоко', '01')",
-                    "INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 50, 0)" })
-                    new SqlCeCommand(sql, conn).ExecuteNonQuery();
-            }
-        }
-
-        public void Dispose()
-        {
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(folder, true);
+            // Milk in kg (3 places) at 50, for the department of organisation 1.
+            foreach (string sql in new[] { "INSERT INTO ORG (TITLE) VALUES ('Сад')", "INSERT INTO PODRAZD (TITLE) VALUES ('Ясли')",
+                "INSERT INTO EDIZM (TITLE, OKR) VALUES ('кг', 3)", "INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Молоко', '01')",
+                "INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 50, 0)" })
+                Run(sql);
         }
 
         // The adapter the forms hook their RowUpdated handlers to (protected internal).

@@ -10,48 +10,37 @@ using Xunit;
 namespace AccountingFood.Tests
 {
     // The main window on a database made from Pitanie.sql with a few rows, opened as sign-in opens it.
-    public class WorkPanelTests : IDisposable
+    public class WorkPanelTests : TestDatabase
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "WorkPanelTests" + Guid.NewGuid().ToString("N"));
         private readonly List<string> prompts = new List<string>();
         private readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         private readonly Timer answerer = new Timer { Interval = 100 };
 
         public WorkPanelTests()
         {
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            const string conn = "Data Source=|DataDirectory|\\Pitanie.sdf";
-            new SqlCeEngine(conn).CreateDatabase();
             string today = "'" + DateTime.Today.ToString("yyyy-MM-dd") + " 00:00:00'";
-            using (SqlCeConnection c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string sql in File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Pitanie.sql")).Split(';'))
-                    if (sql.Trim() != "") new SqlCeCommand(sql, c).ExecuteNonQuery();
-                foreach (string sql in new[] {
-                    "INSERT INTO USERS (TITLE, LOGIN, PASSWORD) VALUES ('Иванов', 'ivanov', '1')",
-                    "INSERT INTO ORG (TITLE) VALUES ('Детский сад №5')", "INSERT INTO ORG (TITLE) VALUES ('Школа №2')",
-                    "INSERT INTO POSTAVSHIK (TITLE) VALUES ('Молокозавод')", "INSERT INTO PODRAZD (TITLE) VALUES ('Ясли')",
-                    "INSERT INTO PODRAZD (TITLE) VALUES ('Сад')", "INSERT INTO PRIEM (TITLE) VALUES ('Завтрак')",
-                    "INSERT INTO EDIZM (TITLE, OKR) VALUES ('кг', 3)", "INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Молоко', '01')",
-                    "INSERT INTO GROUPPODR (TITLE) VALUES ('Младшая')", "INSERT INTO PERIOD (TITLE) VALUES ('Зима')",
-                    "INSERT INTO NORMA (TITLE) VALUES ('Норма')", "INSERT INTO RECEPT (TITLE) VALUES ('Сборник')",
-                    "INSERT INTO NASTRPER (PERIOD_ID, BEGPER) VALUES (1, '2000-01-01')",
-                    "INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 50, 0)",
-                    "INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (1, 1, 'Каша', '200')",
-                    "INSERT INTO MENUPER (ORG_ID, PODRAZD_ID, PERIOD_ID, NOMER) VALUES (1, 1, 1, 1)",
-                    "INSERT INTO NORMPODR (NORMA_ID, PODRAZD_ID, KOL, DATE_BEGIN) VALUES (1, 1, 1, '2000-01-01')",
-                    "INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES (" + today + ", 1, 1, 1, 1)",
-                    "INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES (" + today + ", 2, 2, 1, 1)",
-                    "INSERT INTO MENUPOS (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES (" + today + ", 1, 1, 1, 1)",
-                    "INSERT INTO POSGROUP (MENUPOS_ID, GROUPPODR_ID, POS) VALUES (1, 1, 25)",
-                    "INSERT INTO KONTRACT (DT, ORG_ID, POSTAVSHIK_ID, NUMKONTR, USER_ID) VALUES (" + today + ", 1, 1, 'K-1', 1)",
-                    "INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, NUMNAKL, USER_ID) VALUES (" + today + ", 1, 1, '101', 1)",
-                    "INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, NUMNAKL, USER_ID) VALUES (" + today + ", 2, 1, '202', 1)",
-                    "INSERT INTO INVENTORY (DT, ORG_ID, NUMINV, USER_ID) VALUES (" + today + ", 1, 'I-1', 1)" })
-                    new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
+            foreach (string sql in new[] {
+                "INSERT INTO USERS (TITLE, LOGIN, PASSWORD) VALUES ('Иванов', 'ivanov', '1')",
+                "INSERT INTO ORG (TITLE) VALUES ('Детский сад №5')", "INSERT INTO ORG (TITLE) VALUES ('Школа №2')",
+                "INSERT INTO POSTAVSHIK (TITLE) VALUES ('Молокозавод')", "INSERT INTO PODRAZD (TITLE) VALUES ('Ясли')",
+                "INSERT INTO PODRAZD (TITLE) VALUES ('Сад')", "INSERT INTO PRIEM (TITLE) VALUES ('Завтрак')",
+                "INSERT INTO EDIZM (TITLE, OKR) VALUES ('кг', 3)", "INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Молоко', '01')",
+                "INSERT INTO GROUPPODR (TITLE) VALUES ('Младшая')", "INSERT INTO PERIOD (TITLE) VALUES ('Зима')",
+                "INSERT INTO NORMA (TITLE) VALUES ('Норма')", "INSERT INTO RECEPT (TITLE) VALUES ('Сборник')",
+                "INSERT INTO NASTRPER (PERIOD_ID, BEGPER) VALUES (1, '2000-01-01')",
+                "INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 50, 0)",
+                "INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (1, 1, 'Каша', '200')",
+                "INSERT INTO MENUPER (ORG_ID, PODRAZD_ID, PERIOD_ID, NOMER) VALUES (1, 1, 1, 1)",
+                "INSERT INTO NORMPODR (NORMA_ID, PODRAZD_ID, KOL, DATE_BEGIN) VALUES (1, 1, 1, '2000-01-01')",
+                "INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES (" + today + ", 1, 1, 1, 1)",
+                "INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES (" + today + ", 2, 2, 1, 1)",
+                "INSERT INTO MENUPOS (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES (" + today + ", 1, 1, 1, 1)",
+                "INSERT INTO POSGROUP (MENUPOS_ID, GROUPPODR_ID, POS) VALUES (1, 1, 25)",
+                "INSERT INTO KONTRACT (DT, ORG_ID, POSTAVSHIK_ID, NUMKONTR, USER_ID) VALUES (" + today + ", 1, 1, 'K-1', 1)",
+                "INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, NUMNAKL, USER_ID) VALUES (" + today + ", 1, 1, '101', 1)",
+                "INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, NUMNAKL, USER_ID) VALUES (" + today + ", 2, 1, '202', 1)",
+                "INSERT INTO INVENTORY (DT, ORG_ID, NUMINV, USER_ID) VALUES (" + today + ", 1, 'I-1', 1)" })
+                Run(sql);
             // The signed-in user (Properties.Settings.Default.user, internal to the program).
             ((ApplicationSettingsBase)typeof(WorkPanel).Assembly.GetType("AccountingFood.Properties.Settings").GetProperty("Default").GetValue(null))["user"] = 1;
             // Notes each message box's text and answers it with the next queued answer (Cancel when none).
@@ -68,11 +57,10 @@ namespace AccountingFood.Tests
             answerer.Start();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             answerer.Dispose();
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(folder, true);
+            base.Dispose();
         }
 
         private static T Find<T>(Form form, string name) where T : Control
