@@ -1,7 +1,7 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlServerCe;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.Calendar;
@@ -10,35 +10,14 @@ using Xunit;
 namespace AccountingFood.Tests
 {
     // WorkPanel's calendar tab on a database the program makes at its first start, for a user who already has a task.
-    public class CalendarTests : IDisposable
+    public class CalendarTests : TestDatabase
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "CalendarTests" + Guid.NewGuid().ToString("N"));
-        private const string ConnString = "Data Source=|DataDirectory|\\Pitanie.sdf";
-
-        public CalendarTests()
+        // A period set for every day, so WorkPanel opens without asking for one.
+        public CalendarTests() : base("INSERT INTO USERS (TITLE, LOGIN) VALUES ('Повар', 'cook')", "INSERT INTO PERIOD (TITLE) VALUES ('Год')",
+            "INSERT INTO NASTRPER (PERIOD_ID, BEGPER) VALUES (1, '2000-01-01 00:00:00')")
         {
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            typeof(WorkPanel).Assembly.GetType("AccountingFood.Program").GetMethod("CreateDatabase", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            using (SqlCeConnection conn = new SqlCeConnection(ConnString))
-            {
-                conn.Open();
-                // A period set for every day, so WorkPanel opens without asking for one.
-                foreach (string sql in new[] { "INSERT INTO USERS (TITLE, LOGIN) VALUES ('Повар', 'cook')", "INSERT INTO PERIOD (TITLE) VALUES ('Год')",
-                    "INSERT INTO NASTRPER (PERIOD_ID, BEGPER) VALUES (1, '2000-01-01 00:00:00')" })
-                    new SqlCeCommand(sql, conn).ExecuteNonQuery();
-                SqlCeCommand task = new SqlCeCommand("INSERT INTO TASKS (USER_ID, DT_BEGIN, DT_END, MESSAGE, IS_MAIL) VALUES (1, @DT, @DT, 'Инвентаризация', 0)", conn);
-                task.Parameters.AddWithValue("@DT", DateTime.Today.AddDays(10));
-                task.ExecuteNonQuery();
-            }
-            object settings = typeof(WorkPanel).Assembly.GetType("AccountingFood.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings.GetType().GetProperty("user").SetValue(settings, 1);
-        }
-
-        public void Dispose()
-        {
-            AppDomain.CurrentDomain.SetData("DataDirectory", null);
-            Directory.Delete(folder, true);
+            Run("INSERT INTO TASKS (USER_ID, DT_BEGIN, DT_END, MESSAGE, IS_MAIL) VALUES (1, @p0, @p0, 'Инвентаризация', 0)", DateTime.Today.AddDays(10));
+            ((ApplicationSettingsBase)typeof(WorkPanel).Assembly.GetType("AccountingFood.Properties.Settings").GetProperty("Default").GetValue(null))["user"] = 1;
         }
 
         private static DataTable Tasks()
