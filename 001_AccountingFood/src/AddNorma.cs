@@ -23,6 +23,7 @@ namespace AccountingFood
  
         private void AddNorma_Load(object sender, EventArgs e)
         {
+            MonoBinding.Choices(nASTRNORMDataGridView);
             MonoBinding.Follow(nORMPODRBindingSource, "FK_NORMPODR_NORMA");
             MonoBinding.Follow(nASTRNORMBindingSource, "FK_NASTRNORM_NORMPODR");
             //заполняем набор данных из базы

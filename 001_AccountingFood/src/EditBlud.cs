@@ -87,6 +87,7 @@ namespace AccountingFood
 
         private void EditBlud_Load(object sender, EventArgs e)
         {
+            MonoBinding.Choices(dgBlud);
             try
             {
                 // Lookup tables are filled before BLUD so the bound combo boxes can resolve their

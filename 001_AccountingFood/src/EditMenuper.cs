@@ -23,6 +23,7 @@ namespace AccountingFood
 
         private void EditMenuper_Load(object sender, EventArgs e)
         {
+            MonoBinding.Choices(dgBludper);
             try
             {
                 //справочники до наборов, блюда и их продукты для формы добавления блюд

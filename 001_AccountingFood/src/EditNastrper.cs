@@ -16,6 +16,7 @@ namespace AccountingFood
 
         private void EditNastrper_Load(object sender, EventArgs e)
         {
+            MonoBinding.Choices(nASTRPERDataGridView);
             // Periods load first so the combo column can show titles.
             this.pERIODTableAdapter.Fill(this.pitanieDataSet.PERIOD);
             this.nASTRPERTableAdapter.Fill(this.pitanieDataSet.NASTRPER);

@@ -29,13 +29,7 @@ namespace AccountingFood
             Bind(child, new DataView(related.ChildTable, null, null, DataViewRowState.None));
             // Mono's DataGridView keeps the columns it matched against the child's first list (the
             // parent's rows, the member being dropped); bound again, it matches the child's rows.
-            foreach (DataGridView grid in grids)
-            {
-                object source = grid.DataSource;
-                grid.DataSource = null;
-                grid.DataSource = source;
-                grid.CellParsing += ParseChoice;
-            }
+            Choices(grids);
             EventHandler reset = delegate
             {
                 if (parent.Position < 0 || parent.Position >= parent.Count) return;
@@ -55,21 +49,67 @@ namespace AccountingFood
         }
 
         /// <summary>
-        /// Mono's combo cell hands the shown text of the chosen entry to the grid as the value; the value
-        /// is the chosen entry's ValueMember, as on .NET.
+        /// Mono's combo cell shows the raw value, raises no CellParsing, parses the chosen entry's shown text
+        /// as the value (a DataError) and opens its drop-down on the entry chosen before: the grids' combo columns
+        /// make ChoiceCells, and the grids, bound again, make their rows anew.
         /// </summary>
-        private static void ParseChoice(object sender, DataGridViewCellParsingEventArgs e)
+        internal static void Choices(params DataGridView[] grids)
         {
-            DataGridViewComboBoxColumn column = ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-            if (column == null || !(e.Value is string)) return;
-            foreach (DataRowView item in (IEnumerable)column.DataSource)
+            foreach (DataGridView grid in grids)
             {
-                if (Convert.ToString(item[column.DisplayMember]) == (string)e.Value)
+                foreach (DataGridViewColumn column in grid.Columns)
                 {
-                    e.Value = item[column.ValueMember];
-                    e.ParsingApplied = true;
-                    return;
+                    DataGridViewComboBoxColumn choice = column as DataGridViewComboBoxColumn;
+                    if (choice == null) continue;
+                    object list = choice.DataSource;
+                    string display = choice.DisplayMember, value = choice.ValueMember;
+                    DataGridViewComboBoxDisplayStyle style = choice.DisplayStyle;
+                    bool currentOnly = choice.DisplayStyleForCurrentCellOnly;
+                    choice.CellTemplate = new ChoiceCell();
+                    choice.DataSource = list;
+                    choice.DisplayMember = display;
+                    choice.ValueMember = value;
+                    choice.DisplayStyle = style;
+                    choice.DisplayStyleForCurrentCellOnly = currentOnly;
                 }
+                object source = grid.DataSource;
+                grid.DataSource = null;
+                grid.DataSource = source;
+            }
+        }
+
+        /// <summary>
+        /// A combo cell that shows the DisplayMember of the entry its value is, stores the ValueMember of the
+        /// entry chosen, and opens on the entry its value is, as on .NET.
+        /// </summary>
+        private class ChoiceCell : DataGridViewComboBoxCell
+        {
+            private DataRowView Entry(object key, string member)
+            {
+                if (DataSource == null || key == null || key == DBNull.Value) return null;
+                foreach (DataRowView item in (IEnumerable)DataSource)
+                    if (Convert.ToString(item[member]) == Convert.ToString(key)) return item;
+                return null;
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                DataRowView item = Entry(value, ValueMember);
+                return item != null ? Convert.ToString(item[DisplayMember]) : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                DataRowView item = Entry(formattedValue, DisplayMember);
+                return item != null ? item[ValueMember] : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox combo = (ComboBox)DataGridView.EditingControl;
+                DataRowView item = Entry(GetValue(rowIndex), ValueMember);
+                combo.SelectedIndex = item == null ? -1 : combo.Items.IndexOf(item);
             }
         }
 

@@ -15,6 +15,7 @@ namespace AccountingFood
 
         private void SettingsGroup_Load(object sender, EventArgs e)
         {
+            MonoBinding.Choices(nASTRPODRDataGridView, nASTRGRDataGridView);
             this.oRGTableAdapter.Fill(this.pitanieDataSet.ORG);
             this.pODRAZDTableAdapter.Fill(this.pitanieDataSet.PODRAZD);
             this.gROUPPODRTableAdapter.Fill(this.pitanieDataSet.GROUPPODR);

@@ -16,6 +16,7 @@ namespace AccountingFood
 
         private void WorkCalc_Load(object sender, EventArgs e)
         {
+            MonoBinding.Choices(dgCalc);
             MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
             MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
             MonoBinding.PositionOnAdded(bsCalc);

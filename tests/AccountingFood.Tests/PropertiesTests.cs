@@ -83,18 +83,23 @@ namespace AccountingFood.Tests
             Enter(form, "cbxPeriod", 1);
             Enter(form, "cbxRecept", 1);
             Assert.True(form.dgBlud.Enabled);
-            AddRow(form.dgBlud, "SVOISTVAPRODUCT_ID", 1, "BRUTT", 200);
-            // Leaving the typed weight computes net weight and nutrients from the product card.
+            AddRow(form.dgBlud, "BRUTT", 200);
+            // The product is picked in the cell's drop-down; the cell then shows its title.
             form.dgBlud.Focus();
+            form.dgBlud.CurrentCell = form.dgBlud[2, 0];
+            form.dgBlud.BeginEdit(true);
+            ((ComboBox)form.dgBlud.EditingControl).SelectedIndex = 0;
+            // Leaving the typed weight computes net weight and nutrients from the product card.
             form.dgBlud.CurrentCell = form.dgBlud[3, 0];
             form.dgBlud.BeginEdit(true);
             ((NumericUpDown)form.dgBlud.EditingControl).Value = 200;
             form.dgBlud.CurrentCell = form.dgBlud[4, 0];
+            Assert.Equal("Картофель", form.dgBlud[2, 0].FormattedValue);
             Find<Button>(form, "butOk").PerformClick();
 
             Assert.Equal("Пюре", Run("SELECT TITLE FROM BLUD WHERE PODRAZD_ID = 1 AND PERIOD_ID = 1 AND RECEPT_ID = 1"));
             Assert.Equal(150.0, Convert.ToDouble(Run("SELECT NETTO FROM BLUDPRODUCT WHERE BLUD_ID = 1 AND BRUTT = 200")));
-            Assert.Equal(4.0, Convert.ToDouble(Run("SELECT BEL FROM BLUDPRODUCT WHERE BLUD_ID = 1")));
+            Assert.Equal(4.0, Convert.ToDouble(Run("SELECT BEL FROM BLUDPRODUCT WHERE BLUD_ID = 1 AND SVOISTVAPRODUCT_ID = 1")));
         }
 
         [Fact]
