@@ -1,7 +1,14 @@
 extern alias standin;
 using System;
 using System.IO;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.Linq;
 using System.Net;
+using System.Reflection;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Windows.Forms;
 using AccountingFood.PitanieService;
 using Xunit;
 
@@ -82,6 +89,55 @@ namespace AccountingFood.Tests
             {
                 foreach (var host in hosts) host.Close();
             }
+        }
+
+        // A database with one headcount of two groups, not yet sent.
+        class Headcount : TestDatabase
+        {
+            public Headcount() : base("INSERT INTO ORG (TITLE) VALUES ('Школа')", "INSERT INTO PODRAZD (TITLE) VALUES ('Столовая')",
+                "INSERT INTO USERS (TITLE) VALUES ('Повар')", "INSERT INTO GROUPPODR (TITLE) VALUES ('Младшая'), ('Старшая')",
+                "INSERT INTO MENUPOS (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID, DT_CHANGE) VALUES ('" + DateTime.Today.ToString("yyyy-MM-dd") + "', 1, 1, 1, 1, '" + DateTime.Today.ToString("yyyy-MM-dd") + "')",
+                "INSERT INTO POSGROUP (MENUPOS_ID, GROUPPODR_ID, POS) VALUES (1, 1, 10), (1, 2, 15)") { }
+        }
+
+        // WorkMenupos's send button, answered OK twice as a user would, hands the headcount to the server and marks it sent.
+        [Fact]
+        public void WorkMenuposSendReachesTheServerAndMarksImport()
+        {
+            var service = new standin::ServiceStandIn.PitanieService();
+            var hosts = standin::ServiceStandIn.Program.Start(8734, service, new standin::ServiceStandIn.ProgramWS());
+            using (new Headcount())
+                try
+                {
+                    var client = new PitanieServiceClient(new CustomBinding(new TextMessageEncodingBindingElement(), new HttpTransportBindingElement()), new EndpointAddress("http://127.0.0.1:8734/PitanieService"));
+                    var form = new WorkMenupos(client, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1), DateTime.Today, 1, 1);
+                    var messages = new System.Collections.Generic.List<string>();
+                    var timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToArray())
+                        {
+                            messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                            box.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    form.Show();
+                    for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                    var send = (Button)form.Controls.Find("butSendMenu", true)[0];
+                    send.PerformClick();
+                    timer.Dispose();
+                    Assert.Equal("Данные успешно выгружены!", messages.Last());
+                    var menupos = Assert.IsType<standin::AccountingFood.PitanieService.MENUPOS>(Assert.Single(service.Documents));
+                    Assert.Equal(new[] { 10, 15 }, menupos.posgroups.Select(g => g.POS).ToArray());
+                    var imported = new DataTable();
+                    new SqlCeDataAdapter("SELECT DT_IMPORT FROM MENUPOS", "Data Source=|DataDirectory|\\Pitanie.sdf").Fill(imported);
+                    Assert.False(Convert.IsDBNull(imported.Rows[0][0]));
+                }
+                finally
+                {
+                    foreach (var host in hosts) host.Close();
+                }
         }
     }
 }
