@@ -43,6 +43,11 @@ namespace AccountingFood
             {
                 MonoBinding.Follow(fKINVENTORYPRODUCTINVENTORYBindingSource, "FK_INVENTORYPRODUCT_INVENTORY", dgInventory);
                 MonoBinding.PositionOnAdded(iNVENTORYPRODUCTBindingSource);
+                // Mono resets a source chained on another at each change of the other's current row (.NET only with a
+                // DataMember): the grid would be rebuilt inside its own edit and re-enter CellValidated without end.
+                fKINVENTORYPRODUCTINVENTORYBindingSource.CurrencyManager.CurrentItemChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), iNVENTORYPRODUCTBindingSource, "OnParentCurrencyManagerChanged", false, false);
+                // Mono raises CellValidated before the typed value reaches the row: the sum is taken again once it has.
+                dgInventory.CellValueChanged += dgInventory_CellValidated;
                 oRGTableAdapter.Fill(pitanieDataSet.ORG);
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);
                 pRODUCTTableAdapter.Fill(pitanieDataSet.PRODUCT);
@@ -57,6 +62,9 @@ namespace AccountingFood
                     // Only inventories dated within dtBeg to dtEnd are loaded, so the requested id
                     // must fall in that period to be found.
                     iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", invetory);
+                    // Mono raises no SelectedIndexChanged when the binding sets the organization the combo already
+                    // shows (its first entry), so the record would stay unlocked, its grid disabled, its send off.
+                    oRG_IDComboBox_SelectedIndexChanged(sender, e);
                 }
                 else
                 {
