@@ -115,6 +115,8 @@ namespace AccountingFood
                  dr["SUMMA"] = pitanieDataSet.SALDO.Rows[i]["SUMMA"];
              }
             iNVENTORYPRODUCTBindingSource.EndEdit();
+            // Mono's grid keeps blank rows of its own for rows added in code; told, it shows the list's rows.
+            iNVENTORYPRODUCTBindingSource.ResetBindings(false);
         }
         // сохранение изменений
         private void butOk_Click(object sender, EventArgs e)
