@@ -63,6 +63,9 @@ namespace AccountingFood
         {
             try
             {
+                // Mono's grid leaves the last tick in its cell and its row in edit when focus leaves it (.NET ends both).
+                dgBlud.EndEdit();
+                bLUDBindingSource.EndEdit();
                 // GetChanges returns a copy holding only the BLUD rows edited here, meaning dishes
                 // whose VIBOR box was touched. It is null when nothing was edited.
                 table = (PitanieDataSet.BLUDDataTable)pitanieDataSet.BLUD.GetChanges(DataRowState.Modified);
