@@ -63,8 +63,7 @@ namespace AccountingFood
         {
             try
             {
-                // Mono's grid leaves the last tick in its cell and its row in edit when focus leaves it (.NET ends both).
-                dgBlud.EndEdit();
+                // Mono's grid leaves the ticked dish's row in edit when focus leaves it (.NET ends it there).
                 bLUDBindingSource.EndEdit();
                 // GetChanges returns a copy holding only the BLUD rows edited here, meaning dishes
                 // whose VIBOR box was touched. It is null when nothing was edited.

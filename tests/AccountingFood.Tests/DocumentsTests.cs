@@ -94,7 +94,7 @@ namespace AccountingFood.Tests
             WhenShown<AddBluds>(add =>
             {
                 Choose(add, "cbxPriem");
-                Get<PitanieDataSet>(menu, "pitanieDataSet").BLUD.Rows[0]["VIBOR"] = true;
+                Get<DataGridView>(add, "dgBlud").Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "VIBOR").Value = true;
                 Get<Button>(add, "butOk").PerformClick();
             });
             Get<Button>(menu, "butAddBlud").PerformClick();
@@ -155,6 +155,27 @@ namespace AccountingFood.Tests
             Assert.Equal(5, Convert.ToDouble(line["KOL"]));
             Assert.Equal(400, Convert.ToDouble(line["SUMMA"]));
             Assert.Equal(2, Get<PitanieDataSet>(inventory, "pitanieDataSet").INVENTORYPRODUCT.Rows.Count);
+            Assert.Equal(2, inventory.dgInventory.Rows.Count);
+        }
+
+        // A stock-take opened again is sendable, and a quantity typed into its grid is saved with its sum.
+        [Fact]
+        public void WorkInventoryReopenedSavesTypedQuantityWithSum()
+        {
+            Run("INSERT INTO INVENTORY (DT, ORG_ID, NUMINV, USER_ID, DT_CHANGE) VALUES ('2024-03-04', 1, 'И-1', 1, '2024-03-04')");
+            Run("INSERT INTO INVENTORYPRODUCT (INVENTORY_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 2, 50, 100)");
+            WorkInventory inventory = Show(new WorkInventory(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1));
+            Assert.True(Get<Button>(inventory, "butSendMenu").Enabled);
+            DataGridView grid = inventory.dgInventory;
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "KOL");
+            grid.BeginEdit(true);
+            ((NumericUpDown)grid.EditingControl).Value = 3;
+            grid.EndEdit();
+            Get<Button>(inventory, "butOk").PerformClick();
+
+            DataRow line = Query("SELECT KOL, SUMMA FROM INVENTORYPRODUCT").Rows[0];
+            Assert.Equal(3, Convert.ToDouble(line["KOL"]));
+            Assert.Equal(150, Convert.ToDouble(line["SUMMA"]));
         }
 
         [Fact]
