@@ -42,7 +42,6 @@ namespace AccountingFood
         {
             try
             {
-                MonoBinding.Follow(this.kONTRACTPRODUCTBindingSource, "FK_KONTRACTPRODUCT_KONTRACT", this.dgKontract);
                 //Загрузка справочников до контрактов и их продуктов
                 this.eDIZMTableAdapter.Fill(this.pitanieDataSet.EDIZM);
                 this.pRODUCTTableAdapter.Fill(this.pitanieDataSet.PRODUCT);
@@ -53,9 +52,15 @@ namespace AccountingFood
                 //Загрузка контрактов и продуктов по контракту
                 this.kONTRACTTableAdapter.Fill(this.pitanieDataSet.KONTRACT);
                 this.kONTRACTPRODUCTTableAdapter.Fill(this.pitanieDataSet.KONTRACTPRODUCT);
+                // Mono: the lines' grid follows only once they are filled (lines filled into a list it already
+                // shows stay unseen), takes a typed value only after CellValidated, and leaves a contract found
+                // at the first row without SelectedIndexChanged.
+                MonoBinding.Follow(this.kONTRACTPRODUCTBindingSource, "FK_KONTRACTPRODUCT_KONTRACT", this.dgKontract);
+                this.dgKontract.CellEndEdit += new DataGridViewCellEventHandler(this.dgKontract_CellValidated);
                 if (kontract != null)
                 {
                     this.kONTRACTBindingSource.Position = this.kONTRACTBindingSource.Find("KONTRACT_ID", kontract);
+                    this.SelectChange(sender, e);
                 }
                 else
                 {

@@ -346,7 +346,6 @@ namespace AccountingFood
             // tables were filled before the failure.
             try
             {
-                MonoBinding.Follow(this.pRIHODPRODUCTBindingSource, "FK_PRIHODPRODUCT_PRIHOD", this.dgPrihod);
                 // Lookup tables are filled before the deliveries. SVOISTVAPRODUCT has to be
                 // present before PRIHODPRODUCT, so the grid's combo column can resolve
                 // SVOISTVAPRODUCT_ID. KONTRACT, ORG and POSTAVSHIK have to be present before
@@ -375,6 +374,11 @@ namespace AccountingFood
                 this.pRIHODTableAdapter.FillByDate(this.pitanieDataSet.PRIHOD, this.dtBeg, this.dtEnd);
                 //Загрузка продуктов по приходу
                 this.pRIHODPRODUCTTableAdapter.FillByDate(this.pitanieDataSet.PRIHODPRODUCT, this.dtBeg, this.dtEnd);
+                // Mono: the lines' grid follows only once they are filled (lines filled into a list it already
+                // shows stay unseen), and EndEdit takes no value from the bound controls, so the total
+                // GetAllSumma puts in its box goes to the row at once.
+                MonoBinding.Follow(this.pRIHODPRODUCTBindingSource, "FK_PRIHODPRODUCT_PRIHOD", this.dgPrihod);
+                this.sUMMANumericUpDown.DataBindings["Value"].DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
                 //если код выбранного прихода не равно null
                 if (prihod != null)
                 {
@@ -1020,6 +1024,8 @@ namespace AccountingFood
             // FillByKontract and then checks and locks chkKontract. Otherwise it refills the full
             // property list and unchecks chkKontract. Either way the grid's combo column sees a
             // new list.
+            // Mono raises Shown before the form takes the focus these replays wait for.
+            this.Focus();
             this.KONTRACTComboBox_SelectedIndexChanged(sender, e);
             // Runs after the contract replay. Any existing product line disables both chkKontract
             // and the contract combo. With no lines, chkKontract is enabled, and the combo is
