@@ -53,9 +53,10 @@ namespace AccountingFood
                 this.kONTRACTTableAdapter.Fill(this.pitanieDataSet.KONTRACT);
                 this.kONTRACTPRODUCTTableAdapter.Fill(this.pitanieDataSet.KONTRACTPRODUCT);
                 // Mono: the lines' grid follows only once they are filled (lines filled into a list it already
-                // shows stay unseen), takes a typed value only after CellValidated, and leaves a contract found
-                // at the first row without SelectedIndexChanged.
+                // shows stay unseen); CellValidated comes before the typed value reaches the row, so the sums
+                // follow CellEndEdit; and a contract found at the first row raises no SelectedIndexChanged.
                 MonoBinding.Follow(this.kONTRACTPRODUCTBindingSource, "FK_KONTRACTPRODUCT_KONTRACT", this.dgKontract);
+                this.dgKontract.CellValidated -= new DataGridViewCellEventHandler(this.dgKontract_CellValidated);
                 this.dgKontract.CellEndEdit += new DataGridViewCellEventHandler(this.dgKontract_CellValidated);
                 if (kontract != null)
                 {

@@ -375,10 +375,14 @@ namespace AccountingFood
                 //Загрузка продуктов по приходу
                 this.pRIHODPRODUCTTableAdapter.FillByDate(this.pitanieDataSet.PRIHODPRODUCT, this.dtBeg, this.dtEnd);
                 // Mono: the lines' grid follows only once they are filled (lines filled into a list it already
-                // shows stay unseen), and EndEdit takes no value from the bound controls, so the total
-                // GetAllSumma puts in its box goes to the row at once.
+                // shows stay unseen); EndEdit takes no value from the bound controls, so the total GetAllSumma
+                // puts in its box goes to the row at once; and CellValidated comes before the typed value
+                // reaches the row, still in edit (GetAllSumma's moves would end that edit again, endlessly),
+                // so the sums follow CellEndEdit.
                 MonoBinding.Follow(this.pRIHODPRODUCTBindingSource, "FK_PRIHODPRODUCT_PRIHOD", this.dgPrihod);
                 this.sUMMANumericUpDown.DataBindings["Value"].DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
+                this.dgPrihod.CellValidated -= new DataGridViewCellEventHandler(this.dgPrihod_CellValidated);
+                this.dgPrihod.CellEndEdit += new DataGridViewCellEventHandler(this.dgPrihod_CellValidated);
                 //если код выбранного прихода не равно null
                 if (prihod != null)
                 {
