@@ -144,6 +144,21 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
+        public void WorkPrihodReopenedOnContractShowsLinesAndContractAndSavesTotal()
+        {
+            Run("INSERT INTO KONTRACT (DT, ORG_ID, POSTAVSHIK_ID, NUMKONTR, SUMMA) VALUES ('2024-03-01', 1, 1, 'K1', 100)");
+            Run("INSERT INTO KONTRACTPRODUCT (KONTRACT_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 2, 50, 100)");
+            Run("INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, KONTRACT_ID, SUMMA) VALUES ('2024-03-04', 1, 1, 1, 0)");
+            Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 2, 50, 100)");
+            WorkPrihod prihod = Show(new WorkPrihod(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1));
+            Assert.Equal(1, Get<DataGridView>(prihod, "dgPrihod").Rows.Cast<DataGridViewRow>().Count(row => !row.IsNewRow));
+            Assert.True(Get<CheckBox>(prihod, "chkKontract").Checked);
+            Get<Button>(prihod, "butOk").PerformClick();
+
+            Assert.Equal(100, Convert.ToDouble(Query("SELECT SUMMA FROM PRIHOD").Rows[0]["SUMMA"]));
+        }
+
+        [Fact]
         public void WorkInventoryFillsQuantitiesFromBalance()
         {
             Run("INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, SUMMA) VALUES ('2024-03-01', 1, 1, 250)");
