@@ -82,7 +82,7 @@ namespace AccountingFood
         /// A combo cell that shows the DisplayMember of the entry its value is, stores the ValueMember of the
         /// entry chosen, and opens on the entry its value is, as on .NET.
         /// </summary>
-        private class ChoiceCell : DataGridViewComboBoxCell
+        internal class ChoiceCell : DataGridViewComboBoxCell
         {
             private DataRowView Entry(object key, string member)
             {

@@ -165,6 +165,8 @@ namespace AccountingFood
             // then holds a disposed column, so the column must not be reused after this call.
             using(var column = new DataGridViewComboBoxColumn())
             {
+                // Mono's combo cell shows the raw id (see MonoBinding.Choices).
+                column.CellTemplate = new MonoBinding.ChoiceCell();
                 column.Name = id;
                 column.HeaderText = head;
                 column.DefaultCellStyle.Alignment = align;

@@ -95,6 +95,8 @@ namespace AccountingFood.Tests
                 Assert.Equal("Школа №2", Find<DataGridView>(form, "dgSpr").Rows[0].Cells["TITLE"].Value);
                 Find<ComboBox>(form, "cbxOrg").SelectedValue = 2;
                 Assert.Equal(1, Rows(form, 0, "butMenu", "dgWork"));
+                // A list names what its ids stand for.
+                Assert.Equal("Школа №2", Find<DataGridView>(form, "dgWork").Rows[0].Cells["ORG_ID"].FormattedValue);
                 Find<Button>(form, "butRefresh").PerformClick();
                 Find<TextBox>(form, "txtNumSearch").Text = "20";
                 Assert.Equal(1, Rows(form, 0, "butPrihod", "dgWork"));
