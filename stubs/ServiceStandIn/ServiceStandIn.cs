@@ -152,13 +152,13 @@ namespace ServiceStandIn
         }
 
         // The bindings of the program's App.config: PitanieService on a custom text/HTTP binding, ProgramWS on
-        // basic HTTP; both anonymous, and large enough for a whole stock-take.
+        // basic HTTP; both anonymous, large enough for a whole stock-take, and listening on 127.0.0.1 alone.
         public static ServiceHost[] Start(int port, PitanieService pitanie, ProgramWS program)
         {
             TextMessageEncodingBindingElement text = new TextMessageEncodingBindingElement();
             XmlDictionaryReaderQuotas.Max.CopyTo(text.ReaderQuotas);
-            CustomBinding custom = new CustomBinding(text, new HttpTransportBindingElement { MaxReceivedMessageSize = int.MaxValue });
-            BasicHttpBinding basic = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max };
+            CustomBinding custom = new CustomBinding(text, new HttpTransportBindingElement { MaxReceivedMessageSize = int.MaxValue, HostNameComparisonMode = HostNameComparisonMode.Exact });
+            BasicHttpBinding basic = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, HostNameComparisonMode = HostNameComparisonMode.Exact, ReaderQuotas = XmlDictionaryReaderQuotas.Max };
             ServiceHost pitanieHost = new ServiceHost(pitanie);
             pitanieHost.AddServiceEndpoint(typeof(IPitanieService), custom, "http://127.0.0.1:" + port + "/PitanieService");
             ServiceHost programHost = new ServiceHost(program);
