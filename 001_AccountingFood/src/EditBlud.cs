@@ -123,6 +123,13 @@ namespace AccountingFood
                     bLUDBindingSource.ResetBindings(false);
                 }
                 dgBlud.DataSource = bLUDPRODUCTBindingSource;
+                // Mono raises CellValidated before the typed value reaches the row: the values are computed again once it has.
+                dgBlud.CellValueChanged += dgBlud_CellValidated;
+                // Mono's grid mismanages its own blank new line (passed through, it commits an empty row; typed into, its values
+                // go to another row): a blank row of the list stands in for it, another is added once it is filled.
+                dgBlud.AllowUserToAddRows = false;
+                dgBlud.CellValueChanged += delegate(object o, DataGridViewCellEventArgs a) { if (a.RowIndex == dgBlud.Rows.Count - 1) AddBlank(); };
+                AddBlank();
             }
             catch (Exception ex)
             {
@@ -144,6 +151,8 @@ namespace AccountingFood
                 this.Validate();
                 this.bLUDBindingSource.EndEdit();
                 this.bLUDPRODUCTBindingSource.EndEdit();
+                // The blank row standing in for the grid's new line is not saved.
+                foreach (DataRow row in this.pitanieDataSet.BLUDPRODUCT.Select("SVOISTVAPRODUCT_ID IS NULL AND BRUTT IS NULL", null, DataViewRowState.Added)) row.Delete();
                 // OnRowUpdated writes a BLUD_ID into each dish row inserted during this UpdateAll.
                 this.bLUDTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.OnRowUpdated);
                 this.tableAdapterManager.UpdateAll(this.pitanieDataSet);
@@ -153,6 +162,13 @@ namespace AccountingFood
                 // Every save failure is reported with this one message.
                 MessageBox.Show("Нельзя удалять блюда которые используются в меню!", "Внимание!");
             }
+        }
+
+        private void AddBlank()
+        {
+            PitanieDataSet.BLUDPRODUCTRow row = this.pitanieDataSet.BLUDPRODUCT.NewBLUDPRODUCTRow();
+            row.BLUD_ID = Convert.ToInt32(((DataRowView)this.bLUDBindingSource.Current)["BLUD_ID"]);
+            this.pitanieDataSet.BLUDPRODUCT.AddBLUDPRODUCTRow(row);
         }
 
         //расчет БЖУЭ

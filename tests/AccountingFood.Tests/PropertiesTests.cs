@@ -83,8 +83,7 @@ namespace AccountingFood.Tests
             Enter(form, "cbxPeriod", 1);
             Enter(form, "cbxRecept", 1);
             Assert.True(form.dgBlud.Enabled);
-            AddRow(form.dgBlud, "BRUTT", 200);
-            // The product is picked in the cell's drop-down; the cell then shows its title.
+            // The product is picked in the blank line's drop-down; the cell then shows its title.
             form.dgBlud.Focus();
             form.dgBlud.CurrentCell = form.dgBlud[2, 0];
             form.dgBlud.BeginEdit(true);
@@ -100,6 +99,21 @@ namespace AccountingFood.Tests
             Assert.Equal("Пюре", Run("SELECT TITLE FROM BLUD WHERE PODRAZD_ID = 1 AND PERIOD_ID = 1 AND RECEPT_ID = 1"));
             Assert.Equal(150.0, Convert.ToDouble(Run("SELECT NETTO FROM BLUDPRODUCT WHERE BLUD_ID = 1 AND BRUTT = 200")));
             Assert.Equal(4.0, Convert.ToDouble(Run("SELECT BEL FROM BLUDPRODUCT WHERE BLUD_ID = 1 AND SVOISTVAPRODUCT_ID = 1")));
+        }
+
+        [Fact]
+        public void EditBludSavesNoRowForBlankLinePassed()
+        {
+            Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD, RECEPT_ID, NUM) VALUES (1, 1, 'Каша', '200', 1, '1')");
+            Run("INSERT INTO BLUDPRODUCT (BLUD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO) VALUES (1, 1, 200, 150)");
+            EditBlud form = Open(new EditBlud(1, 1));
+            // The blank line below the products is entered and left untouched.
+            form.dgBlud.Focus();
+            form.dgBlud.CurrentCell = form.dgBlud[2, 1];
+            form.dgBlud.CurrentCell = form.dgBlud[2, 0];
+            Find<Button>(form, "butOk").PerformClick();
+
+            Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM BLUDPRODUCT")));
         }
 
         [Fact]
