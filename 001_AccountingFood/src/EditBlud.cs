@@ -229,12 +229,13 @@ namespace AccountingFood
                                 // The dish yield is scaled too and converted to a whole number,
                                 // e.g. 250 * 1.5 = 375.
                                 this.vIHODNumericUpDown.Value = Convert.ToInt32(this.vIHODNumericUpDown.Value * koe_zam); //пересчет выхода блюда
-                                // Moving Position changes Current, so each row is read fresh. The
-                                // position stays on the last row afterwards.
+                                // Mono writes a box's value into its row only when the box loses focus.
+                                this.vIHODNumericUpDown.DataBindings["Value"].WriteValue();
+                                // Each row is read by its index: Mono's grid follows a Position moved while it commits the typed
+                                // weight (it asks again and writes the weight into the row moved to).
                                 for (int i = 0; i < this.bLUDPRODUCTBindingSource.Count; i++)
                                 {
-                                    this.bLUDPRODUCTBindingSource.Position = i;
-                                    dataRowView = (DataRowView)this.bLUDPRODUCTBindingSource.Current;
+                                    dataRowView = (DataRowView)this.bLUDPRODUCTBindingSource[i];
                                     if (!Convert.IsDBNull(dataRowView["BRUTT"]) && !Convert.IsDBNull(dataRowView["SVOISTVAPRODUCT_ID"]))
                                     {
                                         // Stored values are scaled and rounded to 2 places rather
