@@ -49,6 +49,8 @@ namespace AccountingFood
                 nORMABindingSource.EndEdit();
                 nASTRNORMBindingSource.EndEdit();
                 nORMPODRBindingSource.EndEdit();
+                // Mono's grid commits an empty row for its blank new line passed through (.NET's drops it untouched).
+                foreach (DataRow row in this.pitanieDataSet.NASTRNORM.Select("SVOISTVAPRODUCT_ID IS NULL AND KOF IS NULL", null, DataViewRowState.Added)) row.Delete();
 
                 // Once each inserted NORMPODR row is stored, its NORMPODR_ID is replaced with the
                 // value from GetIDNormpodr. NASTRNORM rows linked through FK_NASTRNORM_NORMPODR

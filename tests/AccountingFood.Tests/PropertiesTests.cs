@@ -186,6 +186,21 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
+        public void AddNormaSavesNoRowForBlankLinePassed()
+        {
+            Run("INSERT INTO NORMA (TITLE) VALUES ('Мясо')");
+            AddNorma form = Open(new AddNorma(null, null));
+            Enter(form, "cbxNorma", 1);
+            // The products' blank line is entered and left untouched.
+            DataGridView products = Find<DataGridView>(form, "nASTRNORMDataGridView");
+            products.Focus();
+            products.CurrentCell = products[2, 0];
+            Find<Button>(form, "butOk").PerformClick();
+
+            Assert.Equal(0, Convert.ToInt32(Run("SELECT COUNT(*) FROM NASTRNORM")));
+        }
+
+        [Fact]
         public void EditNastrperSavesWorkPeriod()
         {
             EditNastrper form = Open(new EditNastrper(null));
