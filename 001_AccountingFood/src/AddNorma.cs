@@ -26,6 +26,12 @@ namespace AccountingFood
             MonoBinding.Choices(nASTRNORMDataGridView);
             MonoBinding.Follow(nORMPODRBindingSource, "FK_NORMPODR_NORMA");
             MonoBinding.Follow(nASTRNORMBindingSource, "FK_NASTRNORM_NORMPODR");
+            // Mono's grid mismanages its own blank new line (passed through, it commits an empty row; typed into, its values go
+            // to another row or none): a blank row of each list stands in for it, another is added once it is filled.
+            nASTRNORMDataGridView.AllowUserToAddRows = false;
+            nASTRNORMBindingSource.DataSourceChanged += AddBlank;
+            nASTRNORMDataGridView.DataSourceChanged += AddBlank;
+            nASTRNORMDataGridView.CellValueChanged += delegate(object o, DataGridViewCellEventArgs a) { if (a.RowIndex == nASTRNORMDataGridView.Rows.Count - 1) AddBlank(o, a); };
             //заполняем набор данных из базы
             this.pRODUCTTableAdapter.Fill(this.pitanieDataSet.PRODUCT);
             this.eDIZMTableAdapter.Fill(this.pitanieDataSet.EDIZM);
@@ -49,7 +55,8 @@ namespace AccountingFood
                 nORMABindingSource.EndEdit();
                 nASTRNORMBindingSource.EndEdit();
                 nORMPODRBindingSource.EndEdit();
-                // Mono's grid commits an empty row for its blank new line passed through (.NET's drops it untouched).
+                // The blank rows standing in for the grid's new line are not saved, nor added again as the saved history rows get their ids.
+                nASTRNORMBindingSource.DataSourceChanged -= AddBlank;
                 foreach (DataRow row in this.pitanieDataSet.NASTRNORM.Select("SVOISTVAPRODUCT_ID IS NULL AND KOF IS NULL", null, DataViewRowState.Added)) row.Delete();
 
                 // Once each inserted NORMPODR row is stored, its NORMPODR_ID is replaced with the
@@ -70,6 +77,16 @@ namespace AccountingFood
                     temp.SendSupport(ex.Message, ex.StackTrace);
                 }
             }
+        }
+
+        private void AddBlank(object sender, EventArgs e)
+        {
+            DataRowView normpodr = (DataRowView)nORMPODRBindingSource.Current;
+            int last = nASTRNORMBindingSource.Count - 1;
+            if (normpodr == null || normpodr.IsNew || (last >= 0 && ((DataRowView)nASTRNORMBindingSource[last]).Row.IsNull("SVOISTVAPRODUCT_ID"))) return;
+            PitanieDataSet.NASTRNORMRow row = pitanieDataSet.NASTRNORM.NewNASTRNORMRow();
+            row["NORMPODR_ID"] = normpodr["NORMPODR_ID"];
+            pitanieDataSet.NASTRNORM.AddNASTRNORMRow(row);
         }
 
         private void pODRAZDBindingSource_CurrentChanged(object sender, EventArgs e)
