@@ -186,8 +186,6 @@ namespace AccountingFood
                 column.ValueMember = id;
 
                 data.Columns.Add(column);
-                // Mono's combo cell shows the raw id rather than the entry's title.
-                MonoBinding.Choices(data);
             }
         }
 
