@@ -66,6 +66,12 @@ namespace DataGridViewNumericUpDownElements
     {
         private bool changed;
 
+        public DataGridViewNumericUpDownEditingControl()
+        {
+            // Mono docks the text box over the whole control, under the arrows, which hid the right-aligned digits: laid out last, it fills what the arrows leave.
+            Controls[1].BringToFront();
+        }
+
         public DataGridView EditingControlDataGridView { get; set; }
 
         public int EditingControlRowIndex { get; set; }
