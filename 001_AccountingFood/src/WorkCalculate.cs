@@ -16,6 +16,10 @@ namespace AccountingFood
 
         private void WorkCalc_Load(object sender, EventArgs e)
         {
+            // Mono binds bsCalc before the designer names its table CALC and keeps it on the data set's
+            // fixed list (AddNew throws); bound again, it lists CALC's rows.
+            bsCalc.DataMember = "";
+            bsCalc.DataMember = "CALC";
             MonoBinding.Choices(dgCalc);
             MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
             MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD");
@@ -77,6 +81,8 @@ namespace AccountingFood
                 }
                 // Commits the last AddNew row before moving to the first one.
                 bsCalc.EndEdit();
+                // Mono's grid keeps blank rows of its own for rows added in code; told, it shows the list's rows.
+                bsCalc.ResetBindings(false);
                 bsCalc.MoveFirst();
             }
         }
