@@ -36,7 +36,6 @@ namespace AccountingFood
         {
             try
             {
-                MonoBinding.Follow(pOSGROUPBindingSource, "FK_POSGROUP_MENUPOS", dgMenupos);
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);
                 mENUTYPETableAdapter.Fill(pitanieDataSet.MENUTYPE);
                 pODRAZDTableAdapter.Fill(pitanieDataSet.PODRAZD);
@@ -47,6 +46,9 @@ namespace AccountingFood
                 // MENUPOS row.
                 mENUPOSTableAdapter.FillByDate(pitanieDataSet.MENUPOS, dtBeg, dtEnd);
                 pOSGROUPTableAdapter.FillByDate(pitanieDataSet.POSGROUP, dtBeg, dtEnd);
+                // Mono: the groups' grid follows only once they are filled (groups filled into a list it
+                // already shows stay unseen).
+                MonoBinding.Follow(pOSGROUPBindingSource, "FK_POSGROUP_MENUPOS", dgMenupos);
 
                 if (menupos != null)
                 {
