@@ -177,6 +177,8 @@ namespace AccountingFood
                         }
                     }
                     pOSGROUPBindingSource.EndEdit();
+                    // Mono's grid keeps blank rows of its own for rows added in code; told, it shows the list's rows.
+                    pOSGROUPBindingSource.ResetBindings(false);
                     dgMenupos.AllowUserToAddRows = true;
                 }
 

@@ -841,6 +841,9 @@ namespace AccountingFood
                             //отключаем навигатор по таблицам - при выборе контракта запрещаем добавлять продукты вручную
                             this.pRIHODBindingNavigator.Enabled = false;
                         }
+                        // Mono's grid keeps blank rows of its own for rows added in code (a value typed there goes to
+                        // the current line); told, it shows the list's rows.
+                        this.pRIHODPRODUCTBindingSource.ResetBindings(false);
                         //просчитываем итоговую сумму
                         this.GetAllSumma();
                         //сбрасываем внесенные изменения
