@@ -111,6 +111,47 @@ namespace AccountingFood.Tests
             Assert.Equal(0.15, Convert.ToDouble(rows.Rows[1]["KOL"]), 6);
         }
 
+        // The recalculation lists each product of the saved menu, and only those.
+        [Fact]
+        public void WorkCalculateListsMenuProducts()
+        {
+            Run("INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES ('2024-03-04', 1, 1, 1, 1)");
+            Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, VIHOD, NOMER) VALUES (1, 1, 1, 10, '200', 1)");
+            Run("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO, BEL, GIR, UGL, KALL, KOL, KOLF) VALUES (1, 1, 50, 50, 5, 0.5, 30, 150, 0.05, 0.05), (1, 2, 150, 135, 4.5, 4.5, 7.5, 90, 0.15, 0.135)");
+            WorkMenu menu = Show(new WorkMenu(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1, 1));
+            WorkCalculate calculate = Show(new WorkCalculate(Get<PitanieDataSet>(menu, "pitanieDataSet"), 1));
+            Assert.Equal(2, Get<DataGridView>(calculate, "dgCalc").Rows.Count);
+        }
+
+        // A headcount opened again shows its groups, and saving it adds no empty one.
+        [Fact]
+        public void WorkMenuposReopenedShowsGroupsAndSavesNoEmptyOne()
+        {
+            Run("INSERT INTO GROUPPODR (TITLE) VALUES ('Младшая'), ('Старшая')");
+            Run("INSERT INTO MENUPOS (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES ('2024-03-04', 1, 1, 1, 1)");
+            Run("INSERT INTO POSGROUP (MENUPOS_ID, GROUPPODR_ID, POS) VALUES (1, 1, 12), (1, 2, 15)");
+            WorkMenupos menupos = Show(new WorkMenupos(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1));
+            Assert.Equal(2, Get<DataGridView>(menupos, "dgMenupos").Rows.Cast<DataGridViewRow>().Count(row => !row.IsNewRow));
+            Get<Button>(menupos, "butOk").PerformClick();
+
+            Assert.Equal(2, Query("SELECT POSGROUP_ID FROM POSGROUP").Rows.Count);
+        }
+
+        // A new headcount gets one line for each group of its department, and the grid shows just those.
+        [Fact]
+        public void WorkMenuposShowsOneLinePerGroupOfDepartment()
+        {
+            Run("INSERT INTO GROUPPODR (TITLE) VALUES ('Младшая'), ('Старшая')");
+            Run("INSERT INTO NASTRPODR (ORG_ID, PODRAZD_ID) VALUES (1, 1)");
+            Run("INSERT INTO NASTRGR (NASTRPODR_ID, GROUPPODR_ID) VALUES (1, 1), (1, 2)");
+            WorkMenupos menupos = Show(new WorkMenupos(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
+            Choose(menupos, "cbxOrg");
+            Choose(menupos, "cbxPodrazd");
+            Choose(menupos, "cbxMenutype");
+
+            Assert.Equal(2, Get<DataGridView>(menupos, "dgMenupos").Rows.Cast<DataGridViewRow>().Count(row => !row.IsNewRow));
+        }
+
         [Fact]
         public void WorkKontractSavesContractWithLinesAndTotal()
         {
