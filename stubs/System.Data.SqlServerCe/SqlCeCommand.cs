@@ -81,7 +81,10 @@ namespace System.Data.SqlServerCe
 
 		private SqliteCommand ToSqlite()
 		{
-			SqliteCommand command = new SqliteCommand(Rewrite(CommandText), Connection.Inner, Transaction == null ? null : Transaction.Inner);
+			// A command of another connection to the file joins the transaction open on it (see SqlCeTransaction.Open).
+			SqlCeTransaction open = SqlCeTransaction.Open;
+			SqlCeTransaction transaction = Transaction ?? (open != null && open.Connection.DataSource == Connection.DataSource ? open : null);
+			SqliteCommand command = new SqliteCommand(Rewrite(CommandText), transaction == null ? Connection.Inner : ((SqlCeConnection)transaction.Connection).Inner, transaction == null ? null : transaction.Inner);
 			foreach (SqlCeParameter parameter in parameters)
 			{
 				SqliteParameter sqlite = new SqliteParameter(parameter.ParameterName, parameter.Value ?? DBNull.Value);

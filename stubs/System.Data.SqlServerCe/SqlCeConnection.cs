@@ -101,10 +101,18 @@ namespace System.Data.SqlServerCe
 		internal readonly SqliteTransaction Inner;
 		private readonly SqlCeConnection connection;
 
+		/// <summary>
+		/// The transaction open on this thread. SQLite locks the whole file for it where SQL CE locks only the rows it
+		/// writes, so a command of another connection to the file, which SQL CE runs at once, joins it (SqlCeCommand).
+		/// </summary>
+		[ThreadStatic]
+		internal static SqlCeTransaction Open;
+
 		internal SqlCeTransaction(SqlCeConnection connection, SqliteTransaction inner)
 		{
 			this.connection = connection;
 			Inner = inner;
+			Open = this;
 		}
 
 		protected override DbConnection DbConnection { get { return connection; } }
@@ -112,11 +120,13 @@ namespace System.Data.SqlServerCe
 
 		public override void Commit()
 		{
+			Open = null;
 			Inner.Commit();
 		}
 
 		public override void Rollback()
 		{
+			Open = null;
 			Inner.Rollback();
 		}
 
