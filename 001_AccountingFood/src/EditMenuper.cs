@@ -24,6 +24,7 @@ namespace AccountingFood
         private void EditMenuper_Load(object sender, EventArgs e)
         {
             MonoBinding.Choices(dgBludper);
+            MonoBinding.FocusOnArrows(this);
             try
             {
                 //справочники до наборов, блюда и их продукты для формы добавления блюд

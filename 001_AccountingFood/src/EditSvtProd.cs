@@ -13,6 +13,8 @@ namespace AccountingFood
         public EditSvtProd(object svtprod)
         {
             InitializeComponent();
+            MonoBinding.Formatting(this);
+            MonoBinding.FocusOnArrows(this);
             this.svtprod = svtprod;
         }
 

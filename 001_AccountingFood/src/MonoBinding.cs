@@ -128,6 +128,31 @@ namespace AccountingFood
         }
 
         /// <summary>
+        /// Mono's Binding drops the formattingEnabled its constructor is given, so a value it can't show (a NULL
+        /// column in a NumericUpDown) throws and stops the row's later values from being shown: the control's bindings
+        /// are given it again, as the designer asks.
+        /// </summary>
+        internal static void Formatting(Control control)
+        {
+            foreach (Binding binding in control.DataBindings) binding.FormattingEnabled = true;
+            foreach (Control child in control.Controls) Formatting(child);
+        }
+
+        /// <summary>
+        /// Mono's NumericUpDown takes no focus from a click on its arrows (.NET's does), so a number changed only
+        /// with them is never left and never written to its row: the arrows, clicked, focus their box, as on .NET.
+        /// </summary>
+        internal static void FocusOnArrows(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                UpDownBase box = child as UpDownBase;
+                if (box == null) FocusOnArrows(child);
+                else foreach (Control part in box.Controls) if (!(part is TextBox)) part.Click += delegate { box.Focus(); };
+            }
+        }
+
+        /// <summary>
         /// Mono's AddNew leaves Position on the row before, so EndEdit ends that one and the new row stays
         /// pending; the source is moved to an added row, as on .NET.
         /// </summary>
