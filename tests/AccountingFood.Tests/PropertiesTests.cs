@@ -53,7 +53,7 @@ namespace AccountingFood.Tests
         }
 
         // Runs act on the first open form that matches once it shows: the modal dialog the path opens next.
-        private static void When(Func<Form, bool> match, Action<Form> act)
+        private static Timer When(Func<Form, bool> match, Action<Form> act)
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
@@ -64,6 +64,7 @@ namespace AccountingFood.Tests
                 act(form);
             };
             timer.Start();
+            return timer;
         }
 
         private static T Open<T>(T form) where T : Form
@@ -166,6 +167,38 @@ namespace AccountingFood.Tests
             Assert.StartsWith("Продукт питания или единица измерения не могут быть пустыми", message);
             Assert.True(open);
             Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM SVOISTVAPRODUCT")));
+        }
+
+        [Fact]
+        public void EditSvtProdShowsAndSavesEditedCard()
+        {
+            EditSvtProd form = Open(new EditSvtProd(1));
+            // The card shows its values though some of its columns are empty.
+            Assert.Equal(2m, form.numBel.Value);
+            Enter(form, "numBel", 5);
+            // Saving also reruns the dishes' net weights on another connection while the card's own update is open.
+            using (When(f => f.Text == "Внимание!", f => f.Close()))
+                Find<Button>(form, "butOk").PerformClick();
+
+            Assert.Equal(5.0, Convert.ToDouble(Run("SELECT BEL FROM SVOISTVAPRODUCT WHERE SVOISTVAPRODUCT_ID = 1")));
+        }
+
+        [Fact]
+        public void EditSvtProdSavesNumberSpunWithArrows()
+        {
+            EditSvtProd form = Open(new EditSvtProd(null));
+            Enter(form, "cbxProduct", 1);
+            Enter(form, "cbxEdizm", 1);
+            // The fat box's up arrow is pressed and released as by the mouse; then the save button is clicked.
+            Control arrows = form.numGir.Controls.Cast<Control>().First(c => !(c is TextBox));
+            MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+            foreach (string step in new[] { "OnMouseDown", "OnMouseUp", "OnClick" })
+                typeof(Control).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(arrows, new object[] { step == "OnClick" ? EventArgs.Empty : press });
+            Button save = Find<Button>(form, "butOk");
+            save.Focus();
+            save.PerformClick();
+
+            Assert.Equal(1.0, Convert.ToDouble(Run("SELECT GIR FROM SVOISTVAPRODUCT WHERE SVOISTVAPRODUCT_ID = 2")));
         }
 
         [Fact]
