@@ -49,6 +49,7 @@ namespace AccountingFood
                 this.sVOISTVAPRODUCTBindingSource.EndEdit();
                 //фильтруем на наличие всех обязательных полей, если их нет, то не обновляем данные
                 this.sVOISTVAPRODUCTBindingSource.Filter = "PRODUCT_ID IS NULL OR EDIZM_ID IS NULL";
+                MonoBinding.KeepInList(this.sVOISTVAPRODUCTBindingSource);
                 // The filter leaves visible only rows with an empty PRODUCT_ID or EDIZM_ID, so any
                 // count above zero blocks saving.
                 if (this.sVOISTVAPRODUCTBindingSource.Count > 0)

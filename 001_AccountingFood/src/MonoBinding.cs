@@ -153,6 +153,17 @@ namespace AccountingFood
         }
 
         /// <summary>
+        /// Mono's CurrencyManager, its list reset (a Filter set), keeps its position past the end of a shorter list,
+        /// where its bindings fail and keep the focus: the source moves to the last row left, as .NET's does.
+        /// </summary>
+        internal static void KeepInList(BindingSource source)
+        {
+            if (source.Position < source.Count) return;
+            listPosition.SetValue(source.CurrencyManager, -1);
+            source.Position = source.Count - 1;
+        }
+
+        /// <summary>
         /// Mono's AddNew leaves Position on the row before, so EndEdit ends that one and the new row stays
         /// pending; the source is moved to an added row, as on .NET.
         /// </summary>

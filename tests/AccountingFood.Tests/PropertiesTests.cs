@@ -202,6 +202,22 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
+        public void EditSvtProdSavesCardCompletedAfterMessage()
+        {
+            EditSvtProd form = Open(new EditSvtProd(null));
+            Button save = Find<Button>(form, "butOk");
+            using (When(f => f.Text == "Внимание!", f => f.Close()))
+                save.PerformClick();
+            // The form now shows the card the message asks to complete.
+            Enter(form, "cbxProduct", 1);
+            Enter(form, "cbxEdizm", 1);
+            using (When(f => f.Text == "Внимание!", f => f.Close()))
+                save.PerformClick();
+
+            Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM SVOISTVAPRODUCT WHERE SVOISTVAPRODUCT_ID = 2 AND PRODUCT_ID = 1 AND EDIZM_ID = 1")));
+        }
+
+        [Fact]
         public void AddNormaSavesNormOfDepartment()
         {
             Run("INSERT INTO NORMA (TITLE) VALUES ('Мясо')");
