@@ -13,7 +13,7 @@ namespace AccountingFood
         public EditSvtProd(object svtprod)
         {
             InitializeComponent();
-            MonoBinding.Formatting(this);
+            MonoBinding.Bindings(this);
             MonoBinding.FocusOnArrows(this);
             this.svtprod = svtprod;
         }

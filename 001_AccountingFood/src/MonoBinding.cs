@@ -128,14 +128,24 @@ namespace AccountingFood
         }
 
         /// <summary>
-        /// Mono's Binding drops the formattingEnabled its constructor is given, so a value it can't show (a NULL
-        /// column in a NumericUpDown) throws and stops the row's later values from being shown: the control's bindings
-        /// are given it again, as the designer asks.
+        /// What the control's bindings do on .NET and not on Mono. Mono's Binding drops the formattingEnabled its
+        /// constructor is given, so a value it can't show (a NULL column in a NumericUpDown) throws and stops the row's
+        /// later values from being shown; and it writes a value without beginning an edit of the row, so a row that
+        /// leaves a filtered list by the value leaves it at once, before its other values are written.
         /// </summary>
-        internal static void Formatting(Control control)
+        internal static void Bindings(Control control)
         {
-            foreach (Binding binding in control.DataBindings) binding.FormattingEnabled = true;
-            foreach (Control child in control.Controls) Formatting(child);
+            foreach (Binding binding in control.DataBindings)
+            {
+                Binding written = binding;
+                written.FormattingEnabled = true;
+                written.Parse += delegate
+                {
+                    IEditableObject row = written.BindingManagerBase.Current as IEditableObject;
+                    if (row != null) row.BeginEdit();
+                };
+            }
+            foreach (Control child in control.Controls) Bindings(child);
         }
 
         /// <summary>

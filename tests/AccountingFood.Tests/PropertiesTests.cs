@@ -211,10 +211,12 @@ namespace AccountingFood.Tests
             // The form now shows the card the message asks to complete.
             Enter(form, "cbxProduct", 1);
             Enter(form, "cbxEdizm", 1);
+            // A value entered after the card has left the list of incomplete cards still reaches it.
+            Enter(form, "numBel", 4);
             using (When(f => f.Text == "Внимание!", f => f.Close()))
                 save.PerformClick();
 
-            Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM SVOISTVAPRODUCT WHERE SVOISTVAPRODUCT_ID = 2 AND PRODUCT_ID = 1 AND EDIZM_ID = 1")));
+            Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM SVOISTVAPRODUCT WHERE SVOISTVAPRODUCT_ID = 2 AND PRODUCT_ID = 1 AND EDIZM_ID = 1 AND BEL = 4")));
         }
 
         [Fact]
