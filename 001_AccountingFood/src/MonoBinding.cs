@@ -128,6 +128,52 @@ namespace AccountingFood
         }
 
         /// <summary>
+        /// What the control's bindings do on .NET and not on Mono. Mono's Binding drops the formattingEnabled its
+        /// constructor is given, so a value it can't show (a NULL column in a NumericUpDown) throws and stops the row's
+        /// later values from being shown; and it writes a value without beginning an edit of the row, so a row that
+        /// leaves a filtered list by the value leaves it at once, before its other values are written.
+        /// </summary>
+        internal static void Bindings(Control control)
+        {
+            foreach (Binding binding in control.DataBindings)
+            {
+                Binding written = binding;
+                written.FormattingEnabled = true;
+                written.Parse += delegate
+                {
+                    IEditableObject row = written.BindingManagerBase.Current as IEditableObject;
+                    if (row != null) row.BeginEdit();
+                };
+            }
+            foreach (Control child in control.Controls) Bindings(child);
+        }
+
+        /// <summary>
+        /// Mono's NumericUpDown takes no focus from a click on its arrows (.NET's does), so a number changed only
+        /// with them is never left and never written to its row: the arrows, clicked, focus their box, as on .NET.
+        /// </summary>
+        internal static void FocusOnArrows(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                UpDownBase box = child as UpDownBase;
+                if (box == null) FocusOnArrows(child);
+                else foreach (Control part in box.Controls) if (!(part is TextBox)) part.Click += delegate { box.Focus(); };
+            }
+        }
+
+        /// <summary>
+        /// Mono's CurrencyManager, its list reset (a Filter set), keeps its position past the end of a shorter list,
+        /// where its bindings fail and keep the focus: the source moves to the last row left, as .NET's does.
+        /// </summary>
+        internal static void KeepInList(BindingSource source)
+        {
+            if (source.Position < source.Count) return;
+            listPosition.SetValue(source.CurrencyManager, -1);
+            source.Position = source.Count - 1;
+        }
+
+        /// <summary>
         /// Mono's AddNew leaves Position on the row before, so EndEdit ends that one and the new row stays
         /// pending; the source is moved to an added row, as on .NET.
         /// </summary>
