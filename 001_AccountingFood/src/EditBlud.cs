@@ -88,6 +88,7 @@ namespace AccountingFood
         private void EditBlud_Load(object sender, EventArgs e)
         {
             MonoBinding.Choices(dgBlud);
+            MonoBinding.FocusOnArrows(this);
             try
             {
                 // Lookup tables are filled before BLUD so the bound combo boxes can resolve their

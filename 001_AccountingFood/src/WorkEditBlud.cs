@@ -19,6 +19,7 @@ namespace AccountingFood
         {
             MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
             MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD", dgRashodproduct);
+            MonoBinding.FocusOnArrows(this);
             // The menu is positioned first because the RASHOD source follows the current menu
             // through FK_RASHOD_MENU, so the RASHOD search only sees that menu's rows.
             if(menu!=null) mENUBindingSource.Position = mENUBindingSource.Find("MENU_ID", menu);
