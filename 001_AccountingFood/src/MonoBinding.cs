@@ -149,6 +149,32 @@ namespace AccountingFood
         }
 
         /// <summary>
+        /// Mono's Binding, showing a row's value in its control, takes the control's change for the user's and writes
+        /// the value back (OnPropertyChanged), so a row only shown (the first of a list filled, one moved to) turns
+        /// Modified; .NET's writes nothing back while it sets its control. The binding writes nothing while it shows.
+        /// </summary>
+        internal static void ShowOnly(Control control)
+        {
+            foreach (Binding binding in control.DataBindings)
+            {
+                Binding shown = binding;
+                DataSourceUpdateMode mode = shown.DataSourceUpdateMode;
+                int showing = 0;
+                shown.FormattingEnabled = true;
+                shown.Format += delegate
+                {
+                    if (showing++ == 0) mode = shown.DataSourceUpdateMode;
+                    shown.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                };
+                shown.BindingComplete += delegate(object sender, BindingCompleteEventArgs e)
+                {
+                    if (e.BindingCompleteContext == BindingCompleteContext.ControlUpdate && --showing == 0) shown.DataSourceUpdateMode = mode;
+                };
+            }
+            foreach (Control child in control.Controls) ShowOnly(child);
+        }
+
+        /// <summary>
         /// Mono's NumericUpDown takes no focus from a click on its arrows (.NET's does), so a number changed only
         /// with them is never left and never written to its row: the arrows, clicked, focus their box, as on .NET.
         /// </summary>

@@ -28,6 +28,7 @@ namespace AccountingFood
         public WorkInventory(PitanieService.PitanieServiceClient client, DateTime dtBeg, DateTime dtEnd, object date, object invetory, object user)
         {
             InitializeComponent();
+            MonoBinding.ShowOnly(this);
             this.date = date;
             this.invetory = invetory;
             this.user = user;

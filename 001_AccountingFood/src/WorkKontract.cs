@@ -28,6 +28,7 @@ namespace AccountingFood
         public WorkKontract(DateTime dtBeg, DateTime dtEnd, object date, object kontract, object user)
         {
             InitializeComponent();
+            MonoBinding.ShowOnly(this);
             this.date = date;
             this.kontract = kontract;
             this.user = user;

@@ -26,6 +26,7 @@ namespace AccountingFood
         public WorkMenu(PitanieServiceClient client, DateTime dtBeg, DateTime dtEnd, Object date, Object menu, Object user, Object period)
         {
             InitializeComponent();
+            MonoBinding.ShowOnly(this);
             this.date = date;
             this.menu = menu;
             this.user = user;

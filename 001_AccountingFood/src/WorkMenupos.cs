@@ -24,6 +24,7 @@ namespace AccountingFood
         public WorkMenupos(PitanieServiceClient client, DateTime dtBeg, DateTime dtEnd, Object date, Object menupos, Object user)
         {
             InitializeComponent();
+            MonoBinding.ShowOnly(this);
             this.date = date;
             this.menupos = menupos;
             this.user = user;

@@ -303,6 +303,7 @@ namespace AccountingFood
             // Builds the controls and connects the handlers. The fields set below are first read
             // in Load, which runs later, when the form is shown.
             this.InitializeComponent();
+            MonoBinding.ShowOnly(this);
             // Written into DT only for a delivery row that has no date yet.
             this.date = date;
             // Key of the delivery to open. Null makes Load add a new empty PRIHOD row and move to

@@ -152,6 +152,21 @@ namespace AccountingFood.Tests
             Assert.Equal(2, Get<DataGridView>(menupos, "dgMenupos").Rows.Cast<DataGridViewRow>().Count(row => !row.IsNewRow));
         }
 
+        // A new headcount saved leaves another one of its dates as it was (under Mono, showing it wrote it back).
+        [Fact]
+        public void WorkMenuposSavedNewLeavesOtherUnstamped()
+        {
+            Run("INSERT INTO MENUPOS (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID, DT_CHANGE) VALUES ('2024-03-04', 1, 1, 1, 1, '2024-03-04 08:00:00')");
+            WorkMenupos menupos = Show(new WorkMenupos(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
+            Choose(menupos, "cbxOrg");
+            Choose(menupos, "cbxPodrazd");
+            Choose(menupos, "cbxMenutype");
+            Get<Button>(menupos, "butOk").PerformClick();
+
+            Assert.Equal(2, Query("SELECT MENUPOS_ID FROM MENUPOS").Rows.Count);
+            Assert.Equal(new DateTime(2024, 3, 4, 8, 0, 0), Convert.ToDateTime(Query("SELECT DT_CHANGE FROM MENUPOS WHERE MENUPOS_ID = 1").Rows[0][0]));
+        }
+
         [Fact]
         public void WorkKontractSavesContractWithLinesAndTotal()
         {
