@@ -209,6 +209,8 @@ namespace AccountingFood
             if (this.kONTRACTBindingSource.Current != null)
             {
                 ((DataRowView)this.kONTRACTBindingSource.Current)["SUMMA"] = summa;
+                // Mono shows a value set in the row only when its box is told to read it.
+                this.sUMMANumericUpDown.DataBindings["Value"].ReadValue();
             }
         }
 
