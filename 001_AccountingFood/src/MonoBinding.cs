@@ -46,6 +46,30 @@ namespace AccountingFood
             parent.ListChanged += delegate(object sender, ListChangedEventArgs e) { reset(sender, e); };
             reset(null, EventArgs.Empty);
             PositionOnAdded(child);
+            foreach (DataGridView grid in grids) NewLine(grid, child);
+        }
+
+        /// <summary>
+        /// Mono's grid, its blank new line clicked, removes that line while it is current, which cancels its own adding;
+        /// the row then added is taken for a new line again, so two blank rows are added and the clicked cell is left.
+        /// Under Mono the row is added (the new line off meanwhile) before the grid takes the click, which then lands on
+        /// the added row's cell and edits it, as on .NET. The row is committed at once: Mono's DataView announces a row
+        /// added with AddNew once more when it is committed, and the grid's surplus row for it is removed here.
+        /// </summary>
+        private static void NewLine(DataGridView grid, BindingSource child)
+        {
+            if (Type.GetType("Mono.Runtime") == null) return;
+            grid.MouseDown += delegate(object sender, MouseEventArgs e)
+            {
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type != DataGridViewHitTestType.Cell || hit.RowIndex != grid.NewRowIndex || !grid.EndEdit()) return;
+                grid.AllowUserToAddRows = false;
+                child.AddNew();
+                child.EndEdit();
+                if (grid.Rows.Count > child.Count) grid.Rows.RemoveAt(child.Count);
+                grid.AllowUserToAddRows = true;
+                grid.CurrentCell = grid[hit.ColumnIndex, hit.RowIndex];
+            };
         }
 
         /// <summary>

@@ -199,6 +199,36 @@ namespace AccountingFood.Tests
             Assert.Equal(100, Convert.ToDouble(Query("SELECT SUMMA FROM PRIHOD").Rows[0]["SUMMA"]));
         }
 
+        // Two lines entered by clicks on the grid's blank new line, as the grid receives them: each click adds one row
+        // and opens its product cell, whose list gives the product; the grid keeps one row per line.
+        [Fact]
+        public void WorkPrihodSavesLinesEnteredByClicksOnNewLine()
+        {
+            WorkPrihod prihod = Show(new WorkPrihod(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
+            Choose(prihod, "cbxOrg");
+            Choose(prihod, "cbxPostavshik");
+            DataGridView grid = Get<DataGridView>(prihod, "dgPrihod");
+            MethodInfo mouseDown = typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            int product = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "SVOISTVAPRODUCT_ID").Index;
+            for (int line = 0; line < 2; line++)
+            {
+                System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(product, grid.NewRowIndex, false);
+                mouseDown.Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0) });
+                Assert.Equal(line, grid.CurrentCell.RowIndex);
+                Assert.True(grid.IsCurrentCellInEditMode);
+                ((ComboBox)grid.EditingControl).SelectedIndex = line;
+                grid.EndEdit();
+                grid.CurrentRow.Cells["kOLDataGridViewTextBoxColumn"].Value = 2 + line;
+                grid.CurrentRow.Cells["cENDataGridViewTextBoxColumn"].Value = 50;
+            }
+            Assert.Equal(3, grid.Rows.Count);
+            Get<Button>(prihod, "butOk").PerformClick();
+
+            DataTable saved = Query("SELECT SVOISTVAPRODUCT_ID, KOL FROM PRIHODPRODUCT ORDER BY KOL");
+            Assert.Equal(new[] { 1, 2 }, saved.Rows.Cast<DataRow>().Select(row => Convert.ToInt32(row["SVOISTVAPRODUCT_ID"])));
+            Assert.Equal(new[] { 2.0, 3.0 }, saved.Rows.Cast<DataRow>().Select(row => Convert.ToDouble(row["KOL"])));
+        }
+
         [Fact]
         public void WorkInventoryFillsQuantitiesFromBalance()
         {
