@@ -124,8 +124,7 @@ namespace AccountingFood
                     bLUDBindingSource.ResetBindings(false);
                 }
                 dgBlud.DataSource = bLUDPRODUCTBindingSource;
-                // Mono raises CellValidated before the typed value reaches the row: the values are computed again once it has.
-                dgBlud.CellValueChanged += dgBlud_CellValidated;
+                MonoBinding.AfterValue(dgBlud, dgBlud_CellValidated);
                 // Mono's grid mismanages its own blank new line (passed through, it commits an empty row; typed into, its values
                 // go to another row): a blank row of the list stands in for it, another is added once it is filled.
                 dgBlud.AllowUserToAddRows = false;

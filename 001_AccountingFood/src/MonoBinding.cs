@@ -152,6 +152,16 @@ namespace AccountingFood
         }
 
         /// <summary>
+        /// Mono raises CellValidated before the typed value reaches the row (.NET after it): the grid's handler for
+        /// it follows CellEndEdit, which comes once the value is in the row.
+        /// </summary>
+        internal static void AfterValue(DataGridView grid, DataGridViewCellEventHandler validated)
+        {
+            grid.CellValidated -= validated;
+            grid.CellEndEdit += validated;
+        }
+
+        /// <summary>
         /// What the control's bindings do on .NET and not on Mono. Mono's Binding drops the formattingEnabled its
         /// constructor is given, so a value it can't show (a NULL column in a NumericUpDown) throws and stops the row's
         /// later values from being shown; and it writes a value without beginning an edit of the row, so a row that

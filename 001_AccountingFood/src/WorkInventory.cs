@@ -47,8 +47,7 @@ namespace AccountingFood
                 // Mono resets a source chained on another at each change of the other's current row (.NET only with a
                 // DataMember): the grid would be rebuilt inside its own edit and re-enter CellValidated without end.
                 fKINVENTORYPRODUCTINVENTORYBindingSource.CurrencyManager.CurrentItemChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), iNVENTORYPRODUCTBindingSource, "OnParentCurrencyManagerChanged", false, false);
-                // Mono raises CellValidated before the typed value reaches the row: the sum is taken again once it has.
-                dgInventory.CellValueChanged += dgInventory_CellValidated;
+                MonoBinding.AfterValue(dgInventory, dgInventory_CellValidated);
                 oRGTableAdapter.Fill(pitanieDataSet.ORG);
                 uSERSTableAdapter.Fill(pitanieDataSet.USERS);
                 pRODUCTTableAdapter.Fill(pitanieDataSet.PRODUCT);

@@ -54,11 +54,10 @@ namespace AccountingFood
                 this.kONTRACTTableAdapter.Fill(this.pitanieDataSet.KONTRACT);
                 this.kONTRACTPRODUCTTableAdapter.Fill(this.pitanieDataSet.KONTRACTPRODUCT);
                 // Mono: the lines' grid follows only once they are filled (lines filled into a list it already
-                // shows stay unseen); CellValidated comes before the typed value reaches the row, so the sums
-                // follow CellEndEdit; and a contract found at the first row raises no SelectedIndexChanged.
+                // shows stay unseen); the sums wait for the typed value; and a contract found at the first row
+                // raises no SelectedIndexChanged.
                 MonoBinding.Follow(this.kONTRACTPRODUCTBindingSource, "FK_KONTRACTPRODUCT_KONTRACT", this.dgKontract);
-                this.dgKontract.CellValidated -= new DataGridViewCellEventHandler(this.dgKontract_CellValidated);
-                this.dgKontract.CellEndEdit += new DataGridViewCellEventHandler(this.dgKontract_CellValidated);
+                MonoBinding.AfterValue(this.dgKontract, this.dgKontract_CellValidated);
                 if (kontract != null)
                 {
                     this.kONTRACTBindingSource.Position = this.kONTRACTBindingSource.Find("KONTRACT_ID", kontract);

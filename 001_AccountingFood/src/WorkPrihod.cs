@@ -377,13 +377,11 @@ namespace AccountingFood
                 this.pRIHODPRODUCTTableAdapter.FillByDate(this.pitanieDataSet.PRIHODPRODUCT, this.dtBeg, this.dtEnd);
                 // Mono: the lines' grid follows only once they are filled (lines filled into a list it already
                 // shows stay unseen); EndEdit takes no value from the bound controls, so the total GetAllSumma
-                // puts in its box goes to the row at once; and CellValidated comes before the typed value
-                // reaches the row, still in edit (GetAllSumma's moves would end that edit again, endlessly),
-                // so the sums follow CellEndEdit.
+                // puts in its box goes to the row at once; and the sums wait for the typed value (taken before
+                // it, still in edit, GetAllSumma's moves would end that edit again, endlessly).
                 MonoBinding.Follow(this.pRIHODPRODUCTBindingSource, "FK_PRIHODPRODUCT_PRIHOD", this.dgPrihod);
                 this.sUMMANumericUpDown.DataBindings["Value"].DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
-                this.dgPrihod.CellValidated -= new DataGridViewCellEventHandler(this.dgPrihod_CellValidated);
-                this.dgPrihod.CellEndEdit += new DataGridViewCellEventHandler(this.dgPrihod_CellValidated);
+                MonoBinding.AfterValue(this.dgPrihod, this.dgPrihod_CellValidated);
                 //если код выбранного прихода не равно null
                 if (prihod != null)
                 {
