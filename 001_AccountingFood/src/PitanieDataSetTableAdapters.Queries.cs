@@ -321,14 +321,15 @@ namespace AccountingFood.PitanieDataSetTableAdapters {
         }
         
         /// <summary>
-        ///Balances at the end of the day DT, with that day's receipts and issues.
+        ///Balances at the end of the day DT, with that day's receipts and issues (from the day's start: DT may hold
+        ///the time of day, the documents hold the day).
         ///</summary>
         public virtual int FillSaldo(PitanieDataSet.SALDODataTable dataTable, int INVENTORY_ID, DateTime DT) {
-            return this.FillOborot(dataTable, false, INVENTORY_ID, DT, DT);
+            return this.FillOborot(dataTable, false, INVENTORY_ID, DT.Date, DT);
         }
         
         public virtual int FillSaldoAll(PitanieDataSet.SALDODataTable dataTable, int ORG_ID, DateTime DT) {
-            return this.FillOborot(dataTable, true, ORG_ID, DT, DT);
+            return this.FillOborot(dataTable, true, ORG_ID, DT.Date, DT);
         }
         
         /// <summary>

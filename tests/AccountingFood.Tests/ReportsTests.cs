@@ -79,7 +79,7 @@ namespace AccountingFood.Tests
         }
 
         // The parameters and the rows the report's window shows; the window is closed.
-        private static DataTable[] Shown(string title)
+        internal static DataTable[] Shown(string title)
         {
             Form form = Application.OpenForms.Cast<Form>().Single(f => f.Text == title);
             DataTable[] tables = form.Controls[0].Controls.OfType<DataGridView>().Select(grid => (DataTable)grid.DataSource).ToArray();

@@ -116,6 +116,29 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
+        public void StockStatementShowsTheDaysReceiptsAndIssues()
+        {
+            // Today 6.25 kg of milk came in (receipt 101) and 20 portions of 0.0375 kg went out (menu 1).
+            Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 6.25, 50, 312.5)");
+            Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, NOMER) VALUES (1, 1, 1, 20, 1)");
+            Run("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 0.0375, 0.0375)");
+            using (WorkPanel form = new WorkPanel())
+            {
+                form.Show();
+                // The report is double-clicked in the reports tree, the working date holding the time of day.
+                Find<TabControl>(form, "tabGeneral").SelectedIndex = 1;
+                TreeView reports = Find<TreeView>(form, "tvGeneral");
+                reports.SelectedNode = reports.Nodes.Find("nSaldoVed", true)[0];
+                typeof(WorkPanel).GetMethod("tvGeneral_NodeMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form,
+                    new object[] { reports, new TreeNodeMouseClickEventArgs(reports.SelectedNode, MouseButtons.Left, 2, 0, 0) });
+
+                System.Data.DataRow row = ReportsTests.Shown("Ведомость остатков")[1].Rows[0];
+                Assert.Equal(new object[] { 5.5, 6.25, 0.75 }, new[] { row["SALDO"], row["KOL_IN"], row["KOL_OUT"] });
+                form.DialogResult = DialogResult.Abort;
+            }
+        }
+
+        [Fact]
         public void CancelledUserSwitchKeepsTheWindowAndItsCloseBoxAsksToExit()
         {
             using (WorkPanel form = new WorkPanel())
