@@ -31,6 +31,12 @@ namespace AccountingFood
 
 		private void AnMenuper_Load(object sender, EventArgs e)
 		{
+			// Mono binds bsMenuper before the designer adds its table MENUPER and keeps it on the data set's
+			// own list (one blank row); bound again, it lists MENUPER's rows, and the grid, bound again, their values.
+			bsMenuper.DataMember = "";
+			bsMenuper.DataMember = "MENUPER";
+			dgMenuPer.DataSource = null;
+			dgMenuPer.DataSource = bsMenuper;
 			// The fixed WHERE lets each optional filter below be appended with a plain " and ..."
 			// whatever filters precede it. Every row starts ticked through the constant VIBOR.
 			SqlCeDataAdapter da = new SqlCeDataAdapter(

@@ -144,6 +144,26 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
+        public void PeriodMenusDialogListsTheSetsTickedAndLeavesOutAnUnticked()
+        {
+            string listed = null;
+            answer = form =>
+            {
+                DataGridView grid = (DataGridView)form.Controls.Find("dgMenuPer", true)[0];
+                listed = string.Join(" ", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["nOMERDataGridViewTextBoxColumn"].Value + "=" + r.Cells["VIBOR"].Value));
+                grid.Rows[0].Cells["VIBOR"].Value = false;
+                Ok(form);
+            };
+            call.AnMenuPer(1, 1, 1, "Ясли");
+
+            Assert.Equal("1=True 2=True", listed);
+            // Only set 2 (Каша, 50 g of milk) is analysed.
+            DataTable[] shown = Shown("Выполнение норм за день");
+            Assert.Equal("Ясли \"Набор готовых меню на 1 дней\"", shown[0].Select("Parameter = 'PODRAZD'")[0]["Value"]);
+            Assert.Equal(50.0, shown[1].Rows[0]["KOLF"]);
+        }
+
+        [Fact]
         public void PeriodMenuEditorPrintsItsNormAnalysis()
         {
             EditMenuper editor = new EditMenuper(1, 1);
