@@ -13,6 +13,7 @@ namespace AccountingFood
     internal static class MonoBinding
     {
         private static readonly FieldInfo listPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly PropertyInfo changingText = typeof(UpDownBase).GetProperty("ChangingText", BindingFlags.Instance | BindingFlags.NonPublic);
 
         /// <summary>
         /// Mono drops a relation DataMember set in InitializeComponent (the parent's list is not there yet) and
@@ -211,6 +212,9 @@ namespace AccountingFood
         /// <summary>
         /// Mono's NumericUpDown takes no focus from a click on its arrows (.NET's does), so a number changed only
         /// with them is never left and never written to its row: the arrows, clicked, focus their box, as on .NET.
+        /// And Mono's box, rewriting its text with the same text, keeps ChangingText set (.NET clears it), so it takes
+        /// the next change, the user's first key, for its own and never reads a number typed in one key: a key typed
+        /// into the box clears it.
         /// </summary>
         internal static void FocusOnArrows(Control control)
         {
@@ -218,7 +222,9 @@ namespace AccountingFood
             {
                 UpDownBase box = child as UpDownBase;
                 if (box == null) FocusOnArrows(child);
-                else foreach (Control part in box.Controls) if (!(part is TextBox)) part.Click += delegate { box.Focus(); };
+                else foreach (Control part in box.Controls)
+                    if (part is TextBox) part.KeyPress += delegate { changingText.SetValue(box, false, null); };
+                    else part.Click += delegate { box.Focus(); };
             }
         }
 

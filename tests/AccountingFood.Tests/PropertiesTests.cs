@@ -144,6 +144,25 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
+        public void EditMenuperSavesNumberTyped()
+        {
+            EditMenuper form = Open(new EditMenuper(null, 1));
+            Enter(form, "cbxOrg", 1);
+            Enter(form, "cbxPodrazd", 1);
+            // One key (its WM_CHAR) types the number over the box's 0; then the save button is clicked.
+            NumericUpDown number = Find<NumericUpDown>(form, "nOMERNumericUpDown");
+            number.Focus();
+            number.Select(0, number.Text.Length);
+            TextBox typed = number.Controls.OfType<TextBox>().First();
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(typed, new object[] { Message.Create(typed.Handle, 0x0102, (IntPtr)'7', IntPtr.Zero) });
+            Button save = Find<Button>(form, "butOk");
+            save.Focus();
+            save.PerformClick();
+
+            Assert.Equal(7, Convert.ToInt32(Run("SELECT NOMER FROM MENUPER WHERE PODRAZD_ID = 1")));
+        }
+
+        [Fact]
         public void EditSvtProdStaysOpenOnCardWithoutUnit()
         {
             string message = null;
