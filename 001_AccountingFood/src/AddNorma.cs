@@ -252,6 +252,10 @@ namespace AccountingFood
         {
             if (norma != null && podrazd != null)
             {
+                // Mono raises Shown before the form takes the focus SelectChange waits for. The norm is chosen in the combo,
+                // which moving the source leaves blank where the norm is its current row already.
+                this.Focus();
+                cbxNorma.SelectedValue = norma;
                 nORMABindingSource.Position = nORMABindingSource.Find("NORMA_ID", norma);
                 // The filter is set before the department position moves, so the history shows
                 // only the preset department.

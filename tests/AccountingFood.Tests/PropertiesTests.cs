@@ -256,6 +256,24 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
+        public void AddNormaOpensNormToEditAndSavesIt()
+        {
+            Run("INSERT INTO NORMA (TITLE) VALUES ('Мясо')");
+            Run("INSERT INTO NORMPODR (NORMA_ID, PODRAZD_ID, KOL, DATE_BEGIN) VALUES (1, 2, 55, '2026-01-01')");
+            Run("INSERT INTO NASTRNORM (NORMPODR_ID, SVOISTVAPRODUCT_ID, KOF) VALUES (1, 1, 1)");
+            // As «Изменить» on the norms list opens it: the norm and its department.
+            AddNorma form = Open(new AddNorma(1, 2));
+            Assert.Equal("Мясо", form.cbxNorma.Text);
+            DataGridView history = Find<DataGridView>(form, "nORMPODRDataGridView");
+            Assert.True(history.Enabled);
+            Assert.Equal("Картофель", Find<DataGridView>(form, "nASTRNORMDataGridView")[2, 0].FormattedValue);
+            ((DataRowView)((BindingSource)history.DataSource).Current)["KOL"] = 60;
+            Find<Button>(form, "butOk").PerformClick();
+
+            Assert.Equal(60.0, Convert.ToDouble(Run("SELECT KOL FROM NORMPODR WHERE NORMPODR_ID = 1")));
+        }
+
+        [Fact]
         public void AddNormaSavesNoRowForBlankLinePassed()
         {
             Run("INSERT INTO NORMA (TITLE) VALUES ('Мясо')");
