@@ -10,6 +10,8 @@ namespace AccountingFood
         public EditUser(object user)
         {
             InitializeComponent();
+            // The dialog edits the one user it is given (a new one only after «Новый» asks the administrator): no navigator.
+            uSERSBindingNavigator.Visible = false;
             this.user = user;
         }
         private void EditUser_Load(object sender, EventArgs e)

@@ -105,6 +105,23 @@ namespace AccountingFood.Tests
             Assert.Equal(2, Assert.Single(ds.GROUPS.Rows.Cast<DataRow>())["GROUPPODR_ID"]);
         }
 
+        // «Изменить» on the start screen opens the chosen user alone: nothing in the dialog moves to another user or adds one.
+        [Fact]
+        public void EditUserShowsAndSavesOnlyItsUser()
+        {
+            Run("INSERT INTO USERS (TITLE, LOGIN, PASSWORD) VALUES ('Иванов', 'ivanov', '1')");
+            Run("INSERT INTO USERS (TITLE, LOGIN, PASSWORD) VALUES ('Петров', 'petrov', '2')");
+            Form form = Open(new EditUser(2));
+            Assert.False(Find<BindingNavigator>(form, "uSERSBindingNavigator").Visible);
+            TextBox title = Find<TextBox>(form, "tITLETextBox");
+            Assert.Equal("Петров", title.Text);
+            Enter(form, title, () => title.Text = "Петров П.");
+            Save(form);
+
+            Assert.Equal("Петров П.", Run("SELECT TITLE FROM USERS WHERE USER_ID = 2"));
+            Assert.Equal(2, Convert.ToInt32(Run("SELECT COUNT(*) FROM USERS")));
+        }
+
         [Fact]
         public void EditTaskSavesTheTask()
         {
