@@ -144,6 +144,25 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
+        public void EditMenuperSavesNumberTyped()
+        {
+            EditMenuper form = Open(new EditMenuper(null, 1));
+            Enter(form, "cbxOrg", 1);
+            Enter(form, "cbxPodrazd", 1);
+            // One key (its WM_CHAR) types the number over the box's 0; then the save button is clicked.
+            NumericUpDown number = Find<NumericUpDown>(form, "nOMERNumericUpDown");
+            number.Focus();
+            number.Select(0, number.Text.Length);
+            TextBox typed = number.Controls.OfType<TextBox>().First();
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(typed, new object[] { Message.Create(typed.Handle, 0x0102, (IntPtr)'7', IntPtr.Zero) });
+            Button save = Find<Button>(form, "butOk");
+            save.Focus();
+            save.PerformClick();
+
+            Assert.Equal(7, Convert.ToInt32(Run("SELECT NOMER FROM MENUPER WHERE PODRAZD_ID = 1")));
+        }
+
+        [Fact]
         public void EditSvtProdStaysOpenOnCardWithoutUnit()
         {
             string message = null;
@@ -234,6 +253,24 @@ namespace AccountingFood.Tests
 
             Assert.Equal(55.0, Convert.ToDouble(Run("SELECT KOL FROM NORMPODR WHERE NORMA_ID = 1 AND PODRAZD_ID = 1 AND DATE_NEXT IS NULL")));
             Assert.Equal(1, Convert.ToInt32(Run("SELECT n.SVOISTVAPRODUCT_ID FROM NASTRNORM n INNER JOIN NORMPODR p ON p.NORMPODR_ID = n.NORMPODR_ID WHERE p.NORMA_ID = 1")));
+        }
+
+        [Fact]
+        public void AddNormaOpensNormToEditAndSavesIt()
+        {
+            Run("INSERT INTO NORMA (TITLE) VALUES ('Мясо')");
+            Run("INSERT INTO NORMPODR (NORMA_ID, PODRAZD_ID, KOL, DATE_BEGIN) VALUES (1, 2, 55, '2026-01-01')");
+            Run("INSERT INTO NASTRNORM (NORMPODR_ID, SVOISTVAPRODUCT_ID, KOF) VALUES (1, 1, 1)");
+            // As «Изменить» on the norms list opens it: the norm and its department.
+            AddNorma form = Open(new AddNorma(1, 2));
+            Assert.Equal("Мясо", form.cbxNorma.Text);
+            DataGridView history = Find<DataGridView>(form, "nORMPODRDataGridView");
+            Assert.True(history.Enabled);
+            Assert.Equal("Картофель", Find<DataGridView>(form, "nASTRNORMDataGridView")[2, 0].FormattedValue);
+            ((DataRowView)((BindingSource)history.DataSource).Current)["KOL"] = 60;
+            Find<Button>(form, "butOk").PerformClick();
+
+            Assert.Equal(60.0, Convert.ToDouble(Run("SELECT KOL FROM NORMPODR WHERE NORMPODR_ID = 1")));
         }
 
         [Fact]
