@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -13,6 +15,7 @@ namespace AccountingFood
     internal static class MonoBinding
     {
         private static readonly FieldInfo listPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly FieldInfo gridBinding = typeof(DataGridView).GetField("is_binding", BindingFlags.Instance | BindingFlags.NonPublic);
 
         /// <summary>
         /// Mono drops a relation DataMember set in InitializeComponent (the parent's list is not there yet) and
@@ -50,25 +53,62 @@ namespace AccountingFood
         }
 
         /// <summary>
-        /// Mono's grid, its blank new line clicked, removes that line while it is current, which cancels its own adding;
-        /// the row then added is taken for a new line again, so two blank rows are added and the clicked cell is left.
-        /// Under Mono the row is added (the new line off meanwhile) before the grid takes the click, which then lands on
-        /// the added row's cell and edits it, as on .NET. The row is committed at once: Mono's DataView announces a row
-        /// added with AddNew once more when it is committed, and the grid's surplus row for it is removed here.
+        /// Mono's grid, its blank new line clicked or moved into (Enter, Tab, Down), removes that line while it is current,
+        /// which cancels its own adding; each row then added is taken for a new line again, so several blank rows are added
+        /// and committed, and the clicked cell is left. Under Mono the row is added (the new line off meanwhile) before the
+        /// grid takes the click or ends the move, which then lands on the added row, as on .NET. The row is committed at once:
+        /// Mono's DataView announces a row added with AddNew once more when it is committed, and the grid's surplus row for
+        /// it is removed here. An added row still as it was added when the grid is left is dropped, as .NET's grid drops it.
         /// </summary>
         private static void NewLine(DataGridView grid, BindingSource child)
         {
             if (Type.GetType("Mono.Runtime") == null) return;
-            grid.MouseDown += delegate(object sender, MouseEventArgs e)
+            Dictionary<DataRow, object[]> added = new Dictionary<DataRow, object[]>();
+            Action<int> add = delegate(int column)
             {
-                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
-                if (hit.Type != DataGridViewHitTestType.Cell || hit.RowIndex != grid.NewRowIndex || !grid.EndEdit()) return;
+                int line = grid.NewRowIndex;
                 grid.AllowUserToAddRows = false;
-                child.AddNew();
+                DataRow row = ((DataRowView)child.AddNew()).Row;
                 child.EndEdit();
                 if (grid.Rows.Count > child.Count) grid.Rows.RemoveAt(child.Count);
                 grid.AllowUserToAddRows = true;
-                grid.CurrentCell = grid[hit.ColumnIndex, hit.RowIndex];
+                grid.CurrentCell = grid[column, line];
+                added[row] = row.ItemArray;
+            };
+            grid.MouseDown += delegate(object sender, MouseEventArgs e)
+            {
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex == grid.NewRowIndex && grid.EndEdit()) add(hit.ColumnIndex);
+            };
+            // Mono's grid adds a row of its own just after CurrentCellChanged when its new line is current and is still that
+            // line: the user moving there gets one row added here instead; code moving there (a current last row dropped on
+            // saving) finds the line off, until the grid is entered again.
+            bool off = false;
+            grid.CurrentCellChanged += delegate
+            {
+                if (grid.CurrentCell == null || grid.CurrentCell.RowIndex != grid.NewRowIndex || (bool)gridBinding.GetValue(grid)) return;
+                if (grid.ContainsFocus) add(grid.CurrentCell.ColumnIndex);
+                else
+                {
+                    off = true;
+                    grid.AllowUserToAddRows = false;
+                }
+            };
+            grid.Enter += delegate
+            {
+                if (off) grid.AllowUserToAddRows = true;
+                off = false;
+            };
+            // The new line is off while rows are dropped: made current by a drop, it would start the grid's own adding.
+            grid.Leave += delegate
+            {
+                if (added.Count == 0) return;
+                bool adds = grid.AllowUserToAddRows;
+                grid.AllowUserToAddRows = false;
+                foreach (KeyValuePair<DataRow, object[]> row in added)
+                    if (row.Key.RowState == DataRowState.Added && row.Key.ItemArray.SequenceEqual(row.Value)) row.Key.Delete();
+                added.Clear();
+                grid.AllowUserToAddRows = adds;
             };
         }
 

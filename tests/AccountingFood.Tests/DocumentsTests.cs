@@ -84,6 +84,20 @@ namespace AccountingFood.Tests
             ds.Tables[table + "PRODUCT"].Rows.Add(line);
         }
 
+        // A key as the grid receives it (Enter, Tab or Down move from the last line into the grid's new line).
+        private static void Key(DataGridView grid, Keys key)
+        {
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(key) });
+        }
+
+        // «Сохранить» clicked: the focus leaves the grid for the button first.
+        private static void Save(Form form)
+        {
+            Button ok = Get<Button>(form, "butOk");
+            ok.Focus();
+            ok.PerformClick();
+        }
+
         [Fact]
         public void WorkMenuSavesMenuWithPickedDishAndItsProducts()
         {
@@ -167,6 +181,27 @@ namespace AccountingFood.Tests
             Assert.Equal(new DateTime(2024, 3, 4, 8, 0, 0), Convert.ToDateTime(Query("SELECT DT_CHANGE FROM MENUPOS WHERE MENUPOS_ID = 1").Rows[0][0]));
         }
 
+        // Enter pressed on the last group's line: the line the grid then opens is left blank, and the headcount is
+        // saved with its groups only.
+        [Fact]
+        public void WorkMenuposSavesOnlyGroupsAfterEnterOnLastLine()
+        {
+            Run("INSERT INTO GROUPPODR (TITLE) VALUES ('Младшая'), ('Старшая')");
+            Run("INSERT INTO NASTRPODR (ORG_ID, PODRAZD_ID) VALUES (1, 1)");
+            Run("INSERT INTO NASTRGR (NASTRPODR_ID, GROUPPODR_ID) VALUES (1, 1), (1, 2)");
+            WorkMenupos menupos = Show(new WorkMenupos(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
+            Choose(menupos, "cbxOrg");
+            Choose(menupos, "cbxPodrazd");
+            Choose(menupos, "cbxMenutype");
+            DataGridView grid = Get<DataGridView>(menupos, "dgMenupos");
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "POS");
+            Key(grid, Keys.Enter);
+            Save(menupos);
+
+            Assert.Equal(2, Query("SELECT POSGROUP_ID FROM POSGROUP").Rows.Count);
+        }
+
         [Fact]
         public void WorkKontractSavesContractWithLinesAndTotal()
         {
@@ -197,6 +232,30 @@ namespace AccountingFood.Tests
             DataTable saved = Query("SELECT SVOISTVAPRODUCT_ID, KOL FROM PRIHODPRODUCT");
             Assert.Equal(1, saved.Rows.Count);
             Assert.Equal(1, Convert.ToInt32(saved.Rows[0]["SVOISTVAPRODUCT_ID"]));
+        }
+
+        // A quantity typed into the grid's new line and no product chosen: the receipt keeps its other lines and
+        // their total.
+        [Fact]
+        public void WorkPrihodSavesTotalWithoutLineLeftWithoutProduct()
+        {
+            WorkPrihod prihod = Show(new WorkPrihod(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
+            Choose(prihod, "cbxOrg");
+            Choose(prihod, "cbxPostavshik");
+            Line(prihod, "pRIHODBindingSource", "PRIHOD", 1, 4, 50, 200);
+            Line(prihod, "pRIHODBindingSource", "PRIHOD", 2, 3, 50, 150);
+            // The grid's new line, on again once the lines are in, clicked in its quantity.
+            DataGridView grid = Get<DataGridView>(prihod, "dgPrihod");
+            grid.AllowUserToAddRows = true;
+            grid.Focus();
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["kOLDataGridViewTextBoxColumn"].Index, grid.NewRowIndex, false);
+            typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0) });
+            ((NumericUpDown)grid.EditingControl).Value = 5;
+            grid.EndEdit();
+            Save(prihod);
+
+            Assert.Equal(2, Query("SELECT PRIHODPRODUCT_ID FROM PRIHODPRODUCT").Rows.Count);
+            Assert.Equal(350, Convert.ToDouble(Query("SELECT SUMMA FROM PRIHOD").Rows[0][0]));
         }
 
         [Fact]
