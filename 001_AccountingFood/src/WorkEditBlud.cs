@@ -19,6 +19,9 @@ namespace AccountingFood
         {
             MonoBinding.Follow(rASHODBindingSource, "FK_RASHOD_MENU");
             MonoBinding.Follow(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD", dgRashodproduct);
+            MonoBinding.AfterValue(dgRashodproduct, dgRashodproduct_CellValidated);
+            // Mono writes a box's value without beginning the row's edit, which Cancel's CancelEdit then cannot undo.
+            MonoBinding.Bindings(this);
             MonoBinding.FocusOnArrows(this);
             // The menu is positioned first because the RASHOD source follows the current menu
             // through FK_RASHOD_MENU, so the RASHOD search only sees that menu's rows.
@@ -105,12 +108,13 @@ namespace AccountingFood
                     // becomes 125 and every filled row is multiplied by 1.25.
                     decimal delit = Convert.ToDecimal(e.FormattedValue) / Convert.ToDecimal(dvr["BRUTT"]);
                     vIHODNumericUpDown.Value = Convert.ToInt32(vIHODNumericUpDown.Value * delit);
+                    // Mono writes a box's value into its row only when the box loses focus.
+                    vIHODNumericUpDown.DataBindings["Value"].WriteValue();
                     for (int i = 0;i<rASHODPRODUCTBindingSource.Count;i++)
                     {
-                        // Current follows Position, so the loop moves through the rows to edit
-                        // each one.
-                        rASHODPRODUCTBindingSource.Position = i;
-                        dvr = (DataRowView)rASHODPRODUCTBindingSource.Current;
+                        // Each row is read by its index: Mono's grid follows a Position moved while it commits the typed
+                        // weight (it asks again and writes the weight into the row moved to).
+                        dvr = (DataRowView)rASHODPRODUCTBindingSource[i];
                         if (!Convert.IsDBNull(dvr["BRUTT"]) && !Convert.IsDBNull(dvr["SVOISTVAPRODUCT_ID"])){
                             // Rounded to four places, the precision the weight columns show.
                             dvr["BRUTT"] =Decimal.Round( Convert.ToDecimal(dvr["BRUTT"])*delit,4);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.IO;
@@ -72,6 +73,22 @@ namespace AccountingFood.Tests
             timer.Start();
         }
 
+        // Answers each message box with the next answer (No once they run out); the prompts are noted.
+        private static Timer Answer(List<string> prompts, params DialogResult[] answers)
+        {
+            Queue<DialogResult> next = new Queue<DialogResult>(answers);
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None);
+                if (box == null) return;
+                prompts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                box.DialogResult = next.Count > 0 ? next.Dequeue() : DialogResult.No;
+            };
+            timer.Start();
+            return timer;
+        }
+
         // A line of the document the form shows, as the grid adds it: product, quantity, price, sum.
         private static void Line(Form form, string header, string table, object product, double kol, double cen, double summa)
         {
@@ -109,6 +126,57 @@ namespace AccountingFood.Tests
             // Grams of the recipe become kilograms in the menu (the unit rounds to 3 places).
             Assert.Equal(0.05, Convert.ToDouble(rows.Rows[0]["KOL"]), 6);
             Assert.Equal(0.15, Convert.ToDouble(rows.Rows[1]["KOL"]), 6);
+        }
+
+        // In «Изменить блюдо» «Отмена» leaves the portions as they were, a typed gross weight gives its row's net weight,
+        // and «Да» to the rescale question scales each row once and writes the yield.
+        [Fact]
+        public void WorkEditBludCancelKeepsPortionsGrossGivesNetScalesOnce()
+        {
+            Run("INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES ('2024-03-04', 1, 1, 1, 1)");
+            Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, VIHOD, NOMER) VALUES (1, 1, 1, 10, '200', 1), (1, 1, 1, 10, '200', 2)");
+            Run("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO, BEL, GIR, UGL, KALL, KOL, KOLF) VALUES (2, 1, 50, 50, 5, 0.5, 30, 150, 0.05, 0.05), (2, 2, 150, 135, 4.5, 4.5, 7.5, 90, 0.15, 0.135)");
+            WorkMenu menu = Show(new WorkMenu(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1, 1));
+            // The second dish is edited: the first one comes into the dialog with its row's edit begun.
+            Get<BindingSource>(menu, "rASHODBindingSource").Position = 1;
+            List<string> prompts = new List<string>();
+            using (Answer(prompts, DialogResult.No, DialogResult.Yes))
+            {
+                WhenShown<WorkEditBlud>(edit =>
+                {
+                    // The portions typed, the box is left for «Отмена».
+                    NumericUpDown pos = Get<NumericUpDown>(edit, "pOSNumericUpDown");
+                    pos.Focus();
+                    pos.Value = 20;
+                    Get<Button>(edit, "Cancel").Focus();
+                    Get<Button>(edit, "Cancel").PerformClick();
+                });
+                Get<Button>(menu, "butEditBlud").PerformClick();
+                WhenShown<WorkEditBlud>(edit =>
+                {
+                    DataGridView grid = Get<DataGridView>(edit, "dgRashodproduct");
+                    // Молоко 150 -> 300 («Нет»), then Крупа 50 -> 100 («Да»: every row doubles).
+                    foreach (int row in new[] { 1, 0 })
+                    {
+                        grid.CurrentCell = grid[3, row];
+                        grid.BeginEdit(true);
+                        ((NumericUpDown)grid.EditingControl).Value = row == 1 ? 300 : 100;
+                        grid.CurrentCell = grid[4, row];
+                    }
+                    Get<Button>(edit, "butOk").PerformClick();
+                });
+                Get<Button>(menu, "butEditBlud").PerformClick();
+                Get<Button>(menu, "butOk").PerformClick();
+            }
+
+            Assert.Equal(2, prompts.Count);
+            DataTable rows = Query("SELECT r.POS, r.VIHOD, rp.BRUTT, rp.NETTO, rp.KOL FROM RASHOD r INNER JOIN RASHODPRODUCT rp ON rp.RASHOD_ID = r.RASHOD_ID ORDER BY rp.RASHODPRODUCT_ID");
+            Assert.Equal(10, Convert.ToInt32(rows.Rows[0]["POS"]));
+            Assert.Equal("400", rows.Rows[0]["VIHOD"]);
+            Assert.Equal(100, Convert.ToDouble(rows.Rows[0]["BRUTT"]));
+            // Молоко's net weight and quantity came from 300 less 10 % waste, then doubled.
+            Assert.Equal(540, Convert.ToDouble(rows.Rows[1]["NETTO"]));
+            Assert.Equal(0.6, Convert.ToDouble(rows.Rows[1]["KOL"]), 6);
         }
 
         // The recalculation lists each product of the saved menu, and only those.
