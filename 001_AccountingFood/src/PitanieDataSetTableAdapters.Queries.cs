@@ -47,6 +47,10 @@ namespace AccountingFood.PitanieDataSetTableAdapters {
         public virtual int FillByDate(PitanieDataSet.RASHODPRODUCTDataTable dataTable, DateTime dtBeg, DateTime dtEnd) {
             return this.FillBy(dataTable, "SELECT rp.RASHODPRODUCT_ID, rp.RASHOD_ID, rp.SVOISTVAPRODUCT_ID, rp.BRUTT, rp.NETTO, rp.BEL, rp.GIR, rp.UGL, rp.KALL, rp.KOL, rp.KOLF FROM RASHODPRODUCT rp INNER JOIN RASHOD r ON r.RASHOD_ID = rp.RASHOD_ID INNER JOIN MENU m ON m.MENU_ID = r.MENU_ID WHERE (m.DT >= @dtBeg) AND (m.DT <= @dtEnd)", dtBeg, dtEnd);
         }
+        
+        public virtual object GetIDRashodproduct() {
+            return this.Execute(true, "SELECT @@IDENTITY");
+        }
     }
     
     public partial class MENUPOSTableAdapter {

@@ -63,6 +63,7 @@ namespace AccountingFood
                 // the relations carry it on to the dishes and their products.
                 mENUTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 rASHODTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdatedRashod);
+                rASHODPRODUCTTableAdapter.Adapter.RowUpdated += delegate(object o, System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs a) { if (a.StatementType == StatementType.Insert) a.Row["RASHODPRODUCT_ID"] = rASHODPRODUCTTableAdapter.GetIDRashodproduct(); };
 
                 if (menu != null)
                 {

@@ -179,6 +179,41 @@ namespace AccountingFood.Tests
             Assert.Equal(0.6, Convert.ToDouble(rows.Rows[1]["KOL"]), 6);
         }
 
+        // A dish added, saved by «Перерасчет» and recalculated is saved again in the same session.
+        [Fact]
+        public void WorkMenuSavesRecalculationOfDishAddedInSession()
+        {
+            Run("INSERT INTO GROUPPODR (TITLE) VALUES ('Младшая')");
+            Run("INSERT INTO MENUPOS (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID) VALUES ('2024-03-04', 1, 1, 1)");
+            Run("INSERT INTO POSGROUP (MENUPOS_ID, GROUPPODR_ID, POS) VALUES (1, 1, 10)");
+            Run("INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES ('2024-03-04', 1, 1, 1, 1)");
+            WorkMenu menu = Show(new WorkMenu(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1, 1));
+            WhenShown<AddBluds>(add =>
+            {
+                Choose(add, "cbxPriem");
+                Get<DataGridView>(add, "dgBlud").Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "VIBOR").Value = true;
+                Get<Button>(add, "butOk").PerformClick();
+            });
+            Get<Button>(menu, "butAddBlud").PerformClick();
+            List<string> prompts = new List<string>();
+            using (Answer(prompts))
+            {
+                // Крупа: 0.05 kg for 10 portions, 0.5 kg in all, is recalculated to 1 kg.
+                WhenShown<WorkCalculate>(calculate =>
+                {
+                    BindingSource calc = Get<BindingSource>(calculate, "bsCalc");
+                    calc.Position = calc.Find("SVOISTVAPRODUCT_ID", 1);
+                    ((DataRowView)calc.Current)["KOLF"] = 1;
+                    calc.EndEdit();
+                    Get<Button>(calculate, "butOk").PerformClick();
+                });
+                Get<Button>(menu, "butCalc").PerformClick();
+                Get<Button>(menu, "butOk").PerformClick();
+            }
+
+            Assert.Equal(0.1, Convert.ToDouble(Run("SELECT KOL FROM RASHODPRODUCT WHERE SVOISTVAPRODUCT_ID = 1")), 6);
+        }
+
         // The recalculation lists each product of the saved menu, and only those.
         [Fact]
         public void WorkCalculateListsMenuProducts()
