@@ -32,13 +32,13 @@ namespace AccountingFood
             Choices(grids);
             EventHandler reset = delegate
             {
-                if (parent.Position < 0 || parent.Position >= parent.Count) return;
-                DataRowView current = (DataRowView)parent[parent.Position];
-                object key = current.Row[related.ParentColumns[0]];
-                if (!key.Equals(shown))
+                // A parent without a current row (an empty list) has no child rows to show.
+                DataRowView current = parent.Position < 0 || parent.Position >= parent.Count ? null : (DataRowView)parent[parent.Position];
+                object key = current == null ? null : current.Row[related.ParentColumns[0]];
+                if (!Equals(key, shown))
                 {
                     shown = key;
-                    Bind(child, current.CreateChildView(related));
+                    Bind(child, current == null ? new DataView(related.ChildTable, null, null, DataViewRowState.None) : current.CreateChildView(related));
                 }
             };
             parent.CurrentChanged += reset;

@@ -68,6 +68,8 @@ namespace AccountingFood
                 if (menu != null)
                 {
                     mENUBindingSource.Position = mENUBindingSource.Find("MENU_ID", menu);
+                    // The combos raise no SelectedIndexChanged when this menu's values are those of the row shown before.
+                    SelectChange(sender, e);
                 }
                 else
                 {

@@ -5,8 +5,10 @@ using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using System.Windows.Forms;
 using AccountingFood;
+using AccountingFood.PitanieService;
 using Xunit;
 
 namespace AccountingFood.Tests
@@ -212,6 +214,22 @@ namespace AccountingFood.Tests
             }
 
             Assert.Equal(0.1, Convert.ToDouble(Run("SELECT KOL FROM RASHODPRODUCT WHERE SVOISTVAPRODUCT_ID = 1")), 6);
+        }
+
+        // After a sent menu, an unsent one of the same organisation, department and type opens ready to send; a new menu
+        // shows no other menu's products.
+        [Fact]
+        public void WorkMenuOpensUnsentMenuReadyToSendAndNewOneWithoutProducts()
+        {
+            Run("INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID, DT_IMPORT) VALUES ('2024-03-04', 1, 1, 1, 1, '2024-03-04'), ('2024-03-04', 1, 1, 1, 1, NULL)");
+            Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, VIHOD, NOMER) VALUES (1, 1, 1, 10, '200', 1)");
+            Run("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, BRUTT) VALUES (1, 1, 50)");
+            PitanieServiceClient client = new PitanieServiceClient(new BasicHttpBinding(), new EndpointAddress("http://127.0.0.1/PitanieService"));
+
+            WorkMenu unsent = Show(new WorkMenu(client, Day.AddDays(-1), Day.AddDays(1), Day, 2, 1, 1));
+            Assert.True(Get<Button>(unsent, "butSendMenu").Enabled);
+            WorkMenu added = Show(new WorkMenu(client, Day.AddDays(-1), Day.AddDays(1), Day, null, 1, 1));
+            Assert.Equal(0, Get<DataGridView>(added, "dgRashodproduct").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
         }
 
         // The recalculation lists each product of the saved menu, and only those.
