@@ -276,6 +276,14 @@ namespace AccountingFood.Tests
         [Fact]
         public void WorkMenuposShowsOneLinePerGroupOfDepartment()
         {
+            WorkMenupos menupos = NewHeadcountOfTwoGroups();
+
+            Assert.Equal(2, Get<DataGridView>(menupos, "dgMenupos").Rows.Cast<DataGridViewRow>().Count(row => !row.IsNewRow));
+        }
+
+        // A new headcount of a department with two groups, its organisation, department and menu type chosen.
+        private WorkMenupos NewHeadcountOfTwoGroups()
+        {
             Run("INSERT INTO GROUPPODR (TITLE) VALUES ('Младшая'), ('Старшая')");
             Run("INSERT INTO NASTRPODR (ORG_ID, PODRAZD_ID) VALUES (1, 1)");
             Run("INSERT INTO NASTRGR (NASTRPODR_ID, GROUPPODR_ID) VALUES (1, 1), (1, 2)");
@@ -283,8 +291,7 @@ namespace AccountingFood.Tests
             Choose(menupos, "cbxOrg");
             Choose(menupos, "cbxPodrazd");
             Choose(menupos, "cbxMenutype");
-
-            Assert.Equal(2, Get<DataGridView>(menupos, "dgMenupos").Rows.Cast<DataGridViewRow>().Count(row => !row.IsNewRow));
+            return menupos;
         }
 
         // A new headcount saved leaves another one of its dates as it was (under Mono, showing it wrote it back).
@@ -307,13 +314,7 @@ namespace AccountingFood.Tests
         [Fact]
         public void WorkMenuposSavesOnlyGroupsAfterEnterOnLastLine()
         {
-            Run("INSERT INTO GROUPPODR (TITLE) VALUES ('Младшая'), ('Старшая')");
-            Run("INSERT INTO NASTRPODR (ORG_ID, PODRAZD_ID) VALUES (1, 1)");
-            Run("INSERT INTO NASTRGR (NASTRPODR_ID, GROUPPODR_ID) VALUES (1, 1), (1, 2)");
-            WorkMenupos menupos = Show(new WorkMenupos(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
-            Choose(menupos, "cbxOrg");
-            Choose(menupos, "cbxPodrazd");
-            Choose(menupos, "cbxMenutype");
+            WorkMenupos menupos = NewHeadcountOfTwoGroups();
             DataGridView grid = Get<DataGridView>(menupos, "dgMenupos");
             grid.Focus();
             grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "POS");
