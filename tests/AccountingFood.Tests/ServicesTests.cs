@@ -106,6 +106,12 @@ namespace AccountingFood.Tests
         {
             var service = new standin::ServiceStandIn.PitanieService();
             var hosts = standin::ServiceStandIn.Program.Start(8734, service, new standin::ServiceStandIn.ProgramWS());
+            // Mono's HttpWebRequest awaits the response without ConfigureAwait(false): when the request stream is ready at once,
+            // WCF begins the response on this thread and the reply is posted to the WinForms context, which the blocked call never
+            // runs (60 s timeout; often after UpdateTests). Every new control (the MessageBox too) reinstalls it, so it is kept off.
+            var context = System.Threading.SynchronizationContext.Current;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             using (new Headcount())
                 try
                 {
@@ -137,6 +143,8 @@ namespace AccountingFood.Tests
                 finally
                 {
                     foreach (var host in hosts) host.Close();
+                    WindowsFormsSynchronizationContext.AutoInstall = true;
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(context);
                 }
         }
     }
