@@ -63,7 +63,7 @@ namespace AccountingFood
                 // the relations carry it on to the dishes and their products.
                 mENUTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 rASHODTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdatedRashod);
-                rASHODPRODUCTTableAdapter.Adapter.RowUpdated += delegate(object o, System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs a) { if (a.StatementType == StatementType.Insert) a.Row["RASHODPRODUCT_ID"] = rASHODPRODUCTTableAdapter.GetIDRashodproduct(); };
+                rASHODPRODUCTTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdatedRashodproduct);
 
                 if (menu != null)
                 {
@@ -166,6 +166,14 @@ namespace AccountingFood
             if (e.StatementType == StatementType.Insert)
             {
                 e.Row["RASHOD_ID"] = rASHODTableAdapter.GetIDRashod();
+            }
+        }
+
+        private void OnRowUpdatedRashodproduct(object sender, System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs e)
+        {
+            if (e.StatementType == StatementType.Insert)
+            {
+                e.Row["RASHODPRODUCT_ID"] = rASHODPRODUCTTableAdapter.GetIDRashodproduct();
             }
         }
 
