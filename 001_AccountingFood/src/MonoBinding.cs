@@ -30,7 +30,8 @@ namespace AccountingFood
             DataRelation related = table.ChildRelations[relation];
             object shown = null;
             // Until the parent has a current row the child shows none (and leaves the parent's events).
-            Bind(child, new DataView(related.ChildTable, null, null, DataViewRowState.None));
+            DataView none = new DataView(related.ChildTable, null, null, DataViewRowState.None);
+            Bind(child, none);
             // Mono's DataGridView keeps the columns it matched against the child's first list (the
             // parent's rows, the member being dropped); bound again, it matches the child's rows.
             Choices(grids);
@@ -42,7 +43,7 @@ namespace AccountingFood
                 if (!Equals(key, shown))
                 {
                     shown = key;
-                    Bind(child, current == null ? new DataView(related.ChildTable, null, null, DataViewRowState.None) : current.CreateChildView(related));
+                    Bind(child, current == null ? none : current.CreateChildView(related));
                 }
             };
             parent.CurrentChanged += reset;
