@@ -105,6 +105,8 @@ namespace AccountingFood
                     // Date drops the time part, so later comparisons work on whole days.
                     drv["DATE_BEGIN"] = DateTime.Now.Date;
                     nORMPODRBindingSource.EndEdit();
+                    // The products list, bound while the history row was new, gets its blank row now it is committed.
+                    AddBlank(sender, e);
                 }
             }
         }

@@ -76,6 +76,10 @@ namespace AccountingFood.PitanieDataSetTableAdapters {
         public virtual int FillByDate(PitanieDataSet.POSGROUPDataTable dataTable, DateTime dtBeg, DateTime dtEnd) {
             return this.FillBy(dataTable, "SELECT pg.POSGROUP_ID, pg.MENUPOS_ID, pg.GROUPPODR_ID, pg.POS FROM POSGROUP pg INNER JOIN MENUPOS mp ON mp.MENUPOS_ID = pg.MENUPOS_ID WHERE (mp.DT >= @dtBeg) AND (mp.DT <= @dtEnd)", dtBeg, dtEnd);
         }
+        
+        public virtual object GetIDPosgroup() {
+            return this.Execute(true, "SELECT @@IDENTITY");
+        }
     }
     
     public partial class PRIHODTableAdapter {
@@ -101,6 +105,10 @@ namespace AccountingFood.PitanieDataSetTableAdapters {
         public virtual int FillByDate(PitanieDataSet.PRIHODPRODUCTDataTable dataTable, DateTime dtBeg, DateTime dtEnd) {
             return this.FillBy(dataTable, "SELECT pp.PRIHODPRODUCT_ID, pp.PRIHOD_ID, pp.SVOISTVAPRODUCT_ID, pp.KOL, pp.CEN, pp.SUMMA FROM PRIHODPRODUCT pp INNER JOIN PRIHOD p ON p.PRIHOD_ID = pp.PRIHOD_ID WHERE (p.DT >= @dtBeg) AND (p.DT <= @dtEnd)", dtBeg, dtEnd);
         }
+        
+        public virtual object GetIDPrihodproduct() {
+            return this.Execute(true, "SELECT @@IDENTITY");
+        }
     }
     
     public partial class INVENTORYTableAdapter {
@@ -118,6 +126,10 @@ namespace AccountingFood.PitanieDataSetTableAdapters {
         
         public virtual int FillByDate(PitanieDataSet.INVENTORYPRODUCTDataTable dataTable, DateTime dtBeg, DateTime dtEnd) {
             return this.FillBy(dataTable, "SELECT ip.INVENTORYPRODUCT_ID, ip.INVENTORY_ID, ip.SVOISTVAPRODUCT_ID, ip.KOL, ip.CEN, ip.SUMMA FROM INVENTORYPRODUCT ip INNER JOIN INVENTORY i ON i.INVENTORY_ID = ip.INVENTORY_ID WHERE (i.DT >= @dtBeg) AND (i.DT <= @dtEnd)", dtBeg, dtEnd);
+        }
+        
+        public virtual object GetIDInventoryproduct() {
+            return this.Execute(true, "SELECT @@IDENTITY");
         }
     }
     

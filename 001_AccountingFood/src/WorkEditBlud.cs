@@ -36,6 +36,8 @@ namespace AccountingFood
             this.Validate();
             rASHODBindingSource.EndEdit();
             rASHODPRODUCTBindingSource.EndEdit();
+            // A product line left without its product is cleared, as dgRashodproduct_DataError tells.
+            foreach (DataRow row in pitanieDataSet.RASHODPRODUCT.Select("SVOISTVAPRODUCT_ID IS NULL")) row.Delete();
         
         }
 

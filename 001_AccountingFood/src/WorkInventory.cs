@@ -134,6 +134,7 @@ namespace AccountingFood
                 iNVENTORYPRODUCTBindingSource.EndEdit();
                 // обработка id
                 iNVENTORYTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdated);
+                iNVENTORYPRODUCTTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdatedProduct);
                 // сохранение записей в таблицу
                 this.tableAdapterManager.UpdateAll(this.pitanieDataSet);
             }
@@ -181,6 +182,12 @@ namespace AccountingFood
                     dr["DT_CHANGE"] = DateTime.Now;
                 }
             }
+        }
+
+        private void OnRowUpdatedProduct(object sender, SqlCeRowUpdatedEventArgs args)
+        {
+            if (args.StatementType == StatementType.Insert)
+                args.Row["INVENTORYPRODUCT_ID"] = iNVENTORYPRODUCTTableAdapter.GetIDInventoryproduct();
         }
 
         //обработка добавления id

@@ -95,9 +95,11 @@ namespace AccountingFood
                 SetChanges();
                 mENUPOSBindingSource.EndEdit();
                 pOSGROUPBindingSource.EndEdit();
-                // After an insert, the row's MENUPOS_ID is replaced with the value from
-                // GetIDMenupos, so the row holds the key the database stored.
+                CheckChanges();
+                // After an insert, the row's MENUPOS_ID (and a group line's POSGROUP_ID) is replaced
+                // with the value the database stored.
                 mENUPOSTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
+                pOSGROUPTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdatedPosgroup);
                 tableAdapterManager.UpdateAll(pitanieDataSet);            
             }
             catch (Exception ex)
@@ -107,6 +109,14 @@ namespace AccountingFood
                     temp.SendSupport(ex.Message, ex.StackTrace);
                 }
             }
+        }
+
+        /// <summary>
+        /// A group line left without its group is cleared, as dgMenupos_DataError tells.
+        /// </summary>
+        private void CheckChanges()
+        {
+            foreach (DataRow row in pitanieDataSet.POSGROUP.Select("GROUPPODR_ID IS NULL")) row.Delete();
         }
 
         private void SetChanges()
@@ -145,6 +155,14 @@ namespace AccountingFood
             if (e.StatementType == StatementType.Insert)
             {
                 e.Row["MENUPOS_ID"] = mENUPOSTableAdapter.GetIDMenupos();
+            }
+        }
+
+        private void OnRowUpdatedPosgroup(object sender, System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs e)
+        {
+            if (e.StatementType == StatementType.Insert)
+            {
+                e.Row["POSGROUP_ID"] = pOSGROUPTableAdapter.GetIDPosgroup();
             }
         }
 
@@ -285,6 +303,7 @@ namespace AccountingFood
                         DataRowView prv = (DataRowView)pODRAZDBindingSource.Current;
                         DataRowView trv = (DataRowView)mENUTYPEBindingSource.Current;
 
+                        CheckChanges();
                         List<POSGROUP> groups = new List<POSGROUP>();
                         // The filter compares against the numeric key of the current record,
                         // giving its group rows as they are held in memory.

@@ -560,6 +560,8 @@ namespace AccountingFood
         /// <param name="e"></param>
         private void OnRowUpdatedProduct(object sender, SqlCeRowUpdatedEventArgs e)
         {
+            // A new line gets the key the database stored, so a later save updates it.
+            if (e.StatementType == StatementType.Insert) e.Row["PRIHODPRODUCT_ID"] = this.pRIHODPRODUCTTableAdapter.GetIDPrihodproduct();
             //если expression --> добавление или изменение новой записи
             if (e.StatementType == StatementType.Insert || e.StatementType == StatementType.Update)
             {

@@ -195,6 +195,27 @@ namespace AccountingFood.Tests
             Assert.Equal(0.6, Convert.ToDouble(rows.Rows[1]["KOL"]), 6);
         }
 
+        // A dish's line given a weight and no product is cleared when «Изменить блюдо» is closed with «Сохранить».
+        [Fact]
+        public void WorkEditBludClearsLineWithoutProduct()
+        {
+            Run("INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES ('2024-03-04', 1, 1, 1, 1)");
+            Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, VIHOD, NOMER) VALUES (1, 1, 1, 10, '200', 1)");
+            Run("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, BRUTT) VALUES (1, 1, 50)");
+            WorkMenu menu = Show(new WorkMenu(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1, 1));
+            WhenShown<WorkEditBlud>(edit =>
+            {
+                BindingSource lines = Get<BindingSource>(edit, "rASHODPRODUCTBindingSource");
+                ((DataRowView)lines.AddNew())["BRUTT"] = 5;
+                lines.EndEdit();
+                Get<Button>(edit, "butOk").PerformClick();
+            });
+            Get<Button>(menu, "butEditBlud").PerformClick();
+            Get<Button>(menu, "butOk").PerformClick();
+
+            Assert.Equal(1, Query("SELECT RASHODPRODUCT_ID FROM RASHODPRODUCT").Rows.Count);
+        }
+
         // A dish added, saved by «Перерасчет» and recalculated is saved again in the same session.
         [Fact]
         public void WorkMenuSavesRecalculationOfDishAddedInSession()
@@ -322,6 +343,57 @@ namespace AccountingFood.Tests
             Save(menupos);
 
             Assert.Equal(2, Query("SELECT POSGROUP_ID FROM POSGROUP").Rows.Count);
+        }
+
+        // A count typed into the grid's new line, with no group chosen, is cleared on saving.
+        [Fact]
+        public void WorkMenuposClearsLineWithoutGroup()
+        {
+            WorkMenupos menupos = NewHeadcountOfTwoGroups();
+            DataGridView grid = Get<DataGridView>(menupos, "dgMenupos");
+            grid.Focus();
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "POS").Index, grid.NewRowIndex, false);
+            typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0) });
+            grid.CurrentCell.Value = 5;
+            Save(menupos);
+
+            Assert.Equal(0, Query("SELECT POSGROUP_ID FROM POSGROUP WHERE GROUPPODR_ID IS NULL").Rows.Count);
+        }
+
+        // A new headcount, receipt and stock-take, saved, each keep a line's edit saved again in the same window.
+        [Fact]
+        public void DocumentsSavedAgainKeepEditOfNewLine()
+        {
+            Run("INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, SUMMA) VALUES ('2024-03-01', 1, 1, 100)");
+            Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 2, 50, 100)");
+            WorkPrihod prihod = Show(new WorkPrihod(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
+            Choose(prihod, "cbxOrg");
+            Choose(prihod, "cbxPostavshik");
+            Line(prihod, "pRIHODBindingSource", "PRIHOD", 1, 4, 50, 200);
+            WorkInventory inventory = Show(new WorkInventory(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1));
+            Choose(inventory, "cbxOrg");
+            List<string> prompts = new List<string>();
+            using (Answer(prompts))
+            {
+                SavedAgain(NewHeadcountOfTwoGroups(), "pOSGROUPBindingSource", "POS", 30);
+                SavedAgain(prihod, "pRIHODPRODUCTBindingSource", "KOL", 30);
+                SavedAgain(inventory, "iNVENTORYPRODUCTBindingSource", "KOL", 30);
+            }
+
+            Assert.Empty(prompts);
+            Assert.Equal(30, Convert.ToInt32(Run("SELECT MAX(POS) FROM POSGROUP")));
+            Assert.Equal(30, Convert.ToDouble(Run("SELECT KOL FROM PRIHODPRODUCT WHERE PRIHOD_ID = 2")));
+            Assert.Equal(30, Convert.ToDouble(Run("SELECT KOL FROM INVENTORYPRODUCT")));
+        }
+
+        // The document saved, its first line edited and the document saved again.
+        private static void SavedAgain(Form form, string lines, string column, object value)
+        {
+            Save(form);
+            DataRowView line = (DataRowView)Get<BindingSource>(form, lines)[0];
+            line[column] = value;
+            line.EndEdit();
+            Save(form);
         }
 
         [Fact]

@@ -288,6 +288,19 @@ namespace AccountingFood.Tests
             Assert.Equal(0, Convert.ToInt32(Run("SELECT COUNT(*) FROM NASTRNORM")));
         }
 
+        // The department clicked first for a new norm shows a line to enter a product into.
+        [Fact]
+        public void AddNormaOffersProductLineForDepartmentChosen()
+        {
+            Run("INSERT INTO NORMA (TITLE) VALUES ('Мясо')");
+            AddNorma form = Open(new AddNorma(null, null));
+            Enter(form, "cbxNorma", 1);
+            DataGridView departments = Find<DataGridView>(form, "pODRAZDDataGridView");
+            departments.CurrentCell = departments.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+
+            Assert.Equal(1, Find<DataGridView>(form, "nASTRNORMDataGridView").Rows.Count);
+        }
+
         [Fact]
         public void EditNastrperSavesWorkPeriod()
         {
