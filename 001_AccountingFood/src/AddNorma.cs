@@ -105,6 +105,9 @@ namespace AccountingFood
                     // Date drops the time part, so later comparisons work on whole days.
                     drv["DATE_BEGIN"] = DateTime.Now.Date;
                     nORMPODRBindingSource.EndEdit();
+                    // Mono's grid shows the committed row twice, the second taking no values, until it is bound again (as in SelectChange).
+                    nORMPODRDataGridView.DataSource = null;
+                    nORMPODRDataGridView.DataSource = nORMPODRBindingSource;
                     // The products list, bound while the history row was new, gets its blank row now it is committed.
                     AddBlank(sender, e);
                 }

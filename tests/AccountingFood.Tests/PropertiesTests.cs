@@ -288,7 +288,7 @@ namespace AccountingFood.Tests
             Assert.Equal(0, Convert.ToInt32(Run("SELECT COUNT(*) FROM NASTRNORM")));
         }
 
-        // The department clicked first for a new norm shows a line to enter a product into.
+        // The department clicked first for a new norm shows its one history row and a line to enter a product into.
         [Fact]
         public void AddNormaOffersProductLineForDepartmentChosen()
         {
@@ -299,6 +299,7 @@ namespace AccountingFood.Tests
             departments.CurrentCell = departments.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 
             Assert.Equal(1, Find<DataGridView>(form, "nASTRNORMDataGridView").Rows.Count);
+            Assert.Equal(1, Find<DataGridView>(form, "nORMPODRDataGridView").Rows.Count);
         }
 
         [Fact]
