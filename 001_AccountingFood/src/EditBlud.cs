@@ -151,8 +151,9 @@ namespace AccountingFood
                 this.Validate();
                 this.bLUDBindingSource.EndEdit();
                 this.bLUDPRODUCTBindingSource.EndEdit();
-                // The blank row standing in for the grid's new line is not saved.
-                foreach (DataRow row in this.pitanieDataSet.BLUDPRODUCT.Select("SVOISTVAPRODUCT_ID IS NULL AND BRUTT IS NULL", null, DataViewRowState.Added)) row.Delete();
+                // A product line left without its product (the blank row standing in for the grid's new line among
+                // them) is cleared, as dgBlud_DataError tells.
+                foreach (DataRow row in this.pitanieDataSet.BLUDPRODUCT.Select("SVOISTVAPRODUCT_ID IS NULL")) row.Delete();
                 // OnRowUpdated writes a BLUD_ID into each dish row inserted during this UpdateAll.
                 this.bLUDTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.OnRowUpdated);
                 this.tableAdapterManager.UpdateAll(this.pitanieDataSet);

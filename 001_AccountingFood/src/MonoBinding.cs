@@ -195,11 +195,13 @@ namespace AccountingFood
 
         /// <summary>
         /// Mono raises CellValidated before the typed value reaches the row (.NET after it): the grid's handler for
-        /// it follows CellEndEdit, which comes once the value is in the row.
+        /// it follows CellEndEdit, which comes once the value is in the row. Mono's grid closes an editor that holds the
+        /// focus with the focus in it, so the form holds none at CellEndEdit; .NET's grid takes the focus back first.
         /// </summary>
         internal static void AfterValue(DataGridView grid, DataGridViewCellEventHandler validated)
         {
             grid.CellValidated -= validated;
+            grid.CellValidated += delegate { if (grid.EditingControl != null && grid.EditingControl.ContainsFocus) grid.Focus(); };
             grid.CellEndEdit += validated;
         }
 

@@ -497,6 +497,34 @@ namespace AccountingFood.Tests
             Assert.Equal(new[] { 2.0, 3.0 }, saved.Rows.Cast<DataRow>().Select(row => Convert.ToDouble(row["KOL"])));
         }
 
+        // A quantity typed after a click into the number editor's text (the focus in it) and left with Tab gives the
+        // line's sum and the document's total, in a receipt and a contract.
+        [Fact]
+        public void DocumentsQuantityTypedInEditorTextGivesSumAndTotal()
+        {
+            Run("INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, SUMMA) VALUES ('2024-03-04', 1, 1, 600)");
+            Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 12, 50, 600)");
+            Run("INSERT INTO KONTRACT (DT, ORG_ID, POSTAVSHIK_ID, NUMKONTR, SUMMA) VALUES ('2024-03-04', 1, 1, 'K1', 600)");
+            Run("INSERT INTO KONTRACTPRODUCT (KONTRACT_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 12, 50, 600)");
+            TypedInEditorText(Show(new WorkPrihod(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1)), "dgPrihod");
+            TypedInEditorText(Show(new WorkKontract(Day.AddDays(-1), Day.AddDays(1), Day, 1, 1)), "dgKontract");
+
+            Assert.Equal(new[] { 650.0, 650.0 }, Query("SELECT SUMMA FROM PRIHODPRODUCT UNION ALL SELECT SUMMA FROM PRIHOD").Rows.Cast<DataRow>().Select(row => Convert.ToDouble(row[0])));
+            Assert.Equal(new[] { 650.0, 650.0 }, Query("SELECT SUMMA FROM KONTRACTPRODUCT UNION ALL SELECT SUMMA FROM KONTRACT").Rows.Cast<DataRow>().Select(row => Convert.ToDouble(row[0])));
+        }
+
+        private static void TypedInEditorText(Form form, string lines)
+        {
+            DataGridView grid = Get<DataGridView>(form, lines);
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "KOL");
+            grid.BeginEdit(true);
+            grid.EditingControl.Controls.OfType<TextBox>().Single().Focus();
+            ((NumericUpDown)grid.EditingControl).Value = 13;
+            Key(grid, Keys.Tab);
+            Save(form);
+        }
+
         [Fact]
         public void WorkInventoryFillsQuantitiesFromBalance()
         {

@@ -103,14 +103,16 @@ namespace AccountingFood.Tests
         }
 
         [Fact]
-        public void EditBludSavesNoRowForBlankLinePassed()
+        public void EditBludSavesNoRowForLineWithoutProduct()
         {
             Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD, RECEPT_ID, NUM) VALUES (1, 1, 'Каша', '200', 1, '1')");
             Run("INSERT INTO BLUDPRODUCT (BLUD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO) VALUES (1, 1, 200, 150)");
             EditBlud form = Open(new EditBlud(1, 1));
-            // The blank line below the products is entered and left untouched.
+            // The blank line below the products is given a weight and no product.
             form.dgBlud.Focus();
-            form.dgBlud.CurrentCell = form.dgBlud[2, 1];
+            form.dgBlud.CurrentCell = form.dgBlud[3, 1];
+            form.dgBlud.BeginEdit(true);
+            ((NumericUpDown)form.dgBlud.EditingControl).Value = 30;
             form.dgBlud.CurrentCell = form.dgBlud[2, 0];
             Find<Button>(form, "butOk").PerformClick();
 
