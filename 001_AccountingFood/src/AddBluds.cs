@@ -77,7 +77,7 @@ namespace AccountingFood
                     int num = GetNextNum(cbxPriem.SelectedValue);
                     for (int i = 0; i < table.Rows.Count; i++)
                     {   //Новые записи добавляем к существующим
-                        if (!Convert.IsDBNull(table.Rows[i]["VIBOR"]))
+                        if (!Convert.IsDBNull(table.Rows[i]["VIBOR"]) && Convert.ToBoolean(table.Rows[i]["VIBOR"]))
                         {
                             if (ismenu)
                             {   //Для меню
