@@ -72,6 +72,14 @@ namespace AccountingFood
                         // shifted to match, then the position returns to the edited row.
                         nASTRPERBindingSource.Position += 1;
                         var row2 = (DataRowView) this.nASTRPERBindingSource.Current;
+                        if (!Convert.IsDBNull(row2["ENDPER"]) &&
+                            Convert.ToDateTime(row2["ENDPER"]) <= Convert.ToDateTime(e.FormattedValue))
+                        {
+                            nASTRPERBindingSource.Position -= 1;
+                            MessageBox.Show("Дата начала действия периода не может быть больше даты окончания!", "Внимание!" );
+                            e.Cancel = true;
+                            return;
+                        }
                         row2["BEGPER"] = e.FormattedValue;
                         nASTRPERBindingSource.Position -= 1;
                     }
