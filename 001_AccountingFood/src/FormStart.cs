@@ -179,6 +179,7 @@ namespace AccountingFood
             }
             catch
             {
+                pitanieDataSet.USERS.RejectChanges();
                 MessageBox.Show("Нельзя удалить пользователя который используется в программе!", "Внимание!");
             }
         }
