@@ -118,7 +118,8 @@ namespace AccountingFood
                             icount = 0;
                             // Each pass scales by target / current total, then CheckResult re-sums
                             // with rounding. Because a pass can land slightly off the target, the
-                            // next pass rescales by the new total until the sums match exactly.
+                            // next pass rescales by the new total until the sums match exactly
+                            // or the pass limit is reached.
                             while (true)
                             {
                                 // E.g. KOL_OUT 2 and KOLF 3 give 1.5 on the first pass. A later
@@ -127,6 +128,15 @@ namespace AccountingFood
 
                                 if (!Convert.IsDBNull(row["RASHOD_ID"]))
                                 {
+                                    if (icount > 4)
+                                    {
+                                        sVOISTVAPRODUCTBindingSource.Position =
+                                                sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", row["SVOISTVAPRODUCT_ID"]);
+                                        DataRowView prodrow = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
+                                        errMessage = errMessage + "Продукт питания: \"" + prodrow["TITLE"] +
+                                            "\" расчитан до:\"" + svidetTown + "\"\r\n";
+                                        break;
+                                    }
                                     // Positioning the dish here also moves the child
                                     // rASHODPRODUCTBindingSource to that dish's products, and
                                     // CheckCalc reads this current row.
