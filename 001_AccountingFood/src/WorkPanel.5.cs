@@ -164,11 +164,11 @@ namespace AccountingFood
                             {
                                 bLUDPERBindingSource.Position = i1;
                                 DataRowView dv1 = (DataRowView)bLUDPERBindingSource.Current;
-                                bLUDBindingSource.Position = bLUDBindingSource.Find("BLUD_ID", dv1["BLUD_ID"]);
-                                // TITLE and VIHOD are inserted into the Select expression without
-                                // doubling quotes. A title containing an apostrophe breaks the
-                                // expression and ends the whole copy through the catch.
-                                DataRow[] drBluds = pitanieDataSet.BLUD.Select("PODRAZD_ID = " + copyForm.cbxPodrazdNa.SelectedValue + " AND PERIOD_ID = " + copyForm.cbxPeriodNa.SelectedValue + " AND TITLE = '" + ((DataRowView)bLUDBindingSource.Current)["TITLE"] + "' AND VIHOD = '" + ((DataRowView)bLUDBindingSource.Current)["VIHOD"] + "'");
+                                DataRow drSrcBlud = pitanieDataSet.BLUD.Select("BLUD_ID = " + dv1["BLUD_ID"])[0];
+                                // TITLE and VIHOD are inserted into the Select expression with
+                                // single quotes doubled, so a title containing an apostrophe still
+                                // gives a valid expression.
+                                DataRow[] drBluds = pitanieDataSet.BLUD.Select("PODRAZD_ID = " + copyForm.cbxPodrazdNa.SelectedValue + " AND PERIOD_ID = " + copyForm.cbxPeriodNa.SelectedValue + " AND TITLE = '" + Convert.ToString(drSrcBlud["TITLE"]).Replace("'", "''") + "' AND VIHOD = '" + Convert.ToString(drSrcBlud["VIHOD"]).Replace("'", "''") + "'");
                                 // When several target dishes match, the first one is used. When
                                 // none match, the row is skipped and listed in the error text
                                 // shown after saving, so the set is still copied without those
@@ -190,7 +190,7 @@ namespace AccountingFood
                                 }
                                 else
                                 {
-                                    err = err + "Номер набора блюд:" + dv["NOMER"] + " Блюдо:" + ((DataRowView)bLUDBindingSource.Current)["TITLE"] + " (Выход:" + ((DataRowView)bLUDBindingSource.Current)["VIHOD"] + ")\r\n";
+                                    err = err + "Номер набора блюд:" + dv["NOMER"] + " Блюдо:" + drSrcBlud["TITLE"] + " (Выход:" + drSrcBlud["VIHOD"] + ")\r\n";
                                 }
                             }
                             copyProgress.Value++;
@@ -302,18 +302,17 @@ namespace AccountingFood
                                     DataRowView dv2 = (DataRowView)rASHODPRODUCTBindingSource.Current;
                                     PitanieDataSet.RASHODPRODUCTRow newrowp = pitanieDataSet.RASHODPRODUCT.NewRASHODPRODUCTRow();
                                     newrowp.RASHOD_ID = newrowr.RASHOD_ID;
-                                    // When Find gets no match it returns -1. Setting that position
-                                    // leaves Current unchanged, so the waste percentage may come
-                                    // from a different product than this one.
-                                    sVOISTVAPRODUCTBindingSource.Position = sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", dv2["SVOISTVAPRODUCT_ID"]);
-                                    DataRowView dvsvt = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
+                                    // The product's card is the line's parent row, so a search filter
+                                    // on the product list does not hide it; without a card no waste
+                                    // percentage is taken.
+                                    DataRow dvsvt = dv2.Row.GetParentRow("FK_RASHODPRODUCT_SVOISTVAPRODUCT");
                                     if (!Convert.IsDBNull(dv2["SVOISTVAPRODUCT_ID"]))
                                     { newrowp.SVOISTVAPRODUCT_ID = Convert.ToInt32(dv2["SVOISTVAPRODUCT_ID"]); }
                                     // BRUTT is worked out again from NETTO and the product's
                                     // current waste percentage instead of being copied. For
                                     // example, NETTO 100 with OTHOD 25 gives 100 + 100*25/100 =
                                     // 125.
-                                    if(dvsvt!=null)
+                                    if(dvsvt!=null && !Convert.IsDBNull(dv2["NETTO"]))
                                     { newrowp.BRUTT = Convert.ToDouble(dv2["NETTO"]) + (Convert.ToDouble(dv2["NETTO"])* Convert.ToDouble(dvsvt["OTHOD"]) / 100); }
                                     if (!Convert.IsDBNull(dv2["NETTO"]))
                                     { newrowp.NETTO = Convert.ToDouble(dv2["NETTO"]); }
@@ -325,10 +324,9 @@ namespace AccountingFood
                                     { newrowp.UGL = Convert.ToDouble(dv2["UGL"]); }
                                     if (!Convert.IsDBNull(dv2["KALL"]))
                                     { newrowp.KALL = Convert.ToDouble(dv2["KALL"]); }
-                                    // KOL is checked for null but is worked out from KOLF plus the
-                                    // waste share, like BRUTT. KOLF 2 with OTHOD 10 gives 2.2.
-                                    // Here dvsvt is not checked for null.
-                                    if (!Convert.IsDBNull(dv2["KOL"]))
+                                    // KOL is worked out from KOLF plus the waste share, like
+                                    // BRUTT. KOLF 2 with OTHOD 10 gives 2.2.
+                                    if (dvsvt != null && !Convert.IsDBNull(dv2["KOLF"]))
                                     { newrowp.KOL = Convert.ToDouble(dv2["KOLF"]) + (Convert.ToDouble(dv2["KOLF"])* Convert.ToDouble(dvsvt["OTHOD"]) / 100); }
                                     if (!Convert.IsDBNull(dv2["KOLF"]))
                                     { newrowp.KOLF = Convert.ToDouble(dv2["KOLF"]); }
