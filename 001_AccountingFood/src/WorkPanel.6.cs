@@ -129,7 +129,7 @@ namespace AccountingFood
 
         /// <summary>
         /// Same per-organisation gather and merge as GetOborotVed, but it gives balances at the
-        /// single date dtThis. The inventory is still looked up against dtEnd.
+        /// single date dtThis. The inventory is looked up against dtThis as well.
         /// </summary>
         private DataTable GetSaldoVed()
         {
@@ -148,7 +148,7 @@ namespace AccountingFood
                         oRGBindingSource.Position = j;
                         DataRowView org = (DataRowView)oRGBindingSource.Current;
                         Object inv_id = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(org["ORG_ID"]),
-                            Convert.ToDateTime(dtEnd.Value));
+                            Convert.ToDateTime(dtThis.Value));
                         if (inv_id != null)
                         {
                             // The first organisation with rows fills SALDO; later ones go through
