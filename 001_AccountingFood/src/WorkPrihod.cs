@@ -599,7 +599,7 @@ namespace AccountingFood
                 if (Convert.IsDBNull(drCurrent["KOL"]) != true && Convert.IsDBNull(drCurrent["SVOISTVAPRODUCT_ID"]) != true)
                 {
                     //если цена и сумма равно 0
-                    if (Convert.ToDecimal(drCurrent["CEN"]) == 0 && Convert.ToDecimal(drCurrent["SUMMA"]) == 0)
+                    if ((Convert.IsDBNull(drCurrent["CEN"]) || Convert.ToDecimal(drCurrent["CEN"]) == 0) && (Convert.IsDBNull(drCurrent["SUMMA"]) || Convert.ToDecimal(drCurrent["SUMMA"]) == 0))
                     {
                         //подставляем цену и id
                         this.sVOISTVAPRODUCTBindingSource.Position = this.sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", drCurrent["SVOISTVAPRODUCT_ID"]);
@@ -615,7 +615,7 @@ namespace AccountingFood
                         }
                     }
                     //если цена не равна 0
-                    else if (Convert.ToDecimal(drCurrent["CEN"]) != 0)
+                    else if (Convert.IsDBNull(drCurrent["CEN"]) != true && Convert.ToDecimal(drCurrent["CEN"]) != 0)
                     {
                         //рассчитываем сумму по цене и количеству независимо от свойства
                         drCurrent["SUMMA"] = (Convert.ToDecimal(drCurrent["KOL"]) * Convert.ToDecimal(drCurrent["CEN"]));
@@ -1352,8 +1352,6 @@ namespace AccountingFood
                                 },
                                 prihodproducts = productPrihod.ToArray()
                             };
-                            //Устанавливаем что данные были отправлены!
-                            drKontract["DT_IMPORT"] = DateTime.Now;
                             #endregion
                             //сбрасывание всех изменений по контракту
                             this.kONTRACTBindingSource.EndEdit();
@@ -1464,6 +1462,14 @@ namespace AccountingFood
                         {
                             //устанавливаем что данные были отправлены!
                             drCurrent["DT_IMPORT"] = DateTime.Now;
+                            //если контракт был предварительный, отмечаем и его
+                            if (Convert.IsDBNull(drCurrent["KONTRACT_ID"]) == false)
+                            {
+                                //Устанавливаем что данные были отправлены!
+                                ((DataRowView)this.kONTRACTBindingSource.Current)["DT_IMPORT"] = DateTime.Now;
+                                //сбрасывание всех изменений по контракту
+                                this.kONTRACTBindingSource.EndEdit();
+                            }
                             //завершаем действия
                             this.pRIHODBindingSource.EndEdit();
                             //модифицируем данные в таблицах и выходим
