@@ -117,9 +117,11 @@ namespace AccountingFood.Tests
             ok.PerformClick();
         }
 
+        // A dish ticked and unticked again in «Добавить блюда» is not added.
         [Fact]
         public void WorkMenuSavesMenuWithPickedDishAndItsProducts()
         {
+            Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (1, 1, 'Суп', '250')");
             WorkMenu menu = Show(new WorkMenu(null, Day.AddDays(-1), Day.AddDays(1), Day, null, 1, 1));
             Choose(menu, "cbxOrg");
             Choose(menu, "cbxPodrazd");
@@ -128,11 +130,15 @@ namespace AccountingFood.Tests
             {
                 Choose(add, "cbxPriem");
                 Get<DataGridView>(add, "dgBlud").Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "VIBOR").Value = true;
+                DataGridViewCell soup = Get<DataGridView>(add, "dgBlud").Rows[1].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "VIBOR");
+                soup.Value = true;
+                soup.Value = false;
                 Get<Button>(add, "butOk").PerformClick();
             });
             Get<Button>(menu, "butAddBlud").PerformClick();
             Get<Button>(menu, "butOk").PerformClick();
 
+            Assert.Equal(1, Query("SELECT RASHOD_ID FROM RASHOD").Rows.Count);
             DataTable rows = Query("SELECT m.MENU_ID, m.DT, m.USER_ID, r.BLUD_ID, r.PRIEM_ID, r.NOMER, rp.KOL FROM MENU m"
                 + " INNER JOIN RASHOD r ON r.MENU_ID = m.MENU_ID INNER JOIN RASHODPRODUCT rp ON rp.RASHOD_ID = r.RASHOD_ID ORDER BY rp.KOL");
             Assert.Equal(2, rows.Rows.Count);
@@ -277,6 +283,27 @@ namespace AccountingFood.Tests
             WorkMenu menu = Show(new WorkMenu(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1, 1));
             WorkCalculate calculate = Show(new WorkCalculate(Get<PitanieDataSet>(menu, "pitanieDataSet"), 1));
             Assert.Equal(2, Get<DataGridView>(calculate, "dgCalc").Rows.Count);
+        }
+
+        // A dish chosen whose share cannot bring the menu's amount down to the one typed (the other dish holds more):
+        // the recalculation stops and says how far it got.
+        [Fact]
+        public void WorkCalculateStopsForDishThatCannotReachAmount()
+        {
+            Run("INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID, USER_ID) VALUES ('2024-03-04', 1, 1, 1, 1)");
+            Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, VIHOD, NOMER) VALUES (1, 1, 1, 10, '200', 1), (1, 1, 1, 10, '200', 2)");
+            Run("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, BRUTT, NETTO, BEL, GIR, UGL, KALL, KOL, KOLF) VALUES (1, 1, 50, 50, 5, 0.5, 30, 150, 0.05, 0.05), (2, 1, 50, 50, 5, 0.5, 30, 150, 0.05, 0.05)");
+            WorkMenu menu = Show(new WorkMenu(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1, 1));
+            WorkCalculate calculate = Show(new WorkCalculate(Get<PitanieDataSet>(menu, "pitanieDataSet"), 1));
+            DataRowView row = (DataRowView)Get<BindingSource>(calculate, "bsCalc").Current;
+            row["RASHOD_ID"] = 1;
+            row["KOLF"] = 0.2;
+            row.EndEdit();
+            List<string> prompts = new List<string>();
+            using (Answer(prompts))
+                Get<Button>(calculate, "butOk").PerformClick();
+
+            Assert.StartsWith("Продукт питания: \"Крупа\" расчитан до:", prompts.Last());
         }
 
         // A headcount opened again shows its groups, and saving it adds no empty one.
@@ -452,19 +479,28 @@ namespace AccountingFood.Tests
             Assert.Equal(350, Convert.ToDouble(Query("SELECT SUMMA FROM PRIHOD").Rows[0][0]));
         }
 
+        // A send that fails leaves the contract unsent when the receipt is then saved.
         [Fact]
         public void WorkPrihodReopenedOnContractShowsLinesAndContractAndSavesTotal()
         {
+            Run("UPDATE SVOISTVAPRODUCT SET Zola = 0, Na = 0, K = 0, Ca = 0, Mg = 0, P = 0, Fe = 0, A = 0, Bkar = 0, B1 = 0, B2 = 0, PP = 0, C = 0");
             Run("INSERT INTO KONTRACT (DT, ORG_ID, POSTAVSHIK_ID, NUMKONTR, SUMMA) VALUES ('2024-03-01', 1, 1, 'K1', 100)");
             Run("INSERT INTO KONTRACTPRODUCT (KONTRACT_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 2, 50, 100)");
             Run("INSERT INTO PRIHOD (DT, ORG_ID, POSTAVSHIK_ID, KONTRACT_ID, SUMMA) VALUES ('2024-03-04', 1, 1, 1, 0)");
             Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 2, 50, 100)");
-            WorkPrihod prihod = Show(new WorkPrihod(null, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1));
+            // No server answers at the client's address.
+            PitanieServiceClient client = new PitanieServiceClient(new BasicHttpBinding(), new EndpointAddress("http://127.0.0.1:9/PitanieService"));
+            WorkPrihod prihod = Show(new WorkPrihod(client, Day.AddDays(-1), Day.AddDays(1), Day, 1, 1));
             Assert.Equal(1, Get<DataGridView>(prihod, "dgPrihod").Rows.Cast<DataGridViewRow>().Count(row => !row.IsNewRow));
             Assert.True(Get<CheckBox>(prihod, "chkKontract").Checked);
-            Get<Button>(prihod, "butOk").PerformClick();
+            List<string> prompts = new List<string>();
+            using (Answer(prompts, DialogResult.OK))
+                Get<Button>(prihod, "butSendMenu").PerformClick();
+            Save(prihod);
 
+            Assert.Equal(2, prompts.Count);
             Assert.Equal(100, Convert.ToDouble(Query("SELECT SUMMA FROM PRIHOD").Rows[0]["SUMMA"]));
+            Assert.True(Convert.IsDBNull(Run("SELECT DT_IMPORT FROM KONTRACT")));
         }
 
         // Two lines entered by clicks on the grid's blank new line, as the grid receives them: each click adds one row
@@ -572,6 +608,11 @@ namespace AccountingFood.Tests
             Type settings = typeof(WorkPanel).Assembly.GetType("AccountingFood.Properties.Settings");
             settings.GetProperty("user").SetValue(settings.GetProperty("Default").GetValue(null), 1);
             WorkPanel panel = Show(new WorkPanel());
+            // The product list searched for «Круп» in the properties tab leaves Молоко out of its view.
+            Get<TabControl>(panel, "tabGeneral").SelectedIndex = 2;
+            Get<Button>(panel, "butSvtProd").PerformClick();
+            Get<TextBox>(panel, "txtSvtSearch").Text = "Круп";
+            Get<TabControl>(panel, "tabGeneral").SelectedIndex = 0;
             WhenShown<CopyForm>(copy =>
             {
                 copy.dtCopy.Value = today.AddDays(1);

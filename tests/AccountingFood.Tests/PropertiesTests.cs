@@ -342,9 +342,14 @@ namespace AccountingFood.Tests
             Run("INSERT INTO NASTRPER (PERIOD_ID, BEGPER) VALUES (1, '2000-01-01')");
             Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (1, 1, 'Каша', '200')");
             Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (2, 1, 'Каша', '200')");
+            Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD) VALUES (2, 1, 'Суп', '200')");
             Run("INSERT INTO MENUPER (ORG_ID, PODRAZD_ID, PERIOD_ID, NOMER) VALUES (1, 1, 1, 3)");
             Run("INSERT INTO BLUDPER (MENUPER_ID, PRIEM_ID, BLUD_ID, NOMER, VIHOD) VALUES (1, 1, 1, 1, '200')");
             WorkPanel panel = Open(new WorkPanel());
+            // The dish list searched for «Суп» in the properties tab leaves the set's dish out of its view.
+            Find<TabControl>(panel, "tabGeneral").SelectedIndex = 2;
+            Find<Button>(panel, "butBlud").PerformClick();
+            Find<TextBox>(panel, "txtSvtSearch").Text = "Суп";
             When(f => f is CopyForm, f =>
             {
                 CopyForm copy = (CopyForm)f;

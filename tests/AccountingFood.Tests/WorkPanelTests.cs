@@ -122,9 +122,13 @@ namespace AccountingFood.Tests
             Run("INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 6.25, 50, 312.5)");
             Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, NOMER) VALUES (1, 1, 1, 20, 1)");
             Run("INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 0.0375, 0.0375)");
+            // Tomorrow's stock-take, within the period shown, does not count for today's balance.
+            Run("INSERT INTO INVENTORY (DT, ORG_ID, NUMINV, USER_ID) VALUES ('" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + " 00:00:00', 1, 'I-2', 1)");
+            Run("INSERT INTO INVENTORYPRODUCT (INVENTORY_ID, SVOISTVAPRODUCT_ID, KOL) VALUES (2, 1, 100)");
             using (WorkPanel form = new WorkPanel())
             {
                 form.Show();
+                Find<DateTimePicker>(form, "dtEnd").Value = DateTime.Today.AddDays(1);
                 // The report is double-clicked in the reports tree, the working date holding the time of day.
                 Find<TabControl>(form, "tabGeneral").SelectedIndex = 1;
                 TreeView reports = Find<TreeView>(form, "tvGeneral");
