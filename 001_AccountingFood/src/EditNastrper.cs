@@ -69,19 +69,18 @@ namespace AccountingFood
                     if (!Convert.IsDBNull(row["ENDPER"]))
                     {
                         // An existing end date is being moved, so the following row's start is
-                        // shifted to match, then the position returns to the edited row.
-                        nASTRPERBindingSource.Position += 1;
-                        var row2 = (DataRowView) this.nASTRPERBindingSource.Current;
+                        // shifted to match. That row is read by its index, with the position left:
+                        // Mono's grid follows a position moved while it validates the edit.
+                        var row2 = (DataRowView) this.nASTRPERBindingSource[this.nASTRPERBindingSource.Position + 1];
                         if (!Convert.IsDBNull(row2["ENDPER"]) &&
                             Convert.ToDateTime(row2["ENDPER"]) <= Convert.ToDateTime(e.FormattedValue))
                         {
-                            nASTRPERBindingSource.Position -= 1;
                             MessageBox.Show("Дата начала действия периода не может быть больше даты окончания!", "Внимание!" );
                             e.Cancel = true;
                             return;
                         }
                         row2["BEGPER"] = e.FormattedValue;
-                        nASTRPERBindingSource.Position -= 1;
+                        row2.EndEdit();
                     }
                     else
                     {
