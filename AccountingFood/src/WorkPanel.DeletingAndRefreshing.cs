@@ -75,7 +75,7 @@ namespace AccountingFood
                                 // RefreshData uses.
                                 pitanieDataSet.PRIHOD.Clear();
                                 kONTRACTTableAdapter.Fill(pitanieDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, PeriodStartPicker.Value, dtEnd.Value);
+                                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                             });
                         }
                         if (ConfirmDelete(butKontract, kONTRACTBindingSource))
@@ -321,10 +321,10 @@ namespace AccountingFood
                 // returns.
                 pitanieDataSet.PRIHOD.Clear();
                 kONTRACTTableAdapter.Fill(pitanieDataSet.KONTRACT);
-                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, PeriodStartPicker.Value, dtEnd.Value);
-                iNVENTORYTableAdapter.FillByDate(pitanieDataSet.INVENTORY, PeriodStartPicker.Value, dtEnd.Value);
-                mENUPOSTableAdapter.FillByDate(pitanieDataSet.MENUPOS, PeriodStartPicker.Value, dtEnd.Value);
-                mENUTableAdapter.FillByDate(pitanieDataSet.MENU, PeriodStartPicker.Value, dtEnd.Value);
+                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
+                iNVENTORYTableAdapter.FillByDate(pitanieDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
+                mENUPOSTableAdapter.FillByDate(pitanieDataSet.MENUPOS, dtBeg.Value, dtEnd.Value);
+                mENUTableAdapter.FillByDate(pitanieDataSet.MENU, dtBeg.Value, dtEnd.Value);
             }
             catch (Exception ex)
             {
@@ -339,15 +339,15 @@ namespace AccountingFood
             switch (e.Node.Index)
             {
                 case 0:
-                    cHARTTableAdapter.FillOrg(pitanieDataSet.CHART, PeriodStartPicker.Value, dtEnd.Value);
+                    cHARTTableAdapter.FillOrg(pitanieDataSet.CHART, dtBeg.Value, dtEnd.Value);
                     chart.DataBind();
                     break;
                 case 1:
-                    cHARTTableAdapter.FillPodrazd(pitanieDataSet.CHART, PeriodStartPicker.Value, dtEnd.Value);
+                    cHARTTableAdapter.FillPodrazd(pitanieDataSet.CHART, dtBeg.Value, dtEnd.Value);
                     chart.DataBind();
                     break;
                 case 2:
-                    cHARTTableAdapter.FillGroup(pitanieDataSet.CHART, PeriodStartPicker.Value, dtEnd.Value);
+                    cHARTTableAdapter.FillGroup(pitanieDataSet.CHART, dtBeg.Value, dtEnd.Value);
                     chart.DataBind();
                     break;
             }

@@ -37,7 +37,7 @@ namespace AccountingFood
                             // replaces the rows, so the current row object cannot be used to find
                             // the record again afterwards.
                             object mi = ((System.Data.DataRowView)mENUBindingSource.Current)["MENU_ID"];
-                            WorkMenu fWkMenu = new WorkMenu(client, PeriodStartPicker.Value, dtEnd.Value, dtThis.Value.Date, mi, user,cbxPeriod.SelectedValue);
+                            WorkMenu fWkMenu = new WorkMenu(client, dtBeg.Value, dtEnd.Value, dtThis.Value.Date, mi, user,cbxPeriod.SelectedValue);
                             if (fWkMenu.ShowDialog() == DialogResult.OK)
                             {
                                 // Runs only when the editor returns OK. On Cancel, the grid and
@@ -46,7 +46,7 @@ namespace AccountingFood
                                 // The refill uses the same period bounds that were handed to the
                                 // editor. If the edited record now falls outside that range, Find
                                 // returns -1 and the position is not restored to it.
-                                mENUTableAdapter.FillByDate(pitanieDataSet.MENU, PeriodStartPicker.Value, dtEnd.Value);
+                                mENUTableAdapter.FillByDate(pitanieDataSet.MENU, dtBeg.Value, dtEnd.Value);
                                 // Reselects the edited record by key after the refill. This must
                                 // come after FillByDate; set before it, the position would point
                                 // into the old rows.
@@ -56,11 +56,11 @@ namespace AccountingFood
                         if (butMenupos.BackColor == Color.Gold && mENUPOSBindingSource.Current != null)
                         {
                             object mi = ((System.Data.DataRowView)mENUPOSBindingSource.Current)["MENUPOS_ID"];
-                            WorkMenupos fWkMenupos = new WorkMenupos(client, PeriodStartPicker.Value, dtEnd.Value, dtThis.Value.Date, mi, user);
+                            WorkMenupos fWkMenupos = new WorkMenupos(client, dtBeg.Value, dtEnd.Value, dtThis.Value.Date, mi, user);
                             if (fWkMenupos.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
-                                mENUPOSTableAdapter.FillByDate(pitanieDataSet.MENUPOS, PeriodStartPicker.Value, dtEnd.Value);
+                                mENUPOSTableAdapter.FillByDate(pitanieDataSet.MENUPOS, dtBeg.Value, dtEnd.Value);
                                 mENUPOSBindingSource.Position = mENUPOSBindingSource.Find("MENUPOS_ID", mi);
                             }
                         }
@@ -68,7 +68,7 @@ namespace AccountingFood
                         if (butPrihod.BackColor == Color.Gold && pRIHODBindingSource.Current != null)
                         {
                             object ph = ((System.Data.DataRowView)pRIHODBindingSource.Current)["PRIHOD_ID"];
-                            WorkPrihod fPri = new WorkPrihod(client, PeriodStartPicker.Value, dtEnd.Value, dtThis.Value.Date, ph, user);
+                            WorkPrihod fPri = new WorkPrihod(client, dtBeg.Value, dtEnd.Value, dtThis.Value.Date, ph, user);
                             if (fPri.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
@@ -80,7 +80,7 @@ namespace AccountingFood
                                 // DataSet, receipt rows may refer to contract rows, so the parent
                                 // rows should be in place first.
                                 kONTRACTTableAdapter.Fill(pitanieDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, PeriodStartPicker.Value, dtEnd.Value);
+                                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                                 // Product properties are refilled as well, since saving a receipt
                                 // may have changed them.
                                 sVOISTVAPRODUCTTableAdapter.Fill(pitanieDataSet.SVOISTVAPRODUCT);
@@ -91,24 +91,24 @@ namespace AccountingFood
                         {
                             object ph = ((System.Data.DataRowView)kONTRACTBindingSource.Current)["KONTRACT_ID"];
                             // Unlike the other work editors, this constructor receives no client.
-                            WorkKontract fKon = new WorkKontract(PeriodStartPicker.Value, dtEnd.Value, dtThis.Value.Date, ph, user);
+                            WorkKontract fKon = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, ph, user);
                             if (fKon.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
                                 pitanieDataSet.PRIHOD.Clear();
                                 kONTRACTTableAdapter.Fill(pitanieDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, PeriodStartPicker.Value, dtEnd.Value);
+                                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                                 kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", ph);
                             }
                         }
                         if (butInv.BackColor == Color.Gold && iNVENTORYBindingSource.Current != null)
                         {
                             object ph = ((System.Data.DataRowView)iNVENTORYBindingSource.Current)["INVENTORY_ID"];
-                            WorkInventory fInv = new WorkInventory(client, PeriodStartPicker.Value, dtEnd.Value, dtThis.Value.Date, ph, user);
+                            WorkInventory fInv = new WorkInventory(client, dtBeg.Value, dtEnd.Value, dtThis.Value.Date, ph, user);
                             if (fInv.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
-                                iNVENTORYTableAdapter.FillByDate(pitanieDataSet.INVENTORY, PeriodStartPicker.Value, dtEnd.Value);
+                                iNVENTORYTableAdapter.FillByDate(pitanieDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
                                 iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", ph);
                             }
                         }

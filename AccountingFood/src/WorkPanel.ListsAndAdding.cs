@@ -283,7 +283,7 @@ namespace AccountingFood
         {
             GetPeriodNow();
             // Snaps the period start to the first day of the selected month at midnight.
-            PeriodStartPicker.Value = new DateTime(dtThis.Value.Year, dtThis.Value.Month, 1, 0, 0, 0);
+            dtBeg.Value = new DateTime(dtThis.Value.Year, dtThis.Value.Month, 1, 0, 0, 0);
             // Snaps the period end to the last day of the same month at midnight. For example, any
             // day in February 2024 gives 1 February to 29 February, and any day in April gives 1
             // April to 30 April.
@@ -304,10 +304,10 @@ namespace AccountingFood
                 // KONTRACT is refilled before PRIHOD, the same order used after the receipt and
                 // contract dialogs.
                 kONTRACTTableAdapter.Fill(pitanieDataSet.KONTRACT);
-                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, PeriodStartPicker.Value, dtEnd.Value);
-                iNVENTORYTableAdapter.FillByDate(pitanieDataSet.INVENTORY,PeriodStartPicker.Value,dtEnd.Value);
-                mENUPOSTableAdapter.FillByDate(pitanieDataSet.MENUPOS,PeriodStartPicker.Value, dtEnd.Value);
-                mENUTableAdapter.FillByDate(pitanieDataSet.MENU,PeriodStartPicker.Value, dtEnd.Value);
+                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
+                iNVENTORYTableAdapter.FillByDate(pitanieDataSet.INVENTORY,dtBeg.Value,dtEnd.Value);
+                mENUPOSTableAdapter.FillByDate(pitanieDataSet.MENUPOS,dtBeg.Value, dtEnd.Value);
+                mENUTableAdapter.FillByDate(pitanieDataSet.MENU,dtBeg.Value, dtEnd.Value);
                 // Redraws the current tab so the grids reflect the newly loaded date range.
                 Filter_IndexChanged(sender, e);
             }
@@ -416,13 +416,13 @@ namespace AccountingFood
                         // another.
                         if (butMenu.BackColor == Color.Gold)
                         {
-                            var f = new WorkMenu(client, PeriodStartPicker.Value, dtEnd.Value, dtThis.Value.Date, null, user, cbxPeriod.SelectedValue);
+                            var f = new WorkMenu(client, dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, user, cbxPeriod.SelectedValue);
                             if (f.ShowDialog() == DialogResult.OK)
                             {
                                 // Data is reloaded only when the dialog returns OK. On Cancel, the
                                 // data set is left unchanged.
                                 RefreshDictionary();
-                                mENUTableAdapter.FillByDate(pitanieDataSet.MENU, PeriodStartPicker.Value, dtEnd.Value);
+                                mENUTableAdapter.FillByDate(pitanieDataSet.MENU, dtBeg.Value, dtEnd.Value);
                             }
                         }
                         #endregion
@@ -431,11 +431,11 @@ namespace AccountingFood
 
                         if (butMenupos.BackColor == Color.Gold)
                         {
-                            var f = new WorkMenupos(client, PeriodStartPicker.Value, dtEnd.Value, dtThis.Value.Date, null, user);
+                            var f = new WorkMenupos(client, dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, user);
                             if (f.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
-                                mENUPOSTableAdapter.FillByDate(pitanieDataSet.MENUPOS,PeriodStartPicker.Value,dtEnd.Value);
+                                mENUPOSTableAdapter.FillByDate(pitanieDataSet.MENUPOS,dtBeg.Value,dtEnd.Value);
                             }
                         }
                         #endregion
@@ -448,13 +448,13 @@ namespace AccountingFood
                             // After a receipt is added, PRIHOD is cleared and refilled for the
                             // current range, and contracts and product properties are reloaded
                             // with it.
-                            var f = new WorkPrihod(client, PeriodStartPicker.Value, dtEnd.Value, dtThis.Value.Date, null, user);
+                            var f = new WorkPrihod(client, dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, user);
                             if (f.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
                                 pitanieDataSet.PRIHOD.Clear();
                                 kONTRACTTableAdapter.Fill(pitanieDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, PeriodStartPicker.Value, dtEnd.Value);
+                                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                                 sVOISTVAPRODUCTTableAdapter.Fill(pitanieDataSet.SVOISTVAPRODUCT);
                             }
                         }
@@ -467,14 +467,14 @@ namespace AccountingFood
                         {
                             // This dialog takes no client argument, unlike the menu, receipt and
                             // inventory dialogs.
-                            var f = new WorkKontract(PeriodStartPicker.Value, dtEnd.Value, dtThis.Value.Date, null, user);
+                            var f = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, user);
                             if (f.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
                                 // Same reload order as for a new receipt.
                                 pitanieDataSet.PRIHOD.Clear();
                                 kONTRACTTableAdapter.Fill(pitanieDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, PeriodStartPicker.Value, dtEnd.Value);
+                                pRIHODTableAdapter.FillByDate(pitanieDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
                                 sVOISTVAPRODUCTTableAdapter.Fill(pitanieDataSet.SVOISTVAPRODUCT);
                             }
                         }
@@ -484,11 +484,11 @@ namespace AccountingFood
                         if (butInv.BackColor == Color.Gold)
                         {
 
-                            var f = new WorkInventory(client, PeriodStartPicker.Value, dtEnd.Value, dtThis.Value.Date, null, user);
+                            var f = new WorkInventory(client, dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, user);
                             if (f.ShowDialog() == DialogResult.OK)
                             {
                                 RefreshDictionary();
-                                iNVENTORYTableAdapter.FillByDate(pitanieDataSet.INVENTORY, PeriodStartPicker.Value, dtEnd.Value);
+                                iNVENTORYTableAdapter.FillByDate(pitanieDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
                             }
                         }
                         #endregion

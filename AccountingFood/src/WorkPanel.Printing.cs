@@ -42,12 +42,12 @@ namespace AccountingFood
                             if (pitanieDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillOborot(pitanieDataSet.SALDO, Convert.ToInt32(inv_id),
-                                    Convert.ToDateTime(PeriodStartPicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                             else
                             {
                                 sALDOTableAdapter.FillOborot(tbl, Convert.ToInt32(inv_id),
-                                    Convert.ToDateTime(PeriodStartPicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                         }
                         else
@@ -55,12 +55,12 @@ namespace AccountingFood
                             if (pitanieDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillOborotAll(pitanieDataSet.SALDO, Convert.ToInt32(org["ORG_ID"]),
-                                    Convert.ToDateTime(PeriodStartPicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                             else
                             {
                                 sALDOTableAdapter.FillOborotAll(tbl, Convert.ToInt32(org["ORG_ID"]),
-                                    Convert.ToDateTime(PeriodStartPicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                         }
 
@@ -259,12 +259,12 @@ namespace AccountingFood
                             if (pitanieDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillJurnal(pitanieDataSet.SALDO, Convert.ToInt32(inv_id),
-                                    Convert.ToDateTime(PeriodStartPicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                             else
                             {
                                 sALDOTableAdapter.FillJurnal(tbl, Convert.ToInt32(inv_id),
-                                    Convert.ToDateTime(PeriodStartPicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                         }
                         else
@@ -272,12 +272,12 @@ namespace AccountingFood
                             if (pitanieDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillJurnalAll(pitanieDataSet.SALDO, Convert.ToInt32(org["ORG_ID"]),
-                                    Convert.ToDateTime(PeriodStartPicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                             else
                             {
                                 sALDOTableAdapter.FillJurnalAll(tbl, Convert.ToInt32(org["ORG_ID"]),
-                                    Convert.ToDateTime(PeriodStartPicker.Value), Convert.ToDateTime(dtEnd.Value));
+                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
                             }
                         }
 

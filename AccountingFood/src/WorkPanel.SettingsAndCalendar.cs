@@ -208,10 +208,10 @@ namespace AccountingFood
 
         private void tmr_Tick(object sender, EventArgs e)
         {
-            // Reloads tasks and the chart on each tick; the chart covers PeriodStartPicker to
+            // Reloads tasks and the chart on each tick; the chart covers dtBeg to
             // dtEnd.
             tASKSTableAdapter.FillUser(pitanieDataSet.TASKS, Convert.ToInt32(user));
-            cHARTTableAdapter.FillPodrazd(pitanieDataSet.CHART, PeriodStartPicker.Value, dtEnd.Value);
+            cHARTTableAdapter.FillPodrazd(pitanieDataSet.CHART, dtBeg.Value, dtEnd.Value);
             temp.LoadItems(dgTasks, tASKSBindingSource);
             temp.GetFirstTask(tASKSBindingSource, txtInfo, dtInfoBeg);
             chart.DataBind();

@@ -137,7 +137,6 @@ namespace AccountingFood
         private Label lbdtThis;
         private DateTimePicker dtEnd;
         private DateTimePicker dtBeg;
-        private DateTimePicker PeriodStartPicker { get { return dtBeg; } }
         private DateTimePicker dtThis;
         private Panel pnlDown;
         private MenuStrip menuSett;

@@ -249,7 +249,7 @@ namespace AccountingFood
             // The period bounds are placed in the filter through DateTime.ToString in the current
             // culture, so the DataView parser must read that same format; both ends are inclusive.
             // If dtEnd carries a time of 00:00, rows later on the end day are excluded.
-            mENUBindingSource.Filter = " DT >= '" + PeriodStartPicker.Value + "' AND DT <= '" + dtEnd.Value + "'";
+            mENUBindingSource.Filter = " DT >= '" + dtBeg.Value + "' AND DT <= '" + dtEnd.Value + "'";
 
             // A combo with SelectedIndex -1 means no restriction; each active selection narrows
             // the result with AND.
@@ -288,7 +288,7 @@ namespace AccountingFood
             dgWork.Columns["MENUPOS_ID"].Visible = false;
             dgWork.ReadOnly = true;
 
-            mENUPOSBindingSource.Filter = " DT >= '" + PeriodStartPicker.Value + "' AND DT <= '" + dtEnd.Value + "'";
+            mENUPOSBindingSource.Filter = " DT >= '" + dtBeg.Value + "' AND DT <= '" + dtEnd.Value + "'";
 
             if (cbxOrg.SelectedIndex != -1)
                 mENUPOSBindingSource.Filter += " AND ORG_ID = " + cbxOrg.SelectedValue;
@@ -330,7 +330,7 @@ namespace AccountingFood
             dgWork.Columns["PRIHOD_ID"].Visible = false;
             dgWork.ReadOnly = true;
 
-            pRIHODBindingSource.Filter = " DT >= '" + PeriodStartPicker.Value + "' AND DT <= '" + dtEnd.Value + "'";
+            pRIHODBindingSource.Filter = " DT >= '" + dtBeg.Value + "' AND DT <= '" + dtEnd.Value + "'";
 
             // Quotes are doubled so a typed apostrophe stays part of the LIKE pattern; an empty
             // search box adds no condition.
@@ -374,7 +374,7 @@ namespace AccountingFood
             dgWork.Columns["KONTRACT_ID"].Visible = false;
             dgWork.ReadOnly = true;
 
-            kONTRACTBindingSource.Filter = " DT >= '" + PeriodStartPicker.Value + "' AND DT <= '" + dtEnd.Value + "'";
+            kONTRACTBindingSource.Filter = " DT >= '" + dtBeg.Value + "' AND DT <= '" + dtEnd.Value + "'";
 
             if (txtNumSearch.Text != "")
                 kONTRACTBindingSource.Filter += " AND NUMKONTR LIKE '%" + txtNumSearch.Text.Replace("'", "''") + "%'";
@@ -409,7 +409,7 @@ namespace AccountingFood
             dgWork.Columns["INVENTORY_ID"].Visible = false;
             dgWork.ReadOnly = true;
 
-            iNVENTORYBindingSource.Filter = " DT >= '" + PeriodStartPicker.Value + "' AND DT <= '" + dtEnd.Value + "'";
+            iNVENTORYBindingSource.Filter = " DT >= '" + dtBeg.Value + "' AND DT <= '" + dtEnd.Value + "'";
 
             if (txtNumSearch.Text != "")
                 iNVENTORYBindingSource.Filter += " AND NUMINV LIKE '%" + txtNumSearch.Text.Replace("'", "''") + "%'";
