@@ -914,7 +914,7 @@ namespace AccountingFood
             this.butNormpodr.Tag = "8";
             this.butNormpodr.Text = "Нормы подразделений";
             this.butNormpodr.UseVisualStyleBackColor = false;
-            this.butNormpodr.Click += new System.EventHandler(this.butNormprod_Click);
+            this.butNormpodr.Click += new System.EventHandler(this.butNormpodr_Click);
             // 
             // butNastrper
             // 

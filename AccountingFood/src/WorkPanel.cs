@@ -600,7 +600,7 @@ namespace AccountingFood
             tabGeneral_SelectedIndexChanged(sender, e);
         }
 
-        private void butNormprod_Click(object sender, EventArgs e)
+        private void butNormpodr_Click(object sender, EventArgs e)
         {
             txtSvtSearch.Visible = false;
             lbSvtSearch.Visible = false;
