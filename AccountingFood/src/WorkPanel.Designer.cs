@@ -168,7 +168,7 @@ namespace AccountingFood
             this.tvGeneral = new System.Windows.Forms.TreeView();
             this.tvChartMain = new System.Windows.Forms.TreeView();
             this.chart = new System.Windows.Forms.DataVisualization.Charting.Chart();
-            this.sсCalendar = new System.Windows.Forms.SplitContainer();
+            this.scCalendar = new System.Windows.Forms.SplitContainer();
             this.pnlCalendar = new System.Windows.Forms.Panel();
             this.monthView = new System.Windows.Forms.Calendar.MonthView();
             this.gbInfo = new System.Windows.Forms.GroupBox();
@@ -299,9 +299,9 @@ namespace AccountingFood
             this.pnlUpSpr.SuspendLayout();
             this.pnlLeftSpr.SuspendLayout();
             this.tabCalendar.SuspendLayout();
-            this.sсCalendar.Panel1.SuspendLayout();
-            this.sсCalendar.Panel2.SuspendLayout();
-            this.sсCalendar.SuspendLayout();
+            this.scCalendar.Panel1.SuspendLayout();
+            this.scCalendar.Panel2.SuspendLayout();
+            this.scCalendar.SuspendLayout();
             this.pnlCalendar.SuspendLayout();
             this.gbInfo.SuspendLayout();
             this.pnlTask.SuspendLayout();
@@ -1184,7 +1184,7 @@ namespace AccountingFood
             // tabCalendar
             // 
             this.tabCalendar.BackColor = System.Drawing.Color.AliceBlue;
-            this.tabCalendar.Controls.Add(this.sсCalendar);
+            this.tabCalendar.Controls.Add(this.scCalendar);
             this.tabCalendar.Location = new System.Drawing.Point(4, 23);
             this.tabCalendar.Name = "tabCalendar";
             this.tabCalendar.Size = new System.Drawing.Size(976, 836);
@@ -1553,17 +1553,17 @@ namespace AccountingFood
             this.chart.Size = new System.Drawing.Size(504, 834);
             this.chart.TabIndex = 0;
             // 
-            // sсCalendar
+            // scCalendar
             // 
-            this.sсCalendar.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.sсCalendar.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
-            this.sсCalendar.Location = new System.Drawing.Point(0, 0);
-            this.sсCalendar.Name = "sсCalendar";
-            this.sсCalendar.Panel1.Controls.Add(this.pnlCalendar);
-            this.sсCalendar.Panel2.Controls.Add(this.pnlTask);
-            this.sсCalendar.Size = new System.Drawing.Size(976, 836);
-            this.sсCalendar.SplitterDistance = 260;
-            this.sсCalendar.TabIndex = 0;
+            this.scCalendar.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.scCalendar.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.scCalendar.Location = new System.Drawing.Point(0, 0);
+            this.scCalendar.Name = "scCalendar";
+            this.scCalendar.Panel1.Controls.Add(this.pnlCalendar);
+            this.scCalendar.Panel2.Controls.Add(this.pnlTask);
+            this.scCalendar.Size = new System.Drawing.Size(976, 836);
+            this.scCalendar.SplitterDistance = 260;
+            this.scCalendar.TabIndex = 0;
             // 
             // pnlCalendar
             // 
@@ -2199,9 +2199,9 @@ namespace AccountingFood
             this.pnlUpSpr.PerformLayout();
             this.pnlLeftSpr.ResumeLayout(false);
             this.tabCalendar.ResumeLayout(false);
-            this.sсCalendar.Panel1.ResumeLayout(false);
-            this.sсCalendar.Panel2.ResumeLayout(false);
-            this.sсCalendar.ResumeLayout(false);
+            this.scCalendar.Panel1.ResumeLayout(false);
+            this.scCalendar.Panel2.ResumeLayout(false);
+            this.scCalendar.ResumeLayout(false);
             this.pnlCalendar.ResumeLayout(false);
             this.gbInfo.ResumeLayout(false);
             this.gbInfo.PerformLayout();

@@ -639,7 +639,7 @@ namespace AccountingFood
                     DataRowView org = (DataRowView)oRGBindingSource.Current;
                     DataRowView pd = (DataRowView)pODRAZDBindingSource.Current;
                     DataRowView mt = (DataRowView)mENUTYPEBindingSource.Current;
-                    call.Brаkerag(Convert.ToDateTime(mn["DT"]), mn["MENU_ID"], org["TITLE"], pd["TITLE"], mt["TITLE"]);
+                    call.Brakerag(Convert.ToDateTime(mn["DT"]), mn["MENU_ID"], org["TITLE"], pd["TITLE"], mt["TITLE"]);
                 }
             }
             catch (Exception ex)

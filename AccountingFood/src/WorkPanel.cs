@@ -227,7 +227,7 @@ namespace AccountingFood
         private ToolStripMenuItem брокеражГотовойПродукцииToolStripMenuItem;
         private ToolStripMenuItem закладкаПродуктовПитанияПоНеттоToolStripMenuItem;
         private TabPage tabCalendar;
-        private SplitContainer sсCalendar;
+        private SplitContainer scCalendar;
         private Panel pnlTask;
         private System.Windows.Forms.Calendar.Calendar dgTasks;
         private Panel pnlCalendar;

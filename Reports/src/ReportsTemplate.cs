@@ -1986,7 +1986,7 @@ namespace AccountingFood
             }
         }
 
-        public void Brаkerag(DateTime dt, object menu, object orgnm, object podrazdnm, object menutypenm)
+        public void Brakerag(DateTime dt, object menu, object orgnm, object podrazdnm, object menutypenm)
         {
             table.Clear();
 
