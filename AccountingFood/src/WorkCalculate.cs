@@ -47,16 +47,16 @@ namespace AccountingFood
                 // When a value comes back it goes to FillCalculate; otherwise FillCalculateAll is
                 // keyed by the organization instead.
                 object period=sALDOTableAdapter.GetLastInventory(
-                    Convert.ToInt32(cbxOrg.SelectedValue), Convert.ToDateTime(dTDateTimePicker.Value));
+                    Convert.ToInt32(cbxOrg.SelectedValue), dTDateTimePicker.Value);
                 if (period != null)
                 {
                     sALDOTableAdapter.FillCalculate(pitanieDataSet.SALDO, 
-                    Convert.ToInt32(period), Convert.ToDateTime(dTDateTimePicker.Value),Convert.ToInt32(menu));
+                    Convert.ToInt32(period), dTDateTimePicker.Value,Convert.ToInt32(menu));
                 }
                 else
                 {
                     sALDOTableAdapter.FillCalculateAll(this.pitanieDataSet.SALDO,
-                         Convert.ToInt32(cbxOrg.SelectedValue), Convert.ToDateTime(dTDateTimePicker.Value),
+                         Convert.ToInt32(cbxOrg.SelectedValue), dTDateTimePicker.Value,
                          Convert.ToInt32(menu));
                 }
                 for (int i = 0; i < pitanieDataSet.SALDO.Rows.Count; i++)
@@ -272,7 +272,7 @@ namespace AccountingFood
                     rASHODPRODUCTBindingSource.Position = k;
                     DataRowView rashodrow = (DataRowView)rASHODPRODUCTBindingSource.Current;
                     //считаем остальные поля
-                    summa_have += Convert.ToDecimal(rashodrow["KOL"]) * (decimal)Convert.ToInt32(rrow["POS"]);
+                    summa_have += Convert.ToDecimal(rashodrow["KOL"]) * Convert.ToInt32(rrow["POS"]);
                 }
                 // Any positive need passes. The available amount is compared only when summa_need
                 // is zero or negative.
@@ -328,13 +328,13 @@ namespace AccountingFood
                             // OKR gives the number of decimal places, and Decimal.Round rounds
                             // half to even. For example, 0.0123 * 25 = 0.3075 gives 0.31 at 2
                             // places, while 0.125 gives 0.12.
-                            summa_have += Decimal.Round(Convert.ToDecimal(rashodrow["KOL"]) * (decimal)Convert.ToInt32(rrow["POS"]),
+                            summa_have += Decimal.Round(Convert.ToDecimal(rashodrow["KOL"]) * Convert.ToInt32(rrow["POS"]),
                                 Convert.ToInt32(okrrow["OKR"]));
                         }
                         else
                         {
                             // When OKR is 0 each amount is rounded up, so 0.3075 counts as 1.
-                            summa_have += Decimal.Ceiling(Convert.ToDecimal(rashodrow["KOL"]) * (decimal)Convert.ToInt32(rrow["POS"]));
+                            summa_have += Decimal.Ceiling(Convert.ToDecimal(rashodrow["KOL"]) * Convert.ToInt32(rrow["POS"]));
                         }
 
                     }

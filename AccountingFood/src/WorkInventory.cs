@@ -97,7 +97,7 @@ namespace AccountingFood
         private void GetAllProducts()
         {
             // поиск последней инвентаризации
-            object maxInvetory = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(cbxOrg.SelectedValue), Convert.ToDateTime(dTDateTimePicker.Value));
+            object maxInvetory = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(cbxOrg.SelectedValue), dTDateTimePicker.Value);
             // если дата не найдена - то выборка за всё время
             if (maxInvetory != null) { sALDOTableAdapter.FillInventory(pitanieDataSet.SALDO, Convert.ToInt32(maxInvetory), Convert.ToDateTime(date)); }
             else { sALDOTableAdapter.FillInventoryAll(pitanieDataSet.SALDO, Convert.ToInt32(cbxOrg.SelectedValue),Convert.ToDateTime(date)); }

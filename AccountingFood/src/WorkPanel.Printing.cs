@@ -32,7 +32,7 @@ namespace AccountingFood
                         // inventory the *All variant is used, keyed by the organisation id instead
                         // of the inventory id.
                         Object inv_id = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(org["ORG_ID"]),
-                            Convert.ToDateTime(dtEnd.Value));
+                            dtEnd.Value);
                         if (inv_id != null)
                         {
                             // The first organisation that returns rows fills SALDO directly. Every
@@ -42,12 +42,12 @@ namespace AccountingFood
                             if (pitanieDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillOborot(pitanieDataSet.SALDO, Convert.ToInt32(inv_id),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                             else
                             {
                                 sALDOTableAdapter.FillOborot(tbl, Convert.ToInt32(inv_id),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                         }
                         else
@@ -55,12 +55,12 @@ namespace AccountingFood
                             if (pitanieDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillOborotAll(pitanieDataSet.SALDO, Convert.ToInt32(org["ORG_ID"]),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                             else
                             {
                                 sALDOTableAdapter.FillOborotAll(tbl, Convert.ToInt32(org["ORG_ID"]),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                         }
 
@@ -148,7 +148,7 @@ namespace AccountingFood
                         oRGBindingSource.Position = j;
                         DataRowView org = (DataRowView)oRGBindingSource.Current;
                         Object inv_id = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(org["ORG_ID"]),
-                            Convert.ToDateTime(dtThis.Value));
+                            dtThis.Value);
                         if (inv_id != null)
                         {
                             // The first organisation with rows fills SALDO; later ones go through
@@ -156,12 +156,12 @@ namespace AccountingFood
                             if (pitanieDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillSaldo(pitanieDataSet.SALDO, Convert.ToInt32(inv_id),
-                                    Convert.ToDateTime(dtThis.Value));
+                                    dtThis.Value);
                             }
                             else
                             {
                                 sALDOTableAdapter.FillSaldo(tbl, Convert.ToInt32(inv_id),
-                                    Convert.ToDateTime(dtThis.Value));
+                                    dtThis.Value);
                             }
                         }
                         else
@@ -169,12 +169,12 @@ namespace AccountingFood
                             if (pitanieDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillSaldoAll(pitanieDataSet.SALDO, Convert.ToInt32(org["ORG_ID"]),
-                                    Convert.ToDateTime(dtThis.Value));
+                                    dtThis.Value);
                             }
                             else
                             {
                                 sALDOTableAdapter.FillSaldoAll(tbl, Convert.ToInt32(org["ORG_ID"]),
-                                    Convert.ToDateTime(dtThis.Value));
+                                    dtThis.Value);
                             }
                         }
 
@@ -253,18 +253,18 @@ namespace AccountingFood
                         oRGBindingSource.Position = j;
                         DataRowView org = (DataRowView)oRGBindingSource.Current;
                         Object inv_id = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(org["ORG_ID"]),
-                            Convert.ToDateTime(dtEnd.Value));
+                            dtEnd.Value);
                         if (inv_id != null)
                         {
                             if (pitanieDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillJurnal(pitanieDataSet.SALDO, Convert.ToInt32(inv_id),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                             else
                             {
                                 sALDOTableAdapter.FillJurnal(tbl, Convert.ToInt32(inv_id),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                         }
                         else
@@ -272,12 +272,12 @@ namespace AccountingFood
                             if (pitanieDataSet.SALDO.Rows.Count == 0)
                             {
                                 sALDOTableAdapter.FillJurnalAll(pitanieDataSet.SALDO, Convert.ToInt32(org["ORG_ID"]),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                             else
                             {
                                 sALDOTableAdapter.FillJurnalAll(tbl, Convert.ToInt32(org["ORG_ID"]),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             }
                         }
 
