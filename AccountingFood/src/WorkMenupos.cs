@@ -301,7 +301,6 @@ namespace AccountingFood
 
                         DataRowView orv = (DataRowView)oRGBindingSource.Current;
                         DataRowView prv = (DataRowView)pODRAZDBindingSource.Current;
-                        DataRowView trv = (DataRowView)mENUTYPEBindingSource.Current;
 
                         CheckChanges();
                         List<POSGROUP> groups = new List<POSGROUP>();

@@ -646,9 +646,8 @@ namespace AccountingFood
                 //по умолчанию всегда 0
                 this.sUMMANumericUpDown.Value = 0;
                 //установка счетчика
-                int row = 0;
                 //по умолчанию равен предыдущему выделннному ряду
-                row = this.pRIHODPRODUCTBindingSource.Position;
+                int row = this.pRIHODPRODUCTBindingSource.Position;
                 //для количества оаписей в таблице приходов
                 for (int i = 0; i < this.pRIHODPRODUCTBindingSource.Count; i++)
                 {
