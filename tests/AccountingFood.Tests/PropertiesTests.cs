@@ -315,6 +315,41 @@ namespace AccountingFood.Tests
             Assert.Equal(DateTime.Now.Date, Convert.ToDateTime(Run("SELECT BEGPER FROM NASTRPER WHERE PERIOD_ID = 1 AND ENDPER IS NULL")));
         }
 
+        // A range's end moved within the next range moves that range's start; moved past the next range's end, it is refused.
+        [Fact]
+        public void EditNastrperMovesNextRangeStartAndRefusesPassingItsEnd()
+        {
+            Run("INSERT INTO NASTRPER (PERIOD_ID, BEGPER, ENDPER) VALUES (1, '2000-01-01', '2020-01-01'), (1, '2020-01-01', '2025-01-01'), (1, '2025-01-01', NULL)");
+            EditNastrper form = Open(new EditNastrper(3));
+            DataGridView grid = Find<DataGridView>(form, "nASTRPERDataGridView");
+            int refusals = 0;
+            using (Timer answer = new Timer { Interval = 50 })
+            {
+                answer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToArray())
+                    {
+                        refusals++;
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                answer.Start();
+                foreach (int year in new[] { 2021, 2026 })
+                {
+                    grid.Focus();
+                    grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "ENDPER");
+                    grid.BeginEdit(true);
+                    ((DateTimePicker)grid.EditingControl).Value = new DateTime(year, 1, 1);
+                    grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "BEGPER");
+                }
+                grid.CancelEdit();
+                Find<Button>(form, "butOk").PerformClick();
+            }
+
+            Assert.Equal(1, refusals);
+            Assert.Equal("2021 2021 2025", string.Join(" ", new[] { "SELECT ENDPER FROM NASTRPER WHERE NASTRPER_ID = 1", "SELECT BEGPER FROM NASTRPER WHERE NASTRPER_ID = 2", "SELECT BEGPER FROM NASTRPER WHERE NASTRPER_ID = 3" }.Select(sql => Convert.ToDateTime(Run(sql)).Year)));
+        }
+
         [Fact]
         public void WorkPanelCopiesDishesToAnotherDepartment()
         {
