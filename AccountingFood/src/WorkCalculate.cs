@@ -126,17 +126,20 @@ namespace AccountingFood
                                 // pass whose rounded total came to 3.02 gives about 0.9934.
                                 svidetOtn = Convert.ToDecimal(row["KOLF"]) / svidetTown;
 
+                                // This gives up after five passes and reports the last total
+                                // reached; with no dish chosen it asks for one.
+                                if (icount > 4)
+                                {
+                                    sVOISTVAPRODUCTBindingSource.Position =
+                                            sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", row["SVOISTVAPRODUCT_ID"]);
+                                    DataRowView prodrow = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
+                                    errMessage = errMessage + "Продукт питания: \"" + prodrow["TITLE"] +
+                                        "\" расчитан до:\"" + svidetTown + "\"" +
+                                        (Convert.IsDBNull(row["RASHOD_ID"]) ? " для завершения расчета необходимо выбрать блюдо!" : "") + "\r\n";
+                                    break;
+                                }
                                 if (!Convert.IsDBNull(row["RASHOD_ID"]))
                                 {
-                                    if (icount > 4)
-                                    {
-                                        sVOISTVAPRODUCTBindingSource.Position =
-                                                sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", row["SVOISTVAPRODUCT_ID"]);
-                                        DataRowView prodrow = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
-                                        errMessage = errMessage + "Продукт питания: \"" + prodrow["TITLE"] +
-                                            "\" расчитан до:\"" + svidetTown + "\"\r\n";
-                                        break;
-                                    }
                                     // Positioning the dish here also moves the child
                                     // rASHODPRODUCTBindingSource to that dish's products, and
                                     // CheckCalc reads this current row.
@@ -177,17 +180,7 @@ namespace AccountingFood
                                 else
                                 {
                                     // With no dish chosen, the product is scaled in every dish
-                                    // that contains it. This gives up after five passes and
-                                    // reports the last total reached.
-                                    if (icount > 4)
-                                    {
-                                        sVOISTVAPRODUCTBindingSource.Position =
-                                                sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", row["SVOISTVAPRODUCT_ID"]);
-                                        DataRowView prodrow = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
-                                        errMessage = errMessage + "Продукт питания: \"" + prodrow["TITLE"] +
-                                            "\" расчитан до:\"" + svidetTown + "\" для завершения расчета необходимо выбрать блюдо!\r\n";
-                                        break;
-                                    }
+                                    // that contains it.
                                     // All dishes of the menu are visited. The product filter is
                                     // set again for each dish, because the smena branch clears it.
                                     rASHODBindingSource.Filter = null;
