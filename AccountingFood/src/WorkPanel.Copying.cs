@@ -164,7 +164,7 @@ namespace AccountingFood
                             {
                                 bLUDPERBindingSource.Position = i1;
                                 DataRowView dv1 = (DataRowView)bLUDPERBindingSource.Current;
-                                DataRow drSrcBlud = pitanieDataSet.BLUD.Select("BLUD_ID = " + dv1["BLUD_ID"])[0];
+                                DataRow drSrcBlud = dv1.Row.GetParentRow("FK_BLUDPER_BLUD");
                                 // TITLE and VIHOD are inserted into the Select expression with
                                 // single quotes doubled, so a title containing an apostrophe still
                                 // gives a valid expression.
