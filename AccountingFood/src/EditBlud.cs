@@ -158,10 +158,19 @@ namespace AccountingFood
                 this.bLUDTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.OnRowUpdated);
                 this.tableAdapterManager.UpdateAll(this.pitanieDataSet);
             }
-            catch
+            catch (Exception ex)
             {
-                // Every save failure is reported with this one message.
-                MessageBox.Show("Нельзя удалять блюда которые используются в меню!", "Внимание!");
+                // Not saved: the dialog isn't closed as saved (Mono, which has closed it already, returns Cancel).
+                this.DialogResult = DialogResult.None;
+                // A deleted dish is refused while a menu uses it; any other failure is reported as a load failure is.
+                if (this.pitanieDataSet.BLUD.GetChanges(DataRowState.Deleted) != null)
+                {
+                    MessageBox.Show("Нельзя удалять блюда которые используются в меню!", "Внимание!");
+                }
+                else if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
             }
         }
 

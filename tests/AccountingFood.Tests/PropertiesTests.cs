@@ -119,6 +119,37 @@ namespace AccountingFood.Tests
             Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM BLUDPRODUCT")));
         }
 
+        // A failed save isn't taken as saved: deleting a dish a menu uses is refused with its own message, any other
+        // failure (here the dish was deleted elsewhere meanwhile) is reported as an error.
+        [Fact]
+        public void EditBludReportsFailedSaveAndIsNotClosedAsSaved()
+        {
+            Run("INSERT INTO BLUD (PODRAZD_ID, PERIOD_ID, TITLE, VIHOD, RECEPT_ID, NUM) VALUES (1, 1, 'Каша', '200', 1, '1'), (1, 1, 'Суп', '250', 1, '2')");
+            Run("INSERT INTO MENU (DT, ORG_ID, PODRAZD_ID, MENUTYPE_ID) VALUES ('2024-03-04', 1, 1, 1)");
+            Run("INSERT INTO RASHOD (MENU_ID, PRIEM_ID, BLUD_ID, POS, VIHOD, NOMER) VALUES (1, 1, 1, 10, '200', 1)");
+            foreach (int blud in new[] { 1, 2 })
+            {
+                string message = null;
+                using (EditBlud form = new EditBlud(blud, 1))
+                {
+                    When(f => f == form, f =>
+                    {
+                        if (blud == 1) Find<BindingNavigator>(form, "bLUDBindingNavigator").DeleteItem.PerformClick();
+                        else { Run("DELETE FROM BLUD WHERE BLUD_ID = 2"); Enter(form, "tITLETextBox", "Борщ"); }
+                        When(box => box != form, box =>
+                        {
+                            message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                            box.Close();
+                        });
+                        Find<Button>(form, "butOk").PerformClick();
+                    });
+                    Assert.NotEqual(DialogResult.OK, form.ShowDialog());
+                }
+                Assert.StartsWith(blud == 1 ? "Нельзя удалять блюда" : "Ошибка в программе", message);
+            }
+            Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM BLUD")));
+        }
+
         [Fact]
         public void EditMenuperSavesSetWithDishAddedByAddBluds()
         {
