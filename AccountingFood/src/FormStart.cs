@@ -66,7 +66,7 @@ namespace AccountingFood
                                         using (System.Net.WebClient webClient = new System.Net.WebClient())
                                         {
                                             webClient.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(DownloadFileCompletedNow);
-                                            Uri pURI = new Uri("http://www.updates.example/update/AccOfFood/Update.exe");
+                                            Uri pURI = new Uri("https://www.updates.example/update/AccOfFood/Update.exe");
                                             webClient.DownloadFileAsync(pURI, System.Windows.Forms.Application.StartupPath + "\\Update.exe");
                                         }
                                         break;

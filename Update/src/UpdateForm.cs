@@ -21,7 +21,7 @@ namespace Update
 		public System.Windows.Forms.ProgressBar prg;
 
 		//Сетевые настройки
-		string pathURL = "http://updates.example/update/AccOFfood/";
+		string pathURL = "https://updates.example/update/AccOFfood/";
 		//Локальный путь для временной закачки файлов обновления
 		string pathUPD = Application.StartupPath + "\\UPDATE\\";
 		//Локальный путь для установки файлов обновления
